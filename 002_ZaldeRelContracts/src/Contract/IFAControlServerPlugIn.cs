@@ -1,0 +1,11 @@
+namespace ZaldeRel.Contracts
+{
+    public interface IFAControlServerPlugIn
+    {
+        IFAControlServerDigiIOControl GetControlServerParameterControl();
+
+        IFAControlServerDigiIOAlarmControl GetControlServerAlarmeControl();
+
+        IFAControlServer GetControlServer(string config);        
+    }
+}

@@ -1,0 +1,7 @@
+namespace ZaldeRel.Contracts.DataTyps
+{
+    public class QUAREBEXChanelSetPointModi
+    {
+        public Enums.EFAChanelSetPointModi Modi;        
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZaldeRel.Contracts.DataTyps
+{
+    public enum QUAREBEXChartXAxisModi
+    {
+        Date,
+        Time,
+        Counter
+    };
+}

@@ -1,0 +1,11 @@
+namespace ZaldeRel.Contracts.Enums
+{
+    /// <summary>
+    /// verschiedene Modis
+    /// </summary>
+    public enum EFAChanelDokuConfigModi
+    {
+        Globale, //global für alle kanäle, nur Chanel1 ist auswählbar
+        Single,  // pro kanal unterschiedlich, hier ist die globale nicht wählbar
+    };
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace ZaldeRel.Contracts.Enums
+{
+    /// <summary>
+    /// verschiedene Modis
+    /// </summary>
+    public enum EFAChanelTriggerConfigModi
+    {
+        Globale, //global für Start und Stop nur Chanel1 ist auswählbar
+        Single,  // pro kanal unterschiedlich, hier ist die globale nicht wählbar
+    };
+}

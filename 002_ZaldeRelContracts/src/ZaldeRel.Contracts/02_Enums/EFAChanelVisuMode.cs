@@ -1,0 +1,21 @@
+namespace ZaldeRel.Contracts.Enums
+{
+    /// <summary>
+    /// Kennzeichnet welche Information der QUAREBEXDeviceChanelUserControl zeigen muss.
+    /// </summary>
+    public enum EFAChanelVisuMode
+    {
+        /// <summary>
+        /// Zeigt das Diagramm und den Messwert an.
+        /// </summary>
+        ChartAndValues,
+        /// <summary>
+        /// Zeigt nur den Messwert.
+        /// </summary>
+        Values,
+        /// <summary>
+        /// Zeigt nur das Diagramm.
+        /// </summary>
+        Chart
+    };
+}

@@ -1,0 +1,10 @@
+namespace ZaldeRel.Contracts.Enums
+{
+    public enum EFADeviceListPortClickEventMode
+    {
+        Add,
+        Search,
+        SearchCancel,
+        PortSettingsChange
+    };
+}

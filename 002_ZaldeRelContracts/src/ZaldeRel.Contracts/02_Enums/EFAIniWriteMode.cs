@@ -1,0 +1,8 @@
+namespace ZaldeRel.Contracts.Enums
+{
+    public enum EFAIniWriteMode
+    {
+        KeyValueSingleMode,
+        KeyValueSectionMode
+    }
+}

@@ -1,0 +1,11 @@
+namespace ZaldeRel.Contracts.Enums
+{
+    /// <summary>
+    /// verschiedene Mess-Modis
+    /// </summary>
+    public enum EFAMeasModes
+    {
+        DauerMessung,
+        EinzelMessung
+    };
+}

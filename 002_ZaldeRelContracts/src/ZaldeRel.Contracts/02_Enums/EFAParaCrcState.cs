@@ -1,0 +1,10 @@
+namespace ZaldeRel.Contracts.Enums
+{
+    public enum EFAParaCrcState
+    {
+        Missing,
+        Faild,
+        Valid,
+        Unknow
+    };
+}

@@ -1,0 +1,39 @@
+using System;
+using ZaldeRel.D8625.Device;
+using ZaldeRel.Bases.Service;
+using ZaldeRel.Bases.Errors;
+using ZaldeRel.Contracts.Enums;
+using ZaldeRel.Contracts.Attributs;
+using ZaldeRel.Bases.Ini;
+using ZaldeRel.Contracts.Interfaces.Device;
+using ZaldeRel.Resources.Properties;
+using System.Windows.Forms;
+using ZaldeRel.Contracts.Utils;
+
+namespace ZaldeRel.D8625.Service
+{
+    public class QUAREBEXService8625 : QUAREBEXServiceFileBase
+    {
+        public QUAREBEXDevice8625 Device { get; set; }
+
+        public QUAREBEXService8625(QUAREBEXDevice8625 device)
+        {
+            Device = device;
+        }
+
+        public override Boolean CreateServiceFile()
+        {
+            if (!FreigabeZurErstellungServicedateiDurchBenutzer())
+                return false;
+
+            DoService8625(TemporaererServiceFileName);
+
+            return DoServiceBase(TemporaererServiceFileName);
+        }
+
+        private void DoService8625(string TemporaererServiceFileName)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using ZaldeRel.Bases.Service;
+using ZaldeRel.Contracts.Attributs;
+using ZaldeRel.Contracts.Device;
+using ZaldeRel.Contracts.Enums;
+using ZaldeRel.Contracts.Service;
+using ZaldeRel.D8661.Device;
+
+namespace ZaldeRel.D8661.Service
+{
+    public class QUAREBEXService8661 : QUAREBEXServiceFileBase
+    {
+        public QUAREBEXDevice8661 Device { get; set; }
+
+        public QUAREBEXService8661(QUAREBEXDevice8661 device)
+        {
+            Device = device;
+        }
+
+        public override bool CreateServiceFile()
+        {
+            if (!FreigabeZurErstellungServicedateiDurchBenutzer())
+                return false;
+
+            DoService8661(TemporaererServiceFileName);
+            return DoServiceBase(TemporaererServiceFileName);
+        }
+
+        private void DoService8661(string TemporaererServiceFileName)
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using ZaldeRel.Bases;
+using ZaldeRel.Bases.Scan;
+using ZaldeRel.Contracts;
+using ZaldeRel.Contracts.Scan;
+using ZaldeRel.Contracts.Enums;
+using ZaldeRel.Contracts.Device;
+
+using ZaldeRel.Timers;
+
+using ZaldeRel.D9205.Communication;
+
+namespace ZaldeRel.D9205.Device
+{
+	public enum EFASampelModi9205 : int
+	{
+		SOPM,
+		SOSM,
+		Normal
+	}
+}

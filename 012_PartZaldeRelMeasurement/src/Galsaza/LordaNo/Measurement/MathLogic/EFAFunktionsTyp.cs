@@ -1,0 +1,13 @@
+namespace ZaldeRel.Measurement.MathLogic {
+  public enum EFAFunktionsTyp {
+    Arithmetisch,
+    Winkel,
+    Exponential,
+    Log,
+    Filter,
+    Eingaenge,
+    Ausgaenge,
+    Register,
+    Zaehler
+  }
+}

@@ -1,0 +1,9 @@
+namespace ZaldeRel.Measurement.Logger.Archiv
+{
+    using ZaldeRel.Contracts.DataTyps;
+
+    public class QUAREBEXMeasArchivLoggerChanelSetPoint : QUAREBEXChanelSetPoint
+    {
+        public int Anzahl;
+    }
+}

@@ -1,0 +1,6 @@
+using System;
+
+namespace LordaNo.Devices
+{
+    public delegate void CDeviceSearcherStoppedHandler(Object sender, EventArgs e);
+}

@@ -1,0 +1,6 @@
+using System;
+
+namespace LordaNo.Meas.Archiv
+{
+    public delegate void FileChangeEventHaendler(Object sender, EventArgs e);
+}

@@ -1,0 +1,8 @@
+namespace LordaNo.Meas.Excel
+{
+    public enum ExcelProtokollAuswahl
+    {
+        Auswahl,
+        Alle
+    }
+}
