@@ -7,11 +7,8 @@ using ZaldeRel.Contracts.Meas;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Bases.Parameter;
 using ZaldeRel.Bases.Service;
-using ZaldeRel.Contracts.Exceptions;
 using ZaldeRel.Bases.Communication;
-using ZaldeRel.Resources.I18n;
 using ZaldeRel.Bases.Ini;
-using ZaldeRel.Contracts.LordaNoRegistry;
 
 namespace ZaldeRel.Bases
 {

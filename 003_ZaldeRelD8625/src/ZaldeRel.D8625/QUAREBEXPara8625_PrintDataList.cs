@@ -5,6 +5,7 @@ using ZaldeRel.Resources.Properties;
 
 namespace ZaldeRel.D8625.Params
 {
+    using Resources = ZaldeRel.Resources.Properties.Resources;
     public class QUAREBEXPara8625_PrintDataListFactory
     {
         public static List<QUAREBEXTextValuePair<Int32>> Filter()

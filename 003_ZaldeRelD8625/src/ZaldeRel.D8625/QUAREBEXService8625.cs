@@ -5,10 +5,8 @@ using ZaldeRel.Bases.Errors;
 using ZaldeRel.Contracts.Enums;
 using ZaldeRel.Contracts.Attributs;
 using ZaldeRel.Bases.Ini;
-using ZaldeRel.Contracts.Interfaces.Device;
 using ZaldeRel.Resources.Properties;
 using System.Windows.Forms;
-using ZaldeRel.Contracts.Utils;
 
 namespace ZaldeRel.D8625.Service
 {

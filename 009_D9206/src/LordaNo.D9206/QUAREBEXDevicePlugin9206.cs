@@ -22,6 +22,7 @@ using System.Windows.Forms;
 
 namespace ZaldeRel.D9206
 {
+  using Resources = ZaldeRel.Resources.Properties.Resources;
   public class QUAREBEXDevicePlugin9206 : IFADevicePlugin
   {
     public QUAREBEXDevicePlugin9206()
@@ -151,15 +152,15 @@ namespace ZaldeRel.D9206
         bgWorker.ReportProgress( 1 );
         newDevice.Seriennummer = port2.SerialNr;
         bgWorker.ReportProgress( 2 );
-        newDevice.Softwareversion = port2.SoftwareVersion.ToString();
+        newDevice.SoftwareVersion = port2.SoftwareVersion.ToString();
         bgWorker.ReportProgress( 3 );
-        newDevice.Kalibrierdatum = port2.TuneDate;
+        newDevice.CalibrationDate = port2.TuneDate;
         bgWorker.ReportProgress( 4 );
-        newDevice.Geraeteversion = port2.SensorType;
+        newDevice.GeraeteVersion = port2.SensorType;
         bgWorker.ReportProgress( 5 );
         newDevice.Stationsname = port2.DeviceName;
         bgWorker.ReportProgress( 6 );
-        newDevice.Kommunikationsoptionen = port2.CommOption.ToString();
+        newDevice.KommunikationsOptionen = port2.CommOption.ToString();
         bgWorker.ReportProgress( 7 );
 
         port2.CommBaudrate = DevicesBaudRates[0];

@@ -230,7 +230,7 @@ namespace LordaNo
 
         private void cmdDatenablageRohdaten_Click(object sender, System.EventArgs e)
         {
-            string sPath = GetPath(ZaldeRel.Resources.Properties.Resources.Setup_OrdnerRawDateien, AppSettings.App.Directories_Data);
+            string sPath = GetPath(ZaldeRel.Resources.Properties.Resources.Setup_OrdnerRawDateien, AppSettings.App.DirectoriesData);
             if (sPath != null)
             {
                 txtDatenablageRohdaten.Tag = sPath;
@@ -462,7 +462,7 @@ namespace LordaNo
 			this.txtDatenablageParameter.Tag = AppSettings.App.Directories_Param;
 			this.txtDatenablageParameter.Text = QUAREBEXPathHelper.GetLimitedPath(txtDatenablageParameter.Tag.ToString());
 
-			this.txtDatenablageRohdaten.Tag = AppSettings.App.Directories_Data;
+			this.txtDatenablageRohdaten.Tag = AppSettings.App.DirectoriesData;
 			this.txtDatenablageRohdaten.Text = QUAREBEXPathHelper.GetLimitedPath(txtDatenablageRohdaten.Tag.ToString());
 
             // Sicherheit - Masterrechte
@@ -584,7 +584,7 @@ namespace LordaNo
                 AppSettings.App.IsLoggerExeclData = this.cbDatenablageExcel.Checked;
 
                 AppSettings.App.Directories_Param = this.txtDatenablageParameter.Tag.ToString();
-                AppSettings.App.Directories_Data = this.txtDatenablageRohdaten.Tag.ToString();
+                AppSettings.App.DirectoriesData = this.txtDatenablageRohdaten.Tag.ToString();
 
                 if (this.cboPrinter.Text != ZaldeRel.Resources.Properties.Resources.Setup_No_SystemPrinter)
                     AppSettings.User.PrinterName = this.cboPrinter.Text;

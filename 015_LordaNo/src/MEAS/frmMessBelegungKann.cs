@@ -13,7 +13,6 @@ using ZaldeRel.Bases.Devices;
 using System.Windows.Forms;
 using System.Text;
 using ZaldeRel.Bases.MathLogic;
-using ZaldeRel.Contracts.MathLogic;
 
 #endregion usings
 

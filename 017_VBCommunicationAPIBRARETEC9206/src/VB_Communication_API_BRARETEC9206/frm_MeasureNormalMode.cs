@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
+using ZaldeRel.D9206.Communication;
 
 namespace Sample
 {

@@ -156,7 +156,7 @@ namespace ZaldeRel.Contracts
         /// Gibt an, ob das Update der Gerätedaten unterstützt wird.
         /// </summary>
         bool IsUpdateToDeviceSupported { get; }
-        void UpdateDeviceData();
+        bool UpdateDeviceData();
         bool IsSupportMeasReadDecimaplace { get; }
         int[] MeasOnlineDecimalplace { get; }
         bool[] IsSupportMeasReadScaleValueChanel { get; }

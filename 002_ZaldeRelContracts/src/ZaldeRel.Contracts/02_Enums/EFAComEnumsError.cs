@@ -136,5 +136,201 @@ namespace ZaldeRel.Contracts.Enums
 
         TCP_PORT_ADDRESS_ALREADY_IN_USE,
         UNKNOW_ERROR,
+
+        //Fehler mit eigener Bedeutung, die nur einzelne Geräte melden
+        NoValidEntrie,              // 8625
+        NoWrittenSetup,             // 8625
+        LocalMode,                  // 8661
+        NoModuleFound,              // 8661
+        COM_ERRORAPP,               // 9163
+        COM_ERRORNET,               // 9163
+        INVALID_ADDRESS,            // 9180
+        RESPONSE_TOO_LONG,          // 9180
+        ABORT,                      // 9205
+        DLL_FUNCTION_FAILED,        // 9206 (PARAM4_ERROR der DLL)
+        eServer_NotListing,         // ControlServer TCP
+
+        #region Namen, unter denen die Teile "kein Fehler" setzen und lesen
+        NoError = NONE,
+        eNoError = NONE,
+        None = NONE,
+        Ok = NONE,
+        NOERROR = NONE,
+        NO_ERROR = NONE,
+        ERROR_NONE = NONE,
+        ERR_NONE = NONE,
+        ERR_NoError = NONE,
+        ERR_NOERROR = NONE,
+        ERR_OK = NONE,
+        COM_OK = NONE,
+        CFACOMERROR_NONE = NONE,
+        ECE_NoError = NONE,
+        eaNone = NONE,
+        ohne_Fehler = NONE,
+        Acknowledge = NONE,
+        Done = NONE,
+        IO = NONE,                  // "i.O."
+        #endregion
+
+        #region Namen der Geräte für die gemeinsamen Fehler
+        DeviceNotAvailable = DLL_NO_FOUND,
+        DLL_Fehler = DLL_NO_FOUND,
+        DLL_Not_Found = DLL_NO_FOUND,
+        ERR_IO = DLL_NO_FOUND,
+        DLL_IMPORT_FAILED = DLL_NO_FOUND,
+        COM_DLL_NOT_FOUND = DLL_NO_FOUND,
+        DEVICE_ACTION_REQUIRED = DLL_NO_FOUND,
+        Unknown_OtherComErr = UNKNOW_ERROR,
+        OpenPort = UNKNOW_ERROR,
+        ECE_ErrorUnknown = UNKNOW_ERROR,
+        unbestimmt = UNKNOW_ERROR,
+        ERR_PARAMETER = UNKNOW_ERROR,
+        Exception = UNKNOW_ERROR,
+        COM_OPEN_EXCEPT = UNKNOW_ERROR,
+        INT_ERROR = UNKNOW_ERROR,
+        CRC = DEVICE_BCC_ERROR,                 // 8625 und 9250
+        WRONG_CHECKSUM = DEVICE_BCC_ERROR,      // 9180 und 9206
+        eTimeOut = RESPONSE_TIMEOUT_OCCURED,
+        ExceptionTimeout = RESPONSE_TIMEOUT_OCCURED,
+        deviceNonResponse = RESPONSE_TIMEOUT_OCCURED,
+        DLFB_BUFFEROVERRUN = BUFFEROVERFLOW,
+        eServer_AddressAlreadyInUse = TCP_PORT_ADDRESS_ALREADY_IN_USE,
+        #endregion
+
+        #region 8625
+        CRCInvalid = D8625_BCC_M_ERROR,
+        WrongArgs = D8625_FUNCTION_ERROR,
+        WrongPortID = D8625_GET_COM_STATE_ERROR,
+        NotComEmptyPort = D8625_INVALID_PORT_ERROR,
+        InvalidArgs1 = D8625_PARAM1_ERROR,
+        InvalidArgs2 = D8625_PARAM2_ERROR,
+        InvalidArgs3 = D8625_PARAM3_ERROR,
+        NoComPorts = D8625_PORT_NO_ERROR,
+        ReadError = D8625_READ_ERROR,
+        ReceiveError = D8625_RECEIVE_ERROR,
+        ConfigPortFailed = D8625_SET_COM_STATE_ERROR,
+        Timeout = D8625_TIMEOUT_ERROR,
+        WriteComplete = D8625_WRITE_COMPLETE_ERROR,
+        WriteError = D8625_WRITE_ERROR,
+        #endregion
+
+        #region 8661
+        bcc_error = D8661_BCC_ERROR,
+        bcc_m_error = D8661_BCC_M_ERROR,
+        function_error = D8661_FUNCTION_ERROR,
+        get_com_state_error = D8661_GET_COM_STATE_ERROR,
+        invalid_port_error = D8661_INVALID_PORT_ERROR,
+        not_implemented_error = D8661_NOT_IMPLEMENTED_ERROR,
+        ModusNichtVerfuegbar = D8661_NOT_IMPLEMENTED_ERROR,
+        port_no_error = D8661_PORT_NO_ERROR,
+        read_error = D8661_READ_ERROR,
+        receive_error = D8661_RECEIVE_ERROR,
+        set_com_state_error = D8661_SET_COM_STATE_ERROR,
+        timeout_error = D8661_TIMEOUT_ERROR,
+        write_complete_error = D8661_WRITE_COMPLETE_ERROR,
+        write_error = D8661_WRITE_ERROR,
+        Parameter_Out_Of_Range = D8661_PARAM1_ERROR,
+        Index_Out_Of_Range = D8661_PARAM2_ERROR,
+        Priority_Out_Of_Range = D8661_PARAM3_ERROR,
+        ECE_ErrorCommunication_DeviceAnswerRecieve = D8661_BCC_ERROR,
+        ECE_ErrorCommunication_DeviceRequestSend = D8661_BCC_M_ERROR,
+        ECE_ErrorCommunication_Function = D8661_FUNCTION_ERROR,
+        ECE_ErrorCommunication_PortGet = D8661_GET_COM_STATE_ERROR,
+        ECE_ErrorCommunication_InvalidPort = D8661_INVALID_PORT_ERROR,
+        ECE_ErrorCommunication_InvalidParameter1 = D8661_PARAM1_ERROR,
+        ECE_ErrorCommunication_InvalidParameter2 = D8661_PARAM2_ERROR,
+        ECE_ErrorCommunication_InvalidParameter3 = D8661_PARAM3_ERROR,
+        ECE_ErrorCommunication_PortNumber = D8661_PORT_NO_ERROR,
+        ECE_ErrorCommunication_Read = D8661_READ_ERROR,
+        ECE_ErrorCommunication_Recieve = D8661_RECEIVE_ERROR,
+        ECE_ErrorCommunication_PortSet = D8661_SET_COM_STATE_ERROR,
+        ECE_ErrorCommunication_Timeout = D8661_TIMEOUT_ERROR,
+        ECE_ErrorCommunication_WriteComplete = D8661_WRITE_COMPLETE_ERROR,
+        ECE_ErrorCommunication_Write = D8661_WRITE_ERROR,
+        #endregion
+
+        #region 9205
+        ERR_COMP_CHECK_SUM = D9205_BCC_ERROR,
+        ERR_CHECK_SUM = D9205_BCC_M_ERROR,
+        ERR_DEVICE = D9205_FUNCTION_ERROR,
+        ERR_NEW_PARAMETER = D9205_GET_COM_STATE_ERROR,
+        ERR_INVALID_PARAMETER = D9205_INVALID_PORT_ERROR,
+        ERR_WRONG_PARAMETER = D9205_PARAM1_ERROR,
+        ERR_WRONG_DATA = D9205_PARAM2_ERROR,
+        ERR_WRONG_FUNCTION = D9205_PARAM3_ERROR,
+        ERR_COMPORT = D9205_PORT_NO_ERROR,
+        ERR_RECV = D9205_READ_ERROR,
+        ERR_DATA_AQUISITION = D9205_RECEIVE_ERROR,
+        ERR_SENDPORT = D9205_SET_COM_STATE_ERROR,
+        ERR_TIMEOUT = D9205_TIMEOUT_ERROR,
+        ERR_SEND = D9205_WRITE_COMPLETE_ERROR,
+        ERR_PROTOCOL = D9205_WRITE_ERROR,
+        CheckSumError = D9205_BCC_ERROR,
+        MasterCheckSumError = D9205_BCC_M_ERROR,
+        Communication9205 = D9205_FUNCTION_ERROR,
+        Port_GetData_Illegal = D9205_GET_COM_STATE_ERROR,
+        Port_Wrong = D9205_INVALID_PORT_ERROR,
+        Parameter1Wrong = D9205_PARAM1_ERROR,
+        Parameter2Wrong = D9205_PARAM2_ERROR,
+        Parameter3Wrong = D9205_PARAM3_ERROR,
+        Port_Not_Opened = D9205_PORT_NO_ERROR,
+        Port_Data_Receive_Error = D9205_READ_ERROR,
+        Port_Asynchronized_Receive_Interruption_Port_Did_Not_Open = D9205_RECEIVE_ERROR,
+        Port_SetData_Illegal = D9205_SET_COM_STATE_ERROR,
+        Port_Data_Timeout = D9205_TIMEOUT_ERROR,
+        Port_Data_Transmit_Incomplete = D9205_WRITE_COMPLETE_ERROR,
+        Port_Data_Transmit_Error = D9205_WRITE_ERROR,
+        #endregion
+
+        #region 9206
+        WRONG_FUNCTION = D9206_FUNCTION_ERROR,
+        WRONG_LENGTH = D9206_PARAM1_ERROR,
+        WRONG_BAUDRATE = D9206_PARAM2_ERROR,
+        WRONG_DATA_FORMAT = D9206_PARAM3_ERROR,
+        WRONG_CHECKSUM_MASTER = D9206_BCC_M_ERROR,
+        PORT_INVALID = D9206_INVALID_PORT_ERROR,
+        READ_ERROR = D9206_READ_ERROR,
+        RECEIVE_ERROR = D9206_RECEIVE_ERROR,
+        WRITE_ERROR = D9206_WRITE_ERROR,
+        WRITE_NOT_COMPLETE = D9206_WRITE_COMPLETE_ERROR,
+        TIMEOUT = D9206_TIMEOUT_ERROR,
+        COMSTATE_SET = D9206_SET_COM_STATE_ERROR,
+        COMSTATE_GET = D9206_GET_COM_STATE_ERROR,
+        #endregion
+
+        #region 9250
+        CRC_NN = D9250_BCC_M_ERROR,
+        FUNCTION = D9250_FUNCTION_ERROR,
+        COM_STATE_READ = D9250_GET_COM_STATE_ERROR,
+        COM_PORTNO = D9250_INVALID_PORT_ERROR,
+        PARAM_1_NN = D9250_PARAM1_ERROR,
+        PARAM_2_NN = D9250_PARAM2_ERROR,
+        PARAM_3_NN = D9250_PARAM3_ERROR,
+        COM_NOPORT = D9250_PORT_NO_ERROR,
+        COM_READ = D9250_READ_ERROR,
+        RECEIVED = D9250_RECEIVE_ERROR,
+        COM_STATE_SET = D9250_SET_COM_STATE_ERROR,
+        COM_TIMEOUT = D9250_TIMEOUT_ERROR,
+        COM_WRITE = D9250_WRITE_COMPLETE_ERROR,
+        COM_SEND = D9250_WRITE_ERROR,
+        #endregion
+
+        #region 9251
+        CHECKSUM_ERROR = D9251_BCC_ERROR,
+        DEVICE_CHECKSUM_ERROR = D9251_BCC_M_ERROR,
+        FUNCTION_ERROR = D9251_FUNCTION_ERROR,
+        PORT_NOT_FOUND = D9251_GET_COM_STATE_ERROR,
+        INVALID_PORT = D9251_INVALID_PORT_ERROR,
+        PARAM1_ERROR = D9251_PARAM1_ERROR,
+        PARAM2_ERROR = D9251_PARAM2_ERROR,
+        PARAM3_ERROR = D9251_PARAM3_ERROR,
+        PORT_ERROR = D9251_PORT_NO_ERROR,
+        DEVICE_TIMEOUT = D9251_READ_ERROR,
+        DEVICE_CONRERROR = D9251_RECEIVE_ERROR,
+        PORT_SETTINGS_ERROR = D9251_SET_COM_STATE_ERROR,
+        DEVICE_CON_TIMEOUT = D9251_TIMEOUT_ERROR,
+        WRITE_COMPLETE_ERROR = D9251_WRITE_COMPLETE_ERROR,
+        DEVICE_ANSWER_ERROR = D9251_WRITE_ERROR,
+        #endregion
     }
 }

@@ -31,6 +31,23 @@ namespace ZaldeRel.Contracts.Enums
         MEAS,     //Meas-Abschnitt, Messwert-Parameter
         GRAPH,    //Graph-Abschnitt, Anzeigebezogene Parameter (Skala, Min/Max Wert etc.)
         TRIGGER,  //Triggerparameter für Start/Stop
-        RANGE     //Messbereichssteuerung
+        RANGE,    //Messbereichssteuerung
+
+        #region Abschnitte der Geräte-Parameter; der Name ist der Abschnittsname im Inifile und bleibt, wie er ist
+        Einstellungen, Info, SQLAuto,                                   // 8625
+        AllgData, Charakteristika, Status,                              // 8661
+        Hardware, In_1, Lin, Math, OUT, Secure, System,                 // 9163
+        Analog, AnalogKonfig, Analog_Server, Anzeige, Ausgang,          // 9180
+        DisplayKonfig, Display_Konfig, Displaykonfiguration, Eingang,
+        InputKonfig, Input_Konfig, Integrator, Lock, Logic, LogicKonfig,
+        Passwort, Prom_Pass, Setpoints, Setpoints1, Setpoints_Logic_Functions,
+        Setpoitns, Volumen,
+        Analog_Output, Display, Input_Output, Lock_Pwd, Logic_Display,  // 9181
+        Not_available,
+        Device, Threshold,                                              // 9205
+        Allgemein, Grenzwerte,                                          // 9206
+        PAR9250,                                                        // 9250
+        PARAID_GROUP_DEVICE, PARAID_GROUP_CHAN                          // 9251
+        #endregion
     }
 }

@@ -52,5 +52,19 @@ namespace ZaldeRel.Contracts.Enums
         MeasConfigMathLogic = 1024,
         /// <summary>Alles erlaubt</summary>
         AllRights = Int32.MaxValue,
+
+        #region Namen, unter denen QUAREBEXUser und das Programm die Rechte lesen
+        RightTXAppSettings = AppSettings,
+        RightTXLineSend = Send,
+        RightCommandUpload = Upload,
+        RightMeasConfigDeviceList = ChangeDevicelist,
+        RightMeasConfigDefault = MeasConfigDefault,
+        RightMeasConfigChanel = MeasConfigChanel,
+        RightMeasConfigTigger = MeasConfigTrigger,
+        RightMeasConfigDocu = MeasConfigDocu,
+        RightTestterminal = Testterminal,
+        RightMeasConfigMathLogic = MeasConfigMathLogic,
+        Userrights_Max = AllRights,
+        #endregion
     }
 }

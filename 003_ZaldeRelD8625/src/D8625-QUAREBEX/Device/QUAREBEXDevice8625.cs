@@ -6,7 +6,6 @@ using ZaldeRel.Bases.Communication;
 using ZaldeRel.Bases.Devices;
 using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.Attributs;
-using ZaldeRel.Contracts.AusDienern;
 using ZaldeRel.Contracts.DataTyps;
 using ZaldeRel.Contracts.Enums;
 using ZaldeRel.Contracts.License;
@@ -126,7 +125,7 @@ namespace ZaldeRel.D8625.Device
         {
             get
             {
-                return Softwareversion + " " + Seriennummer;
+                return SoftwareVersion + " " + Seriennummer;
             }
         }
 

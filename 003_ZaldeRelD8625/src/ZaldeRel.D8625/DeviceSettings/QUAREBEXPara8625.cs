@@ -11,7 +11,6 @@ using ZaldeRel.Bases.ResourceProvider;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Contracts;
 using ZaldeRel.Bases.Print;
-using ZaldeRel.Contracts.Models;
 using ZaldeRel.Contracts.Enums;
 using ZaldeRel.D8625.Communication;
 using ZaldeRel.Resources.Properties;
@@ -19,6 +18,7 @@ using ZaldeRel.Contracts.Attributs;
 
 namespace ZaldeRel.D8625.Params
 {
+    using Resources = ZaldeRel.Resources.Properties.Resources;
     public class QUAREBEXPara8625 : QUAREBEXParameterBase
     {
         public const string PARAMETERIDENT = "par8625";
@@ -471,7 +471,7 @@ namespace ZaldeRel.D8625.Params
                 thrRead.Abort();
 
             ((QUAREBEXDeviceBase)base.Device).DeviceTypeName = Port8625.SensorType.Substring(0, 4);
-            ((QUAREBEXDeviceBase)base.Device).Geraeteversion = Port8625.SensorType;
+            ((QUAREBEXDeviceBase)base.Device).GeraeteVersion = Port8625.SensorType;
 
             if (Port8625.ErrorCode != EFAComEnumsError.Ok)
             {
@@ -498,7 +498,7 @@ namespace ZaldeRel.D8625.Params
             if (NeedThreadAbort)
                 thrRead.Abort();
 
-            ((QUAREBEXDeviceBase)base.Device).Softwareversion = Port8625.FirmwareVersion.ToString();
+            ((QUAREBEXDeviceBase)base.Device).SoftwareVersion = Port8625.FirmwareVersion.ToString();
             if (Port8625.ErrorCode != EFAComEnumsError.Ok)
             {
                 AktErrStr = QUAREBEXComErrorStringProvider.GetErrorString(Port8625, "GetAverage");
@@ -511,7 +511,7 @@ namespace ZaldeRel.D8625.Params
             if (NeedThreadAbort)
                 thrRead.Abort();
 
-            ((QUAREBEXDeviceBase)base.Device).Kalibrierdatum = Port8625.CalibrationDate;
+            ((QUAREBEXDeviceBase)base.Device).CalibrationDate = Port8625.CalibrationDate;
             if (Port8625.ErrorCode != EFAComEnumsError.Ok)
             {
                 AktErrStr = QUAREBEXComErrorStringProvider.GetErrorString(Port8625, "GetAverage");
@@ -524,7 +524,7 @@ namespace ZaldeRel.D8625.Params
             if (NeedThreadAbort)
                 thrRead.Abort();
 
-            ((QUAREBEXDeviceBase)base.Device).Kalibrierdatum = Port8625.CalibrationDate;
+            ((QUAREBEXDeviceBase)base.Device).CalibrationDate = Port8625.CalibrationDate;
             if (Port8625.ErrorCode != EFAComEnumsError.Ok)
             {
                 AktErrStr = QUAREBEXComErrorStringProvider.GetErrorString(Port8625, "CalibrationDate");
@@ -551,7 +551,7 @@ namespace ZaldeRel.D8625.Params
             if (NeedThreadAbort)
                 thrRead.Abort();
 
-            ((QUAREBEXDeviceBase)base.Device).Kommunikationsoptionen = Port8625.KommOptions.ToString();
+            ((QUAREBEXDeviceBase)base.Device).KommunikationsOptionen = Port8625.KommOptions.ToString();
 
             if (Port8625.ErrorCode != EFAComEnumsError.Ok)
             {

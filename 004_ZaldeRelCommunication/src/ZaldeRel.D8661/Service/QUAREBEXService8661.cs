@@ -1,8 +1,6 @@
 using ZaldeRel.Bases.Service;
 using ZaldeRel.Contracts.Attributs;
-using ZaldeRel.Contracts.Device;
 using ZaldeRel.Contracts.Enums;
-using ZaldeRel.Contracts.Service;
 using ZaldeRel.D8661.Device;
 
 namespace ZaldeRel.D8661.Service

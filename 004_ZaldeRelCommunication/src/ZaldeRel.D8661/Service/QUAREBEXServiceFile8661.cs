@@ -2,7 +2,6 @@ using ZaldeRel.Bases.Ini;
 using ZaldeRel.Bases.Service;
 using ZaldeRel.Contracts.Attributs;
 using ZaldeRel.Contracts.Enums;
-using ZaldeRel.Contracts.Service;
 
 namespace ZaldeRel.D8661.Service
 {

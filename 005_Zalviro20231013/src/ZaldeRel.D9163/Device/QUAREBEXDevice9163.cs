@@ -22,6 +22,7 @@ using ZaldeRel.Resources.Properties;
 
 namespace ZaldeRel.D9163.Device
 {
+	using Resources = ZaldeRel.Resources.Properties.Resources;
 	public class QUAREBEXDevice9163 : QUAREBEXDeviceBase
 	{
 		#region Constructors
@@ -66,7 +67,7 @@ namespace ZaldeRel.D9163.Device
 		{
 			get
 			{
-				return Softwareversion + " " + DeviceAdress;
+				return SoftwareVersion + " " + DeviceAdress;
 			}
 		}
 

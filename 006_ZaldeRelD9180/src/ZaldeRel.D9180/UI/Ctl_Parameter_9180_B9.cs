@@ -4,7 +4,7 @@ using ZaldeRel.Bases.Parameter;
 using ZaldeRel.Bases.Ini;
 using ZaldeRel.Contracts.Enums;
 using ZaldeRel.Resources.UserControls;
-using ZaldeRel.Bases.AppGlobal;
+using static ZaldeRel.Bases.AppGlobal;
 using ZaldeRel.Bases;
 
 namespace ZaldeRel.D9180.UI

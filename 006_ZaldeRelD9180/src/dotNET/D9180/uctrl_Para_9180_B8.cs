@@ -1,24 +1,14 @@
 using System.Windows.Forms;
-using ZaldeRel.PM;
-using ZaldeRel.PM.Control;
-using ZaldeRel.PM.Message;
-using ZaldeRel.UI;
-using ZaldeRel.UI.Display;
-using ZaldeRel.Timer;
-using ZaldeRel.Tools;
-using ZaldeRel.UI.Common;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Bases.UI.Format;
 
 using ZaldeRel.Contracts;
-using ZaldeRel.Contracts.Configuration;
-using ZaldeRel.Contracts.Channel;
-using ZaldeRel.Contracts.Message;
 
 using ZaldeRel.Resources.Properties;
 
 namespace ZaldeRel.D9180.UI
 {
+    using Resources = ZaldeRel.Resources.Properties.Resources;
     public partial class uctrl_Para_9180_B8 : ParameterControl
     {
 		/// <summary> 

@@ -9,7 +9,6 @@ using ZaldeRel.Contracts;
 
 using ZaldeRel.Contracts.Attributs;
 using ZaldeRel.Contracts.Enums;
-using ZaldeRel.Contracts.Parameter;
 using ZaldeRel.D9205.Communication;
 using ZaldeRel.Resources.Properties;
 

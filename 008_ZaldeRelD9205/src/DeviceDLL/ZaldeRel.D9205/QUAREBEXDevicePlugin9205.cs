@@ -21,6 +21,7 @@ using LordaNo;
 using LordaNo.Meas;
 
 namespace ZaldeRel.D9205 {
+    using Resources = ZaldeRel.Resources.Properties.Resources;
     public class QUAREBEXDevicePlugin9205 : IFADevicePlugin {
 
         public QUAREBEXDevicePlugin9205() {

@@ -1,9 +1,7 @@
 using ZaldeRel.Bases;
 using ZaldeRel.Bases.Scan;
 using ZaldeRel.Contracts;
-using ZaldeRel.Contracts.Scan;
 using ZaldeRel.Contracts.Enums;
-using ZaldeRel.Contracts.Device;
 
 using ZaldeRel.Timers;
 

@@ -12,7 +12,7 @@ using ZaldeRel.Contracts.DataTyps;
 using ZaldeRel.Contracts.Enums;
 
 using ZaldeRel.D9206.Communication;
-using ZaldeRel.D9206.Communication.API9206;
+using static ZaldeRel.D9206.Communication.API9206;
 using ZaldeRel.Resources.Properties;
 using ZaldeRel.Bases.Print;
 using System.Data;

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ZaldeRel.Bases.AppGlobal;
+using static ZaldeRel.Bases.AppGlobal;
 using ZaldeRel.D9250.Communication;
 using ZaldeRel.D9250.Params;
 using ZaldeRel.Resources.Properties;

@@ -20,7 +20,7 @@ namespace ZaldeRel.D9250.Device
 
 	using ZaldeRel.D9250.Params;
 	using ZaldeRel.D9250.Communication;
-	using ZaldeRel.D9250.Communication.API9250;
+	using static ZaldeRel.D9250.Communication.API9250;
 
 
 	public class QUAREBEXDevice9250 : QUAREBEXDeviceBase
@@ -28,41 +28,41 @@ namespace ZaldeRel.D9250.Device
 		#region public Types
 
 		[FAParamAttribSettingsField(
-			tag: "SPEC9250",
+			section: "SPEC9250",
 			key: "Meas9250_Modi",
 			defValue: "0")]
 		public SampelModi9250 Meas9250Modi;
 
 		[FAParamAttribSettingsField(
-			tag: "SPEC9250",
+			section: "SPEC9250",
 			key: "Meas9250_Datarate",
 			defValue: "0")]
 		public int Meas9250DataRate;
 
 		[FAParamAttribSettingsField(
-			tag: "SPEC9250",
+			section: "SPEC9250",
 			key: "Meas9250SampleRateSave",
 			defValue: "0")]
 		public float Meas9250SampleRateSave;
 
 		public ENMeasurementModes MeasurementMode { get; set; }
 		[FAParamAttribSettingsField(
-			tag: "SPEC9250",
+			section: "SPEC9250",
 			key: "DigitalIo",
 			defValue: "false")]
 		public bool DeviceHasDigitalIo;
 		[FAParamAttribSettingsField(
-		tag: "SPEC9250",
+		section: "SPEC9250",
 		key: "OutputSignal",
 		defValue: "false")]
 		public bool DeviceHasOutputSignal;
 		[FAParamAttribSettingsField(
-		tag: "SPEC9250",
+		section: "SPEC9250",
 		key: "BusInterface",
 		defValue: "false")]
 		public bool DeviceHasBusInterface;
 		[FAParamAttribSettingsField(
-			tag: "SPEC9250",
+			section: "SPEC9250",
 			key: "IncrementalTtl",
 			defValue: "false")]
 		public bool DeviceHasIncrementalTtl;
@@ -113,7 +113,7 @@ namespace ZaldeRel.D9250.Device
 		#region Member
 		public override string Key
 		{
-			get { return this.Softwareversion + " " + this.Seriennummer; }
+			get { return this.SoftwareVersion + " " + this.Seriennummer; }
 		}
 		public override int MeasSampleMode
 		{

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ZaldeRel.Bases.AppGlobal;
+using static ZaldeRel.Bases.AppGlobal;
 using ZaldeRel.Bases.Ini;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.D9251.Communication;
@@ -9,6 +9,7 @@ using Resources = ZaldeRel.Resources.Properties.Resources;
 
 namespace ZaldeRel.D9251.UI
 {
+    using Resources = ZaldeRel.Resources.Properties.Resources;
     /// <summary>
     /// Parameteranzeige für die 9251
     /// </summary>

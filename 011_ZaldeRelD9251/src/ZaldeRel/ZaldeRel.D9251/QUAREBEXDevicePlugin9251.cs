@@ -154,17 +154,17 @@ namespace ZaldeRel.D9251
 
                     device.Seriennummer = myPort.SerialNr;
                     bgWorker.ReportProgress(2);
-                    device.Softwareversion = myPort.SoftwareVersion.ToString();
+                    device.SoftwareVersion = myPort.SoftwareVersion.ToString();
                     bgWorker.ReportProgress(3);
-                    device.Kalibrierdatum = myPort.TuneDate;
+                    device.CalibrationDate = myPort.TuneDate;
                     bgWorker.ReportProgress(4);
-                    device.Geraeteversion = myPort.SensorType;
+                    device.GeraeteVersion = myPort.SensorType;
                     bgWorker.ReportProgress(5);
 
                     device.Stationsname = myPort.DeviceName;
                     bgWorker.ReportProgress(6);
 
-                    device.Kommunikationsoptionen = myPort.CommOption.ToString();
+                    device.KommunikationsOptionen = myPort.CommOption.ToString();
                     bgWorker.ReportProgress(7);
                     device.KommunikationsZaehler = myPort.CommCounter;
                     bgWorker.ReportProgress(8);

@@ -8,9 +8,8 @@ namespace ZaldeRel.Measurement.File
     using System.IO;
     using System.Threading;
 
-    using ZaldeRel.Bases.AppGlobal;
+    using static ZaldeRel.Bases.AppGlobal;
     using ZaldeRel.Bases.Ini;
-    using ZaldeRel.Bases.Msg;
     using ZaldeRel.Contracts.DataTyps;
     using ZaldeRel.Contracts.Enums;
     using ZaldeRel.Measurement.Logger.Archiv;

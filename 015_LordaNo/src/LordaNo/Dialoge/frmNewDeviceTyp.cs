@@ -6,7 +6,6 @@ using ZaldeRel.Bases.UI;
 using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.Enums;
 using ZaldeRel.Contracts.License;
-using ZaldeRel.Contracts.UI.Enums;
 using ZaldeRel.Resources.Properties;
 
 namespace LordaNo.Dialoge

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ZaldeRel.Bases.AppGlobal;
+using static ZaldeRel.Bases.AppGlobal;
 using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.DataTyps;
 using ZaldeRel.Contracts.Enums;

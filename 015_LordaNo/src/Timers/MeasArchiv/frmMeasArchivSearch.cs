@@ -57,7 +57,7 @@ namespace LordaNo.Meas.Archiv
             this.rb_ManuellModeExcel.Visible = this.IsXLSAppExist;
             this.rb_ManuellModeExcel.Enabled = this.IsXLSAppExist;
 
-            this.InitPath = AppSettings.App.Directories_Data;
+            this.InitPath = AppSettings.App.DirectoriesData;
             this.ShowCurrentFiles(InitPath);
 
             this.protArchi = new QUAREBEXMeasProtokollArchiv(InitPath);
@@ -295,7 +295,7 @@ namespace LordaNo.Meas.Archiv
         //---------------------------------------------------------------------
         private void cmd_ManuellPfadResett_Click(object sender, EventArgs e)
         {
-            this.InitPath = AppSettings.App.Directories_Data;
+            this.InitPath = AppSettings.App.DirectoriesData;
             this.ShowCurrentFiles(InitPath);
             uctrlExplorer1.PathToTreeView(this.txtManuellPath.Text);
         }

@@ -10,7 +10,7 @@ using ZaldeRel.Bases.Ini;
 using ZaldeRel.Bases;
 using ZaldeRel.Bases.Devices;
 using ZaldeRel.Bases.Parameter;
-using ZaldeRel.Bases.AppGlobal;
+using static ZaldeRel.Bases.AppGlobal;
 using ZaldeRel.Contracts.DataTyps;
 using ZaldeRel.Contracts.Meas;
 

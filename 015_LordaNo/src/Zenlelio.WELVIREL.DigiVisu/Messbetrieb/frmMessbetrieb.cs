@@ -1362,7 +1362,7 @@ public class frmMessbetrieb : TemplateDialogForm
 					measChanelLogger[i].OnTriggerStateChanged += LoggerTriggerStateChanged;
 				}
 			}
-			_meas = new QUAREBEXMeasCollectionWorkerThread(_measController, AppSettings.App.Directories_Data, AppSettings.App.ProgVersion, AppSettings.GeraeteListe.MeasChanelDokuConfig, AppSettings.GeraeteListe.MeasChanel_All_Doku);
+			_meas = new QUAREBEXMeasCollectionWorkerThread(_measController, AppSettings.App.DirectoriesData, AppSettings.App.ProgVersion, AppSettings.GeraeteListe.MeasChanelDokuConfig, AppSettings.GeraeteListe.MeasChanel_All_Doku);
 			_meas.OnStateChanged += MeasOnStateChanged;
 			_meas.Start();
 			ZaldeRel.Timers.QUAREBEXMeasThreadResetEventMultiTimerHost.Timer.ThrottleDownEvent += MeasTimerThrottleDownEvent;

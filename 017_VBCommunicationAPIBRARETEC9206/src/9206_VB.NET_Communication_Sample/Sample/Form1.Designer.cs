@@ -9,6 +9,7 @@ namespace Sample
     using System.Runtime.CompilerServices;
     using System.Text;
     using System.Windows.Forms;
+    using ZaldeRel.D9206.Communication;
 
     [DesignerGenerated]
     public class Form1 : Form

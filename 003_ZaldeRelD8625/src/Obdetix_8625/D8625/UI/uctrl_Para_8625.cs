@@ -9,7 +9,7 @@ using Microsoft.Win32;
 using ZaldeRel.Bases;
 using ZaldeRel.Resources.Properties;
 using ZaldeRel.Contracts;
-using ZaldeRel.Bases.AppGlobal;
+using static ZaldeRel.Bases.AppGlobal;
 using ZaldeRel.Bases.Ini;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Bases.Utils;

@@ -8,6 +8,7 @@ using ZaldeRel.Resources.Properties;
 
 namespace ZaldeRel.D8625.UI
 {
+    using Resources = ZaldeRel.Resources.Properties.Resources;
     public class uctrl_Para_8625_Service : ParameterControlBase
     {
         #region Constructors

@@ -23,6 +23,7 @@ using ZaldeRel.D8661.Device;
 
 namespace ZaldeRel.D8661
 {
+    using Resources = ZaldeRel.Resources.Properties.Resources;
     public class QUAREBEXDevicePlugin8661 : IFADevicePlugin
     {
         #region constructor
@@ -188,15 +189,15 @@ namespace ZaldeRel.D8661
 
                     bgWorker.ReportProgress(2);
 
-                    dev.Softwareversion = p.FirmwareVersion.ToString();
+                    dev.SoftwareVersion = p.FirmwareVersion.ToString();
 
                     bgWorker.ReportProgress(3);
 
-                    dev.Kalibrierdatum = p.CalibrationDate;
+                    dev.CalibrationDate = p.CalibrationDate;
 
                     bgWorker.ReportProgress(4);
                     
-                    dev.Geraeteversion = p.SensorType;
+                    dev.GeraeteVersion = p.SensorType;
                     
                     bgWorker.ReportProgress(5);
 
@@ -204,7 +205,7 @@ namespace ZaldeRel.D8661
 
                     bgWorker.ReportProgress(6);
 
-                    dev.Kommunikationsoptionen = p.KommOptions.ToString();
+                    dev.KommunikationsOptionen = p.KommOptions.ToString();
 
                     bgWorker.ReportProgress(7);
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using ZaldeRel.Bases;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Contracts.Enums;
-using ZaldeRel.D8661.Communication.QUAREBEXPort8661;
+using static ZaldeRel.D8661.Communication.QUAREBEXPort8661;
 using ZaldeRel.D8661.Params;
 
 namespace ZaldeRel.D8661.UI

@@ -10,6 +10,7 @@ using System;
 
 namespace ZaldeRel.D9163.Params
 {
+    using Resources = ZaldeRel.Resources.Properties.Resources;
     public class QUAREBEXPara9163 :QUAREBEXParameterBase
     {
         //#####################################################

@@ -4,7 +4,6 @@ using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.Enums;
 using ZaldeRel.Bases.Parameter;
 using System.Data;
-using ZaldeRel.Resources.Extensions;
 using ZaldeRel.D9180.Controls;
 using ZaldeRel.Contracts.Attributs;
 using ZaldeRel.Bases.Print;

@@ -6,8 +6,6 @@ namespace ZaldeRel.D9180.UI {
     using ZaldeRel.Bases.Commons;
     using ZaldeRel.Bases.UI;
     using ZaldeRel.Contracts;
-    using ZaldeRel.Contracts.Commons;
-    using ZaldeRel.Resources.Forms;
     using ZaldeRel.Resources.Properties;
     using ZaldeRel.Timers;
     #endregion

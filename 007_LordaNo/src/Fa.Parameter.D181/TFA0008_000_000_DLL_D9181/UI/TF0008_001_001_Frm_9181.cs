@@ -9,6 +9,7 @@ using ZaldeRel.Contracts;
 
 namespace ZaldeRel.D9181.UI
 {
+    using Resources = ZaldeRel.Resources.Properties.Resources;
     public partial class frm_9181 : TemplateParameterEditForm
     {
         private frm_9181()

@@ -126,19 +126,19 @@ namespace ZaldeRel.D9205.Device
         {
             get
             {
-                return this.Softwareversion + " " + this.Seriennummer;
+                return this.SoftwareVersion + " " + this.Seriennummer;
             }
         }
 
         public string GetSoftwareVersionTypString()
         {
-            if (String.IsNullOrEmpty(this.Softwareversion))
+            if (String.IsNullOrEmpty(this.SoftwareVersion))
             {
                 return "0";
             }
             else
             {
-                return this.Softwareversion + "-V" + this.Geraeteversion.PadLeft(3, '0');
+                return this.SoftwareVersion + "-V" + this.GeraeteVersion.PadLeft(3, '0');
             }
         }
 

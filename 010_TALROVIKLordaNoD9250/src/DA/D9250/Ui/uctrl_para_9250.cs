@@ -7,12 +7,11 @@ using System.Windows.Forms;
 using ZaldeRel.D9250.Devices;
 using ZaldeRel.D9250.Params;
 using ZaldeRel.Resources.Properties;
-using ZaldeRel.Contracts.Devices;
 using System.Collections.Generic;
 using ZaldeRel.Bases.Ini;
 using ZaldeRel.Contracts.Enums;
 using System.Diagnostics;
-using ZaldeRel.Bases.AppGlobal;
+using static ZaldeRel.Bases.AppGlobal;
 
 namespace ZaldeRel.D9250.UI
 {

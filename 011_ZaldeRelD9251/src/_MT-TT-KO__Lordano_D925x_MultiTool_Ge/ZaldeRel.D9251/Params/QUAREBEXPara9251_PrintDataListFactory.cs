@@ -7,6 +7,7 @@ using Resources = ZaldeRel.Resources.Properties.Resources;
 
 namespace ZaldeRel.D9251.Params
 {
+  using Resources = ZaldeRel.Resources.Properties.Resources;
   public class QUAREBEXPara9251_PrintDataListFactory
   {
     public static List<QUAREBEXTextValuePair<int>> FieldbusType()

@@ -389,7 +389,7 @@ namespace ZaldeRel.Measurement.MathLogic
       set { throw new NotSupportedException(); }
     }
 
-    public void UpdateDeviceData()
+    public bool UpdateDeviceData()
     {
       throw new NotSupportedException();
     }

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ZaldeRel.Bases.UI;
 
 using ZaldeRel.Resources.Properties;
-using ZaldeRel.Contracts.Interfaces.UI.Forms;
 
 
 namespace LordaNo.Dialoge

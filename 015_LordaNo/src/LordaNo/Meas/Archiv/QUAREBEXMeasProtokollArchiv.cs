@@ -33,7 +33,7 @@ namespace LordaNo.Meas.Archiv
 
         public QUAREBEXMeasProtokollArchiv()
         {
-            defPath = AppSettings.App.Directories_Data;
+            defPath = AppSettings.App.DirectoriesData;
         }
 
         public QUAREBEXMeasProtokollArchiv(String defPath)

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace ZaldeRel.Bases.UI.CHDUI.component
+namespace ZaldeRel.Bases.UI
 {
     public class AutoTextSizeLabel : UserControl
     {

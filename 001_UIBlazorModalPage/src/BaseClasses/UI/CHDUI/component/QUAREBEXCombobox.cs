@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ZaldeRel.Contracts.DataTyps;
 
-namespace ZaldeRel.Bases.UI.CHDUI.component
+namespace ZaldeRel.Bases.UI
 {
     public class QUAREBEXCombobox : ComboBox
     {

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 
-namespace ZaldeRel.Bases.UI.CHDUI.component
+namespace ZaldeRel.Bases.UI
 {
     public class QUAREBEXDataColumnDisableButtonColumn  : DataGridViewButtonColumn
     {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace ZaldeRel.Bases.UI.CHDUI.component
+namespace ZaldeRel.Bases.UI
 {
     public class QUAREBEXListObjectString
     {

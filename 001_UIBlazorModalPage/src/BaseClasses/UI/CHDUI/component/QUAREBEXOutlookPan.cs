@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace ZaldeRel.Bases.UI.CHDUI.component
+namespace ZaldeRel.Bases.UI
 {
     /// <summary>
     /// Summary description for QUAREBEXOutlookPan.

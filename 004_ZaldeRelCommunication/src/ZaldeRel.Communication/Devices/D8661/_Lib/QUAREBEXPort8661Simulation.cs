@@ -2,7 +2,6 @@ using System;
 
 using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.Enums;
-using ZaldeRel.Resources.Localization;
 
  
 namespace ZaldeRel.D8661.Communication

@@ -214,7 +214,7 @@ namespace ZaldeRel.D8661.Device
         /// <summary>
         /// Gibt den für Settings wichtige Key
         /// </summary>
-        public override string Key { get { return Softwareversion + " " + Seriennummer; } }
+        public override string Key { get { return SoftwareVersion + " " + Seriennummer; } }
 
         /// <summary>
         /// Meas 8661 Modi

@@ -8,6 +8,7 @@ using ZaldeRel.Resources.Properties;
 
 namespace ZaldeRel.D9163.UI
 {
+    using Resources = ZaldeRel.Resources.Properties.Resources;
     public class uctrl_Para_9163_Alarme : ParameterControlBase
     {
         private IContainer components;

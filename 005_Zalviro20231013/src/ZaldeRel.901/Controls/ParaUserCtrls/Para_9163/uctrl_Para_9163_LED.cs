@@ -4,6 +4,7 @@ using ZaldeRel.Resources.Properties;
 
 namespace ZaldeRel.D9163.UI
 {
+    using Resources = ZaldeRel.Resources.Properties.Resources;
     /// <summary>
     /// Das folgende Steuerelement enthält eine Beschriftung und zwei Auswahllisten, damit
     /// für eine LED die Funktion und die Art der Anzeige eingestellt werden können.

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ZaldeRel.Bases.AppGlobal;
+using static ZaldeRel.Bases.AppGlobal;
 using ZaldeRel.Bases.Datatypes;
 using ZaldeRel.Bases.Contracts;
 using ZaldeRel.Resources.Properties;

@@ -92,7 +92,7 @@ namespace ZaldeRel.D9180.Device
         {
             get
             {
-                return Softwareversion + " " + DeviceAdress;
+                return SoftwareVersion + " " + DeviceAdress;
             }
         }
 
@@ -139,13 +139,13 @@ namespace ZaldeRel.D9180.Device
             }
 
             QUAREBEXPara9180Base paras = null;
-            if (Geraeteversion != "0")
+            if (GeraeteVersion != "0")
             {
-                paras = ParameterFactory9180.GetNewParameterObject(Geraeteversion, this, port);
+                paras = ParameterFactory9180.GetNewParameterObject(GeraeteVersion, this, port);
             }
             else 
             { 
-                paras = ParameterFactory9180.GetNewParameterObject(Softwareversion, this, port); 
+                paras = ParameterFactory9180.GetNewParameterObject(SoftwareVersion, this, port); 
             }
 
 

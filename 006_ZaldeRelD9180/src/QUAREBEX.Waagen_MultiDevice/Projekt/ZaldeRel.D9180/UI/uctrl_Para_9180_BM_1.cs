@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Constants;
-using ZaldeRel.Bases.AppGlobal;
+using static ZaldeRel.Bases.AppGlobal;
 using ZaldeRel.D9180.Params;
 using ZaldeRel.Bases.MySerial;
 using ZaldeRel.Bases.Devices;

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using ZaldeRel.Bases.AppGlobal;
+using static ZaldeRel.Bases.AppGlobal;
 using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.Meas;
 using ZaldeRel.Bases.Meas;

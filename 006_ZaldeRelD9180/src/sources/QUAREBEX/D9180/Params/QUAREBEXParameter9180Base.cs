@@ -1,4 +1,4 @@
-using ZaldeRel.Bases.AppGlobal;
+using static ZaldeRel.Bases.AppGlobal;
 using System;
 using ZaldeRel.Bases.Parameter;
 using ZaldeRel.Contracts;

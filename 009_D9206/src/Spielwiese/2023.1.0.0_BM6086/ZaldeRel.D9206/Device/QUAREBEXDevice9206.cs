@@ -9,7 +9,6 @@ namespace ZaldeRel.D9206.Device
     using ZaldeRel.Contracts;
     using ZaldeRel.Contracts.Attributs;
     using ZaldeRel.Contracts.DataTyps;
-    using ZaldeRel.Contracts.Devices;
     using ZaldeRel.Contracts.Enums;
     using ZaldeRel.Contracts.License;
     using ZaldeRel.D9206.Communication;
@@ -86,7 +85,7 @@ namespace ZaldeRel.D9206.Device
         {
             get
             {
-                return this.Softwareversion + " " + this.Seriennummer;
+                return this.SoftwareVersion + " " + this.Seriennummer;
             }
         }
 

@@ -23,6 +23,7 @@ using ZaldeRel.Resources.Properties;
 
 namespace ZaldeRel.D9250.Params
 {
+  using Resources = ZaldeRel.Resources.Properties.Resources;
   public class QUAREBEXPara9250 : QUAREBEXParameterBase
   {
     #region 

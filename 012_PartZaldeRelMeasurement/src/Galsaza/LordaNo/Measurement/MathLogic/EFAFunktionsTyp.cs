@@ -8,6 +8,16 @@ namespace ZaldeRel.Measurement.MathLogic {
     Eingaenge,
     Ausgaenge,
     Register,
-    Zaehler
+    Zaehler,
+    // Namen des Formeleditors (015 frmFormeleditor)
+    eArith = Arithmetisch,
+    eWinkel = Winkel,
+    eExponential = Exponential,
+    eLogarithmisch = Log,
+    eSpecialLib = Filter,
+    eInput = Eingaenge,
+    eOutput = Ausgaenge,
+    eRegister = Register,
+    eCounter = Zaehler
   }
 }

@@ -35,21 +35,32 @@ namespace LordaNo.Print
         WDTAuswahl,
         Multi,
         Uebersicht,
-        SeriesTestResult
+        SeriesTestResult,
+        Groupe,
+        Protocol = Protokoll
     }
     public enum PrintProtokollAuswahl
     {
         Grafik = 0,
         Ausdrucken,
         GrafikAusdrucken,
-        GrafikEigeneDialogKlasse
+        GrafikEigeneDialogKlasse,
+        Auswahl,
+        Alle,
+        Ausgewählte = Auswahl,
+        Ausgewaehlte = Auswahl
     }
     public enum PrintGrafenMode
     {
         Std = 0,
         Ext,
         Noise,
-        Multi
+        Multi,
+        Kein,
+        AutoWithSetpoints,
+        AutoWithoutSetpoints,
+        Parameter,
+        Manuell
     }
     public enum PrintFunktionAuswahl
     {
@@ -57,7 +68,9 @@ namespace LordaNo.Print
         Ausdrucken,
         ExportPDF,
         Design,
-        Abbrechen
+        Abbrechen,
+        Einzelseite,
+        Liste
     }
     /// <summary>
     /// Hält alle Optionen für Drucken Protokoll

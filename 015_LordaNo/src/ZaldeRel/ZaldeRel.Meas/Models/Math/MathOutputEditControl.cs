@@ -10,7 +10,6 @@ using ZaldeRel.Bases;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Contracts.Meas;
 using ZaldeRel.D8625.Params;
-using ZaldeRel.Math.Logic;
 using ZaldeRel.Measurement.MathLogic;
 using ZaldeRel.Resources.Properties;
 using ZaldeRel.D9206.Params;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using ZaldeRel.Bases.Parameter;
 using ZaldeRel.Bases.Delegates;
 using ZaldeRel.Bases.Devices;
-using ZaldeRel.Bases.AppGlobal;
+using static ZaldeRel.Bases.AppGlobal;
 using ZaldeRel.Bases.Utils;
 using ZaldeRel.Contracts;
 using ZaldeRel.D9181.Device;

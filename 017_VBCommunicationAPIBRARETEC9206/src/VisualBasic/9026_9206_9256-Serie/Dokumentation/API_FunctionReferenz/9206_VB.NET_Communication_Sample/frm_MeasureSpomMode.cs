@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using ZaldeRel.D9206.Communication;
 
 namespace Sample
 {

@@ -20,6 +20,7 @@ using ZaldeRel.D9180.Communikation;
 
 namespace ZaldeRel.D9181.Device
 {
+    using Resources = ZaldeRel.Resources.Properties.Resources;
     /// <summary>
     /// Stellt eine reale 9181 dar
     /// </summary>
@@ -74,7 +75,7 @@ namespace ZaldeRel.D9181.Device
         /// <summary>
         /// "Version + Adresse"
         /// </summary>
-        public override string Key { get { return Softwareversion + " " + DeviceAdress; } }
+        public override string Key { get { return SoftwareVersion + " " + DeviceAdress; } }
 
         /// <summary>
         /// gibt meas Sampelmodi zurück, for e.g. 9181

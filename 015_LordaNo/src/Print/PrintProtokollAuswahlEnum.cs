@@ -1,8 +1,0 @@
-namespace LordaNo.Print
-{
-    public enum PrintProtokollAuswahl
-    {
-        Auswahl,
-        Alle
-    }
-}
