@@ -123,7 +123,7 @@ namespace ZaldeRel.D8661.Params
         public QUAREBEXPara8661(QUAREBEXPortBase Port, IFADevice Device)
             : base(PARAMETERIDENT)
         {
-            this.DeviceTyp = EFASupportetDevice91xx.Bu7830;
+            this.DeviceTyp = EFASupportetDevice91xx.D8661;
             this.New();
         
           

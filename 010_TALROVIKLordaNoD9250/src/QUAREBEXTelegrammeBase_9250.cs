@@ -11,9 +11,9 @@ namespace ZaldeRel.D9250.Communication
         public QUAREBEXTelegramm9250()
       		{
 			//for QUAREBEXTelegrammeBase_ANSII_X3
-			MaxDeviceAddress = (byte)DefaultDeviceSettings.GetSupportetDevicesMaxAddress(EFASupportetDevice91xx.D92S);
-			SupportetBaudRates = DefaultDeviceSettings.GetSupportetDevicesBaudRates(EFASupportetDevice91xx.D92S);
-			SupportetDataFormat = DefaultDeviceSettings.GetSupportetDevicesDataFormat(EFASupportetDevice91xx.D92S);
+			MaxDeviceAddress = (byte)DefaultDeviceSettings.GetSupportetDevicesMaxAddress(EFASupportetDevice91xx.D9250);
+			SupportetBaudRates = DefaultDeviceSettings.GetSupportetDevicesBaudRates(EFASupportetDevice91xx.D9250);
+			SupportetDataFormat = DefaultDeviceSettings.GetSupportetDevicesDataFormat(EFASupportetDevice91xx.D9250);
 			//End QUAREBEXTelegrammeBase_ANSII_X3
 
 			this.MinResponseLen = 3;

@@ -1,7 +1,6 @@
 using System;
 using ZaldeRel.D8625.Device;
 using ZaldeRel.Bases.Service;
-using ZaldeRel.Bases.Errors;
 using ZaldeRel.Contracts.Enums;
 using ZaldeRel.Contracts.Attributs;
 using ZaldeRel.Bases.Ini;

@@ -194,7 +194,7 @@ namespace ZaldeRel.D9206
             if (((QUAREBEXDevice9206)device).Meas9206SampleRateSave == 0.0f)
                 ((QUAREBEXDevice9206)device).Meas9206SampleRateSave = ((QUAREBEXDevice9206)device).MeasSampleRate;
 
-            EFALicensState lic = ZaldeRel.Bases.AppGlobal.LicensManager.GetLicens(EFASupportetDevice91xx.QUAREBEXDevice9206).License;
+            EFALicensState lic = ZaldeRel.Bases.AppGlobal.LicensManager.GetLicens(EFASupportetDevice91xx.D9206).License;
 
             if (lic == EFALicensState.Premium || lic == EFALicensState.PremiumExtern)
             {

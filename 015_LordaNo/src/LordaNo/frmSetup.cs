@@ -6,7 +6,6 @@ using ZaldeRel.Bases;
 using ZaldeRel.Bases.Communication;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Bases.Utils;
-using ZaldeRel.Bases.Digi;
 using System.Globalization;
 using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.DataTyps;

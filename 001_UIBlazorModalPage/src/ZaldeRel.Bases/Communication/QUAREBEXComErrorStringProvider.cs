@@ -1,3 +1,4 @@
+using System;
 using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.Enums;
 
@@ -47,7 +48,8 @@ namespace ZaldeRel.Bases.Communication
             string text = string.IsNullOrEmpty(function) ? "" : function;
             if (!string.IsNullOrEmpty(portName))
                 text += (text.Length > 0 ? " " : "") + "[" + portName + "]";
-            return (text.Length > 0 ? text + ": " : "") + error;
+            string name = Enum.GetName(typeof(EFAComEnumsError), error) ?? ((int)error).ToString();
+            return (text.Length > 0 ? text + ": " : "") + name;
         }
 
         #endregion

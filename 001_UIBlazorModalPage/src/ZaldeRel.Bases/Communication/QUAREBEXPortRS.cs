@@ -16,15 +16,6 @@ namespace ZaldeRel.Bases.Communication
     /// </summary>
     public class QUAREBEXPortRS : QUAREBEXPortBase
     {
-        #region Konstanten
-
-        private const int DEFAULT_READTIMEOUT = 2000;
-        private const int DEFAULT_RTS_PAUSE_START = 20;
-        private const int DEFAULT_RTS_PAUSE_ENDE = 20;
-        private const int DEFAULT_RTS_PAUSE_NEXTCOMMAND = 40;
-
-        #endregion
-
         #region Felder
 
         /// <summary>
@@ -52,10 +43,10 @@ namespace ZaldeRel.Bases.Communication
             this.CommName = this.ShortName;
             this.CommBaudrate = baudrate;
             this.DataFormat = dataFormat;
-            this.ReadTimeout = DEFAULT_READTIMEOUT;
-            this.RTS_Pause_Start = DEFAULT_RTS_PAUSE_START;
-            this.RTS_Pause_Ende = DEFAULT_RTS_PAUSE_ENDE;
-            this.RTS_Pause_NextCommand = DEFAULT_RTS_PAUSE_NEXTCOMMAND;
+            this.ReadTimeout = AppGlobal.RequestTimeout;
+            this.RTS_Pause_Start = AppGlobal.RtsPauseStart;
+            this.RTS_Pause_Ende = AppGlobal.RtsPauseEnde;
+            this.RTS_Pause_NextCommand = AppGlobal.RtsPauseNextCommand;
         }
 
         #endregion

@@ -213,32 +213,32 @@ namespace ZaldeRel.Bases.Ini
 
         public int ReadValueEx(int defValue, string strSection, string strKey)
         {
-            return (int)AusText(this.ReadValueEx((string)null, strSection, strKey), typeof(int), defValue);
+            return (int)AusText(HoleWert(Lesen(this._FileName), strSection, strKey), typeof(int), defValue);
         }
 
         public bool ReadValueEx(bool defValue, string strSection, string strKey)
         {
-            return (bool)AusText(this.ReadValueEx((string)null, strSection, strKey), typeof(bool), defValue);
+            return (bool)AusText(HoleWert(Lesen(this._FileName), strSection, strKey), typeof(bool), defValue);
         }
 
         public float ReadValueEx(float defValue, string strSection, string strKey)
         {
-            return (float)AusText(this.ReadValueEx((string)null, strSection, strKey), typeof(float), defValue);
+            return (float)AusText(HoleWert(Lesen(this._FileName), strSection, strKey), typeof(float), defValue);
         }
 
         public double ReadValueEx(double defValue, string strSection, string strKey)
         {
-            return (double)AusText(this.ReadValueEx((string)null, strSection, strKey), typeof(double), defValue);
+            return (double)AusText(HoleWert(Lesen(this._FileName), strSection, strKey), typeof(double), defValue);
         }
 
         public DateTime ReadValueEx(DateTime defValue, string strSection, string strKey)
         {
-            return (DateTime)AusText(this.ReadValueEx((string)null, strSection, strKey), typeof(DateTime), defValue);
+            return (DateTime)AusText(HoleWert(Lesen(this._FileName), strSection, strKey), typeof(DateTime), defValue);
         }
 
         public DateTime? ReadValueEx(DateTime? defValue, string strSection, string strKey)
         {
-            string text = this.ReadValueEx((string)null, strSection, strKey);
+            string text = HoleWert(Lesen(this._FileName), strSection, strKey);
             if (string.IsNullOrEmpty(text))
                 return defValue;
             return (DateTime)AusText(text, typeof(DateTime), defValue ?? DateTime.MinValue);

@@ -7,5 +7,12 @@ namespace ZaldeRel.Contracts.Enums
     {
         Globale, //global für alle kanäle, nur Chanel1 ist auswählbar
         Single,  // pro kanal unterschiedlich, hier ist die globale nicht wählbar
+
+        #region Namen, unter denen die Teile diese Werte setzen und lesen
+        GLOBALS = Globale,
+        Group = Globale,
+        Eigene = Single,
+        Individual = Single,
+        #endregion
     };
 }

@@ -9,5 +9,10 @@ namespace ZaldeRel.Contracts.Enums
     {
         Globale, //global für Start und Stop nur Chanel1 ist auswählbar
         Single,  // pro kanal unterschiedlich, hier ist die globale nicht wählbar
+
+        #region Namen, unter denen die Teile diese Werte setzen und lesen
+        GLOBALS = Globale,
+        Od2Cannels = Globale,
+        #endregion
     };
 }

@@ -16,6 +16,10 @@ namespace ZaldeRel.Contracts.Enums
         /// <summary>
         /// Zeigt nur das Diagramm.
         /// </summary>
-        Chart
+        Chart,
+
+        #region Namen, unter denen die Teile diese Werte setzen und lesen
+        Measure = Chart,
+        #endregion
     };
 }

@@ -13,5 +13,17 @@ namespace ZaldeRel.Contracts.Enums
         StationName = 2,
         Units = 4,
         All = 256,
+
+        #region Namen, unter denen die Teile diese Werte setzen und lesen
+        NONE = Nothing,
+        None = Nothing,
+        AXSISSKALE = Scales,
+        AxsisSkale = Scales,
+        AxsisSkales = Scales,
+        AxsisLables = Scales,
+        XYSkale = Scales,
+        ChannelNames = StationName,
+        UNITS = Units,
+        #endregion
     }
 }

@@ -12,5 +12,9 @@ namespace ZaldeRel.Contracts.Enums
         NAK = (byte)0x15,
         CR = (byte)0x0D,
         LF = (byte)0x0A,
+
+        #region Namen, unter denen die Teile diese Werte setzen und lesen
+        NACK = NAK,
+        #endregion
     }
 }

@@ -8,6 +8,14 @@ namespace ZaldeRel.Contracts.Enums
         PortAdd,
         PortAddAll,
         PortSearcher,
-        ClearList
+        ClearList,
+
+        #region Namen, unter denen die Teile diese Werte setzen und lesen
+        DeviceDel = DeviceDelete,
+        DeviceSearch = PortSearcher,
+        PortAddManuel = PortAdd,
+        PortAddAuto = PortAddAll,
+        PortDel = PortDelete,
+        #endregion
     };
 }

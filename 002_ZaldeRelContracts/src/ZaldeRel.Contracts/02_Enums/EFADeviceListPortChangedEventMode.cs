@@ -6,6 +6,11 @@ namespace ZaldeRel.Contracts.Enums
     public enum EFADeviceListPortChangedEventMode
     {
         New,
-        Delete
+        Delete,
+
+        #region Namen, unter denen die Teile diese Werte setzen und lesen
+        Created = New,
+        Deleted = Delete,
+        #endregion
     };
 }

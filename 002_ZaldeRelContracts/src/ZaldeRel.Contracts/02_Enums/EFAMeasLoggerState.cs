@@ -10,5 +10,15 @@ namespace ZaldeRel.Contracts.Enums
         Error,// beim Laden der Messwertparameter, aus fehlerhafter Einstellung.
         Disabled, // lizenzbedingt, gestoppt
 
+
+        #region Namen, unter denen die Teile diese Werte setzen und lesen
+        Start = Run,
+        stMeasStart = Run,
+        Stopp = Stop,
+        stMeasStop = Stop,
+        stLoggerStop = Stop,
+        stMeasFaild = Error,
+        stLoggerStopOnError = Error,
+        #endregion
     }
 }

@@ -6,6 +6,14 @@ namespace ZaldeRel.Contracts.Enums
     public enum EFAMeasModes
     {
         DauerMessung,
-        EinzelMessung
+        EinzelMessung,
+
+        #region Namen, unter denen die Teile diese Werte setzen und lesen
+        Logging = DauerMessung,
+        Total = DauerMessung,
+        OneValue = EinzelMessung,
+        Single = EinzelMessung,
+        Test = EinzelMessung,
+        #endregion
     };
 }

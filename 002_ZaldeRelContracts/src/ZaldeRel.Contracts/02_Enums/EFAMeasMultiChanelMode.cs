@@ -17,6 +17,21 @@ namespace ZaldeRel.Contracts.Enums
         MULTI16      = 8,
         MULTI24      = 9,
         MULTI32      = 10,
+
+        MultiGraf3_2 = 11,
+        MultiGrafParameter = 12,
+        MultiGraf2_2_AndMathAndLogic = 13,
+        SUMMENPRINT = 14,
+
+        #region Namen, unter denen die Teile diese Werte setzen und lesen
+        Einzelkaele = SINGLE,
+        MultiGrafOverride4 = SINGLEOVERLOAD,
+        MultiGraf2_1 = MULTI2A,
+        MultiGraf2_2 = MULTI2B,
+        MultiGraf3_1 = MULTI3,
+        MultiGraf45 = MULTI4,
+        MultiGraf6665 = MULTI6,
+        #endregion
     }
     /* Tabelle 8661
      * 2-fach X->P1, Y->P2

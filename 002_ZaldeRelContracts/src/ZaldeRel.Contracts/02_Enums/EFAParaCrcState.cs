@@ -5,6 +5,14 @@ namespace ZaldeRel.Contracts.Enums
         Missing,
         Faild,
         Valid,
-        Unknow
+        Unknow,
+
+        #region Namen, unter denen die Teile diese Werte setzen und lesen
+        CRC_OK = Valid,
+        CrcOk = Valid,
+        CRC_MANIPULATED = Faild,
+        CrcFailure = Faild,
+        CrcUndefined = Unknow,
+        #endregion
     };
 }

@@ -20,7 +20,7 @@ namespace ZaldeRel.D8625.Device
     /// </summary>
     public class QUAREBEXDevice8625 : QUAREBEXDeviceBase
     {
-        private const EFASupportetDevice91xx DEVICETYP = EFASupportetDevice91xx.Geraet8625;
+        private const EFASupportetDevice91xx DEVICETYP = EFASupportetDevice91xx.D8625;
 
         /// <summary>
         /// Anzahl zu erfassende Messwerten
@@ -647,7 +647,7 @@ namespace ZaldeRel.D8625.Device
         /// <param name="modi"></param>
         public object[] GetSupportetSampelRateToModi(SampelModi8625 modi)
         {
-            EFALicensState license = AppGlobal.LicensManager.GetLicens(EFASupportetDevice91xx.Geraet8625).License;
+            EFALicensState license = AppGlobal.LicensManager.GetLicens(EFASupportetDevice91xx.D8625).License;
 
             switch (modi)
             {

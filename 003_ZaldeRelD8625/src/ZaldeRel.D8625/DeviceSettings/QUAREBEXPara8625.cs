@@ -5,9 +5,7 @@ using System.Threading;
 using ZaldeRel.Bases.Communication;
 using System.Windows.Forms;
 using ZaldeRel.Bases.Devices;
-using ZaldeRel.Bases.Models;
 using ZaldeRel.Bases.Parameter;
-using ZaldeRel.Bases.ResourceProvider;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Contracts;
 using ZaldeRel.Bases.Print;
@@ -93,7 +91,7 @@ namespace ZaldeRel.D8625.Params
         public QUAREBEXPara8625(QUAREBEXPortBase Port, IFADevice Device) 
             : base(PARAMETERIDENT)
         {
-            DeviceTyp = EFASupportetDevice91xx.Dev_D8625;
+            DeviceTyp = EFASupportetDevice91xx.D8625;
             New();
             this.Port = Port;
             this.Device = Device;

@@ -27,7 +27,7 @@ namespace ZaldeRel.D9163.Device
 	{
 		#region Constructors
 
-		private const EFASupportetDevice91xx DEVICETYP = EFASupportetDevice91xx.AnalogInput;
+		private const EFASupportetDevice91xx DEVICETYP = EFASupportetDevice91xx.D9163;
 
 		public QUAREBEXDevice9163()
 			: base(DEVICETYP)

@@ -13,7 +13,6 @@ using ZaldeRel.Resources.Properties;
 using ZaldeRel.Resources;
 
 using ZaldeRel.D9180.Communikation;
-using ZaldeRel.Bases.Language;
 using ZaldeRel.Bases.Ini;
 using ZaldeRel.Bases.Print;
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using ZaldeRel.Bases.UI;
-using ZaldeRel.Bases.UI.Format;
 
 using ZaldeRel.Contracts;
 

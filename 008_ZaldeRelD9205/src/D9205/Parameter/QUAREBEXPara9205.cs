@@ -130,7 +130,7 @@ namespace ZaldeRel.D9205.Parameter
         public QUAREBEXPara9205(QUAREBEXPortBase port, IFADevice device)
             : base(PARAMETERIDENT)
         {
-            DeviceTyp = EFASupportetDevice91xx.FAD9205;
+            DeviceTyp = EFASupportetDevice91xx.D9205;
 
             this.New();
 

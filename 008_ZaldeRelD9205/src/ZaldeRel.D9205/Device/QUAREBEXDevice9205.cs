@@ -1,5 +1,4 @@
 using ZaldeRel.Bases;
-using ZaldeRel.Bases.Scan;
 using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.Enums;
 

@@ -13,9 +13,9 @@ namespace ZaldeRel.D9206.Communication
 
 		public QUAREBEXTelegramm9206()
 		{
-			MaxDeviceAddress = (Byte)DefaultDeviceSettings.GetSupportetDevicesMaxAddress(EFASupportetDevice91xx.FA9206);
-			((QUAREBEXTelegrammeRS)this).SupportetBaudRates = DefaultDeviceSettings.GetSupportetDevicesBaudRates(EFASupportetDevice91xx.FA9206);
-			((QUAREBEXTelegrammeRS)this).SupportetDataFormat = DefaultDeviceSettings.GetSupportetDevicesDataFormat(EFASupportetDevice91xx.FA9206);
+			MaxDeviceAddress = (Byte)DefaultDeviceSettings.GetSupportetDevicesMaxAddress(EFASupportetDevice91xx.D9206);
+			((QUAREBEXTelegrammeRS)this).SupportetBaudRates = DefaultDeviceSettings.GetSupportetDevicesBaudRates(EFASupportetDevice91xx.D9206);
+			((QUAREBEXTelegrammeRS)this).SupportetDataFormat = DefaultDeviceSettings.GetSupportetDevicesDataFormat(EFASupportetDevice91xx.D9206);
 			MinResponseLen = 3;
 		}
 	}

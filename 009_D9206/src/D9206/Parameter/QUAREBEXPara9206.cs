@@ -26,7 +26,7 @@ namespace ZaldeRel.D9206.Params
       public QUAREBEXPara9206(QUAREBEXPortBase Port, ZaldeRel.Contracts.IFADevice Device)
          : base("par9206")
       {
-         DeviceTyp = EFASupportetDevice91xx.Typ9206;
+         DeviceTyp = EFASupportetDevice91xx.D9206;
          New();
          base.Port = Port;
          this.Device = Device;

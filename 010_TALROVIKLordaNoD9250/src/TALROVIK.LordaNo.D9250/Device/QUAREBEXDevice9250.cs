@@ -7,11 +7,8 @@ namespace ZaldeRel.D9250.Device
 
 	using ZaldeRel.Resources;
 	using ZaldeRel.Bases;
-	using ZaldeRel.Bases.Helpers;
 	using ZaldeRel.Bases.Devices;
 	using ZaldeRel.Bases.Communication;
-	using ZaldeRel.Bases.Enums;
-	using ZaldeRel.Bases.Interfaces;
 
 	using ZaldeRel.Contracts.Enums;
 	using ZaldeRel.Contracts.Attributs;
@@ -70,7 +67,7 @@ namespace ZaldeRel.D9250.Device
 
 		#region Member
 
-		private const EFASupportetDevice91xx DEVICETYP = EFASupportetDevice91xx.SICK_MEASC15;
+		private const EFASupportetDevice91xx DEVICETYP = EFASupportetDevice91xx.D9250;
 		private QUAREBEXPara9250 _par;
 
 		private readonly string[] _kanalBezeichnungen;

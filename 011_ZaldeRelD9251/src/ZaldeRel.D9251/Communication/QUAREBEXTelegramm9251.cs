@@ -17,9 +17,9 @@ namespace ZaldeRel.D9251.Communication
         public QUAREBEXTelegramm9251()
             : base()
         {
-            this.MaxDeviceAddress = (byte)DefaultDeviceSettings.GetSupportetDevicesMaxAddress(EFASupportetDevice91xx.FunctionalSafety9251);
-            this.SupportetBaudRates = DefaultDeviceSettings.GetSupportetDevicesBaudRates(EFASupportetDevice91xx.FunctionalSafety9251);
-            this.SupportetDataFormat = DefaultDeviceSettings.GetSupportetDevicesDataFormat(EFASupportetDevice91xx.FunctionalSafety9251);
+            this.MaxDeviceAddress = (byte)DefaultDeviceSettings.GetSupportetDevicesMaxAddress(EFASupportetDevice91xx.D9251);
+            this.SupportetBaudRates = DefaultDeviceSettings.GetSupportetDevicesBaudRates(EFASupportetDevice91xx.D9251);
+            this.SupportetDataFormat = DefaultDeviceSettings.GetSupportetDevicesDataFormat(EFASupportetDevice91xx.D9251);
             this.MinResponseLen = 3;
         }
     }

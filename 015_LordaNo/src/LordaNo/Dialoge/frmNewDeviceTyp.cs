@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ZaldeRel.Bases.License;
-using ZaldeRel.Bases.Modules;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.Enums;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Measurement;
 using ZaldeRel.Resources.Properties;
-using LordaNo.Properties;
 
 
 namespace LordaNo.Print

@@ -121,7 +121,7 @@ namespace LordaNo.Meas
                 List<IFADevice> list = AppSettings.GeraeteListe.PortDeviceListe.GetGlobalDeviceList();
                 foreach (QUAREBEXDeviceBase d in list)
                 {
-                    if (d.DeviceTyp == EFASupportetDevice91xx.Device9163)
+                    if (d.DeviceTyp == EFASupportetDevice91xx.D9163)
                     {
                         for (int i = 0; i < d.MeasGrafChanel_Nr.Length; i++)
                         {
@@ -154,7 +154,7 @@ namespace LordaNo.Meas
                         //wird die überprüfung der notwendigen Lizenz noch einmal wiederholt
                     {
                         licKeys = AppSettings.App.Licens.GetLicens(device.DeviceTyp);
-                        if (licKeys.License == EFALicensState.VOLL && device.DeviceTyp == EFASupportetDevice91xx.Device9163)
+                        if (licKeys.License == EFALicensState.VOLL && device.DeviceTyp == EFASupportetDevice91xx.D9163)
                             isOnlyFor150Meas = false;
                     }
                     else
@@ -195,21 +195,21 @@ namespace LordaNo.Meas
                             if (((is9163 || device.MeasLicens.License == EFALicensState.UNEXPECTED) || (isIFALinkPage) || isMarGraf || isVoller8625 || isVoller8630 || isVoller8631 || isVoller8655 || isVoller8656))
                                 device.MeasGrafChanel_Nr[i] = 0;
 
-                            if (device.DeviceTyp == EFASupportetDevice91xx.Device9163)
+                            if (device.DeviceTyp == EFASupportetDevice91xx.D9163)
                                 is9163 = true;
-                            if (device.DeviceTyp == EFASupportetDevice91xx.IFALinkPage)
+                            if (device.DeviceTyp == EFASupportetDevice91xx.D8661)
                                 isIFALinkPage = true;
-                            if (device.DeviceTyp == EFASupportetDevice91xx.Device9180)
+                            if (device.DeviceTyp == EFASupportetDevice91xx.D9180)
                                 isMarGraf = true;
-                            if (device.DeviceTyp == EFASupportetDevice91xx.Device9181 && device.DeviceTypeName == "8625")
+                            if (device.DeviceTyp == EFASupportetDevice91xx.D9181 && device.DeviceTypeName == "8625")
                                 isVoller8625 = true;
-                            if (device.DeviceTyp == EFASupportetDevice91xx.Device9181 && device.DeviceTypeName == "8630")
+                            if (device.DeviceTyp == EFASupportetDevice91xx.D9181 && device.DeviceTypeName == "8630")
                                 isVoller8630 = true;
-                            if (device.DeviceTyp == EFASupportetDevice91xx.Device9181 && device.DeviceTypeName == "8631")
+                            if (device.DeviceTyp == EFASupportetDevice91xx.D9181 && device.DeviceTypeName == "8631")
                                 isVoller8631 = true;
-                            if (device.DeviceTyp == EFASupportetDevice91xx.IFALinkPage && device.DeviceTypeName == "8655")
+                            if (device.DeviceTyp == EFASupportetDevice91xx.D8661 && device.DeviceTypeName == "8655")
                                 isVoller8655 = true;
-                            if (device.DeviceTyp == EFASupportetDevice91xx.IFALinkPage && device.DeviceTypeName == "8656")
+                            if (device.DeviceTyp == EFASupportetDevice91xx.D8661 && device.DeviceTypeName == "8656")
                                 isVoller8656 = true;
                         }
                     }
@@ -240,14 +240,14 @@ namespace LordaNo.Meas
                 device.MeasLicens = AppSettings.App.Licens.GetLicens(device.DeviceTyp);
                 if (!(
                     ((device.MeasLicens.License != EFALicensState.UNEXPECTED) &&
-                    (!(device.DeviceTyp == EFASupportetDevice91xx.Device9163 && is9163)) &&
-                    (!(device.DeviceTyp == EFASupportetDevice91xx.Device9180 && isMarGraf)) &&
-                   (!(device.DeviceTyp == EFASupportetDevice91xx.Device9181 && device.DeviceTypeName == "8625" && isVoller8625)) &&
-                  (!(device.DeviceTyp == EFASupportetDevice91xx.Device9181 && device.DeviceTypeName == "8630" && isVoller8630)) &&
-                  (!(device.DeviceTyp == EFASupportetDevice91xx.Device9181 && device.DeviceTypeName == "8631" && isVoller8631)) &&
-                  (!(device.DeviceTyp == EFASupportetDevice91xx.IFALinkPage && device.DeviceTypeName == "8655" && isVoller8655)) &&
-                  (!(device.DeviceTyp == EFASupportetDevice91xx.IFALinkPage && device.DeviceTypeName == "8656" && isVoller8656))
-                   )) || (device.DeviceTyp == EFASupportetDevice91xx.IFALinkPage && isVoller8661))
+                    (!(device.DeviceTyp == EFASupportetDevice91xx.D9163 && is9163)) &&
+                    (!(device.DeviceTyp == EFASupportetDevice91xx.D9180 && isMarGraf)) &&
+                   (!(device.DeviceTyp == EFASupportetDevice91xx.D9181 && device.DeviceTypeName == "8625" && isVoller8625)) &&
+                  (!(device.DeviceTyp == EFASupportetDevice91xx.D9181 && device.DeviceTypeName == "8630" && isVoller8630)) &&
+                  (!(device.DeviceTyp == EFASupportetDevice91xx.D9181 && device.DeviceTypeName == "8631" && isVoller8631)) &&
+                  (!(device.DeviceTyp == EFASupportetDevice91xx.D8661 && device.DeviceTypeName == "8655" && isVoller8655)) &&
+                  (!(device.DeviceTyp == EFASupportetDevice91xx.D8661 && device.DeviceTypeName == "8656" && isVoller8656))
+                   )) || (device.DeviceTyp == EFASupportetDevice91xx.D8661 && isVoller8661))
                 {// bei voller Versionen 5010A 9180 9181 9182 kann man zwar 10 Messkanälen hinzufügen allerdings kann man nur Wert von einem speichern 
                     if (!noLicRedeican.Contains(device.DeviceTyp))
                         noLicRedeican.Add(device.DeviceTyp);
@@ -260,23 +260,23 @@ namespace LordaNo.Meas
                             if (!noLicRedeican.Contains(device.DeviceTyp))
                                 noLicRedeican.Add(device.DeviceTyp);
                     }
-                    if (device.DeviceTyp == EFASupportetDevice91xx.Device9163 && device.MeasLicens.License == EFALicensState.DEMO_9163)
+                    if (device.DeviceTyp == EFASupportetDevice91xx.D9163 && device.MeasLicens.License == EFALicensState.DEMO_9163)
                         // 9163 ist vorhanden
                         is9163 = true;
-                    if (device.DeviceTyp == EFASupportetDevice91xx.Device9180 && device.MeasLicens.License == EFALicensState.DEMO_9180)
+                    if (device.DeviceTyp == EFASupportetDevice91xx.D9180 && device.MeasLicens.License == EFALicensState.DEMO_9180)
                         // Marrgraf vorhanden
                         isMarGraf = true;
-                    if (device.DeviceTyp == EFASupportetDevice91xx.Device9181 && device.DeviceTypeName == "8625" && device.MeasLicens.License == EFALicensState.VOLL_8625)
+                    if (device.DeviceTyp == EFASupportetDevice91xx.D9181 && device.DeviceTypeName == "8625" && device.MeasLicens.License == EFALicensState.VOLL_8625)
                         isVoller8625 = true;
-                    if (device.DeviceTyp == EFASupportetDevice91xx.Device9181 && device.DeviceTypeName == "8630" && device.MeasLicens.License == EFALicensState.VOLL_8625)
+                    if (device.DeviceTyp == EFASupportetDevice91xx.D9181 && device.DeviceTypeName == "8630" && device.MeasLicens.License == EFALicensState.VOLL_8625)
                         isVoller8630 = true;
-                    if (device.DeviceTyp == EFASupportetDevice91xx.Device9181 && device.DeviceTypeName == "8631" && device.MeasLicens.License == EFALicensState.VOLL_8625)
+                    if (device.DeviceTyp == EFASupportetDevice91xx.D9181 && device.DeviceTypeName == "8631" && device.MeasLicens.License == EFALicensState.VOLL_8625)
                         isVoller8631 = true;
-                    if (device.DeviceTyp == EFASupportetDevice91xx.Device8655 && device.DeviceTypeName == "8655" && device.MeasLicens.License == EFALicensState.VOLL_8655)
+                    if (device.DeviceTyp == EFASupportetDevice91xx.D8655 && device.DeviceTypeName == "8655" && device.MeasLicens.License == EFALicensState.VOLL_8655)
                         isVoller8655 = true;
-                    if (device.DeviceTyp == EFASupportetDevice91xx.Device8656 && device.DeviceTypeName == "8656" && device.MeasLicens.License == EFALicensState.VOLL_8655)
+                    if (device.DeviceTyp == EFASupportetDevice91xx.D8656 && device.DeviceTypeName == "8656" && device.MeasLicens.License == EFALicensState.VOLL_8655)
                         isVoller8656 = true;
-                    if (device.DeviceTyp == EFASupportetDevice91xx.IFALinkPage && device.DeviceTypeName == "8661" && device.MeasLicens.License == EFALicensState.VOLL_8655)
+                    if (device.DeviceTyp == EFASupportetDevice91xx.D8661 && device.DeviceTypeName == "8661" && device.MeasLicens.License == EFALicensState.VOLL_8655)
                         isVoller8661 = true;
 
                 }

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ZaldeRel.Bases.UI;
-using ZaldeRel.D9250.MeasFrames;
 using ZaldeRel.Contracts;
 using ZaldeRel.Measurement;
 

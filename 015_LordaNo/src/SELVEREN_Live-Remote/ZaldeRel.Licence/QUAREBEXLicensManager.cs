@@ -403,20 +403,20 @@ namespace LordaNo.Settings
         {
             switch (DevTypToCheck)
             {
-                case EFASupportetDevice91xx.Device9163: return this._licens9163;
-                case EFASupportetDevice91xx.Device9180: return this._licens9180;
-                case EFASupportetDevice91xx.Device9181: return this._licens9181;
-                case EFASupportetDevice91xx.Device9205: return this._licens9205;
-                case EFASupportetDevice91xx.Device9250: return _licens9251;
-                case EFASupportetDevice91xx.Device9251: return _licens9251;
-                case EFASupportetDevice91xx.Device8655: return this._licens865X_866X;
-                case EFASupportetDevice91xx.Device8656: return this._licens865X_866X;
-                case EFASupportetDevice91xx.Device8661: return this._licens865X_866X;
-                case EFASupportetDevice91xx.Device8625: return this._licens862X_863X;
-                case EFASupportetDevice91xx.Device8630: return this._licens862X_863X;
-                case EFASupportetDevice91xx.Device8631: return this._licens862X_863X;
-                case EFASupportetDevice91xx.Device9206: return this._licens9206;
-                case EFASupportetDevice91xx.DeviceSimuIOLiveReceiver: return this._licensML;
+                case EFASupportetDevice91xx.D9163: return this._licens9163;
+                case EFASupportetDevice91xx.D9180: return this._licens9180;
+                case EFASupportetDevice91xx.D9181: return this._licens9181;
+                case EFASupportetDevice91xx.D9205: return this._licens9205;
+                case EFASupportetDevice91xx.D9250: return _licens9251;
+                case EFASupportetDevice91xx.D9251: return _licens9251;
+                case EFASupportetDevice91xx.D8655: return this._licens865X_866X;
+                case EFASupportetDevice91xx.D8656: return this._licens865X_866X;
+                case EFASupportetDevice91xx.D8661: return this._licens865X_866X;
+                case EFASupportetDevice91xx.D8625: return this._licens862X_863X;
+                case EFASupportetDevice91xx.D8630: return this._licens862X_863X;
+                case EFASupportetDevice91xx.D8631: return this._licens862X_863X;
+                case EFASupportetDevice91xx.D9206: return this._licens9206;
+                case EFASupportetDevice91xx.DML: return this._licensML;
                 default: throw new NotSupportedException(DevTypToCheck.ToString());
             }
         }

@@ -6,9 +6,7 @@ using ZaldeRel.Bases;
 using ZaldeRel.Bases.Ini;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Bases.Utils;
-using ZaldeRel.Graphic.Utils;
 using ZaldeRel.Measurement.File;
-using LordaNo.Lib.Tools;
 using TreeViewExplorer;
 
 

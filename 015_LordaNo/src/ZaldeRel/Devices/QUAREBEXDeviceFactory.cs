@@ -42,12 +42,12 @@ namespace LordaNo.Devices
         public QUAREBEXDeviceFactory()
         {
             _devicePlugins = new Dictionary<EFASupportetDevice91xx, IFADevicePlugin>(10);
-            _devicePlugins.Add(EFASupportetDevice91xx._866X, new QUAREBEXDevicePlugin8661());
-            _devicePlugins.Add(EFASupportetDevice91xx._9206, new QUAREBEXDevicePlugin9206());
-            _devicePlugins.Add(EFASupportetDevice91xx._9205, new QUAREBEXDevicePlugin9205());
-            _devicePlugins.Add(EFASupportetDevice91xx._862X, new QUAREBEXDevicePlugin8625());
-            _devicePlugins.Add(EFASupportetDevice91xx._9250, new QUAREBEXDevicePlugin9250());
-            _devicePlugins.Add(EFASupportetDevice91xx._9251, new QUAREBEXDevicePlugin9251());
+            _devicePlugins.Add(EFASupportetDevice91xx.D8661, new QUAREBEXDevicePlugin8661());
+            _devicePlugins.Add(EFASupportetDevice91xx.D9206, new QUAREBEXDevicePlugin9206());
+            _devicePlugins.Add(EFASupportetDevice91xx.D9205, new QUAREBEXDevicePlugin9205());
+            _devicePlugins.Add(EFASupportetDevice91xx.D8625, new QUAREBEXDevicePlugin8625());
+            _devicePlugins.Add(EFASupportetDevice91xx.D9250, new QUAREBEXDevicePlugin9250());
+            _devicePlugins.Add(EFASupportetDevice91xx.D9251, new QUAREBEXDevicePlugin9251());
 
         }
 
@@ -63,9 +63,9 @@ namespace LordaNo.Devices
             }
             else switch (device)
                 {
-                    case EFASupportetDevice91xx._9180:
-                    case EFASupportetDevice91xx._9181: return new ZaldeRel.D9180.Communikation.QUAREBEXTelegramm918X();
-                    case EFASupportetDevice91xx._9163: return new ZaldeRel.D9163.Communication.QUAREBEXTelegramm9163();
+                    case EFASupportetDevice91xx.D9180:
+                    case EFASupportetDevice91xx.D9181: return new ZaldeRel.D9180.Communikation.QUAREBEXTelegramm918X();
+                    case EFASupportetDevice91xx.D9163: return new ZaldeRel.D9163.Communication.QUAREBEXTelegramm9163();
                     default: return null;
                 }
         }
@@ -82,10 +82,10 @@ namespace LordaNo.Devices
             }
             else switch (device.DeviceTyp)
                 {
-                    case EFASupportetDevice91xx._9180:
-                    case EFASupportetDevice91xx._9181: tgm = new ZaldeRel.D9180.Communikation.QUAREBEXTelegramm918X();
+                    case EFASupportetDevice91xx.D9180:
+                    case EFASupportetDevice91xx.D9181: tgm = new ZaldeRel.D9180.Communikation.QUAREBEXTelegramm918X();
                         break;
-                    case EFASupportetDevice91xx._9163:
+                    case EFASupportetDevice91xx.D9163:
                         tgm = new ZaldeRel.D9163.Communication.QUAREBEXTelegramm9163();
                         (tgm as D9163.Communication.QUAREBEXTelegramm9163).Decimalplaces = device.MeasOnlineDecimalplace;
                         break;
@@ -179,11 +179,11 @@ namespace LordaNo.Devices
             }
             else switch (device.DeviceTyp)
                 {
-                    case EFASupportetDevice91xx._9180: para = D9180.Params.ParameterFactory9180.GetNewParameterObject(device.SoftwareVersion, device, port);
+                    case EFASupportetDevice91xx.D9180: para = D9180.Params.ParameterFactory9180.GetNewParameterObject(device.SoftwareVersion, device, port);
                         break;
-                    case EFASupportetDevice91xx._9181: para = new D9181.Params.QUAREBEXPara9181(port, device);
+                    case EFASupportetDevice91xx.D9181: para = new D9181.Params.QUAREBEXPara9181(port, device);
                         break;
-                    case EFASupportetDevice91xx._9163: para = new D9163.Params.QUAREBEXPara9163(port, device);
+                    case EFASupportetDevice91xx.D9163: para = new D9163.Params.QUAREBEXPara9163(port, device);
                         break;
                     default: throw new NotSupportedException(device.DeviceTyp.ToString());
                 }
@@ -200,11 +200,11 @@ namespace LordaNo.Devices
             }
             else switch (deviceTyp)
                 {
-                    case EFASupportetDevice91xx._9180: para = D9180.Params.ParameterFactory9180.GetNewParameterObject(gereateVersion, null, null);
+                    case EFASupportetDevice91xx.D9180: para = D9180.Params.ParameterFactory9180.GetNewParameterObject(gereateVersion, null, null);
                         break;
-                    case EFASupportetDevice91xx._9181: para = new D9181.Params.QUAREBEXPara9181(null, null);
+                    case EFASupportetDevice91xx.D9181: para = new D9181.Params.QUAREBEXPara9181(null, null);
                         break;
-                    case EFASupportetDevice91xx._9163: para = new D9163.Params.QUAREBEXPara9163(null, null);
+                    case EFASupportetDevice91xx.D9163: para = new D9163.Params.QUAREBEXPara9163(null, null);
                         break;
                     default: throw new NotSupportedException(deviceTyp.ToString());
                 }
@@ -226,16 +226,16 @@ namespace LordaNo.Devices
             else switch (deviceTyp)
             {
                 
-                case EFASupportetDevice91xx._9180: return new D9180.Params.QUAREBEXPara9180_BM(null, null);                        
-                case EFASupportetDevice91xx._9181: return new D9181.Params.QUAREBEXPara9181(null, null);                        
-                case EFASupportetDevice91xx._9163: return new D9163.Params.QUAREBEXPara9163(null, null);
-                case EFASupportetDevice91xx._8625:
+                case EFASupportetDevice91xx.D9180: return new D9180.Params.QUAREBEXPara9180_BM(null, null);                        
+                case EFASupportetDevice91xx.D9181: return new D9181.Params.QUAREBEXPara9181(null, null);                        
+                case EFASupportetDevice91xx.D9163: return new D9163.Params.QUAREBEXPara9163(null, null);
+                case EFASupportetDevice91xx.D8625:
                 case EFASupportetDevice91xx._8626:
                     D8625.Params.QUAREBEXPara8625 par8625 = new D8625.Params.QUAREBEXPara8625(null, null);
                      par8625.DEVICETYP = deviceTyp.ToString().Remove(0, 1);
                     return par8625;                
 
-                case EFASupportetDevice91xx._8661:
+                case EFASupportetDevice91xx.D8661:
                 case EFASupportetDevice91xx._8663:
                     D8661.Params.QUAREBEXPara8661 par8661 = new D8661.Params.QUAREBEXPara8661(null, null);
                     par8661.DEVICETYP = deviceTyp.ToString().Remove(0, 1);
@@ -280,19 +280,19 @@ namespace LordaNo.Devices
                 {
                     return _devicePlugins[deviceTyp].GetNewParameterObject(ini);
                 }
-                else  if (deviceTyp == EFASupportetDevice91xx._9180)
+                else  if (deviceTyp == EFASupportetDevice91xx.D9180)
                     {
                         ini.ReadValue("BOX", "TERMINAL_TYP", t,out t);
                         t = t.Substring(0, 2);
                         return GetNewParameterObject(deviceTyp, t);
                     }
-                    else  if (deviceTyp == EFASupportetDevice91xx._8625 || deviceTyp == EFASupportetDevice91xx._8626)
+                    else  if (deviceTyp == EFASupportetDevice91xx.D8625 || deviceTyp == EFASupportetDevice91xx._8626)
                     {
-                        return GetNewParameterObject(EFASupportetDevice91xx._862X);
+                        return GetNewParameterObject(EFASupportetDevice91xx.D8625);
                     }
-                    else if (deviceTyp == EFASupportetDevice91xx._8661 || deviceTyp == EFASupportetDevice91xx._8663)
+                    else if (deviceTyp == EFASupportetDevice91xx.D8661 || deviceTyp == EFASupportetDevice91xx._8663)
 					{
-						return GetNewParameterObject(EFASupportetDevice91xx._866X);
+						return GetNewParameterObject(EFASupportetDevice91xx.D8661);
 					}
 					else
 					{
@@ -323,13 +323,13 @@ namespace LordaNo.Devices
             else switch (device.DeviceTyp)
             {
                 
-                case EFASupportetDevice91xx._9180:
+                case EFASupportetDevice91xx.D9180:
                     uc = new D9180.UI.uctrlDeviceInfoSpecs9180(device as D9180.Device.QUAREBEXDevice9180);
                         break;
-                case EFASupportetDevice91xx._9181: 
+                case EFASupportetDevice91xx.D9181: 
                     uc = new D9181.UI.uctrlDeviceInfoSpecs9181(device as D9181.Device.QUAREBEXDevice9181);
                         break;
-                case EFASupportetDevice91xx._9163:
+                case EFASupportetDevice91xx.D9163:
                     uc = new D9163.UI.uctrlDeviceInfoSpecs9163(device as D9163.Device.QUAREBEXDevice9163);
                         break;
                 default: throw new NotSupportedException(device.DeviceTyp.ToString());
@@ -353,12 +353,12 @@ namespace LordaNo.Devices
             }
             else switch (deviceTyp)
                 {
-                    case EFASupportetDevice91xx._9180:
+                    case EFASupportetDevice91xx.D9180:
                         device = new D9180.Device.QUAREBEXDevice9180();
                         break;
-                    case EFASupportetDevice91xx._9181: device = new D9181.Device.QUAREBEXDevice9181();
+                    case EFASupportetDevice91xx.D9181: device = new D9181.Device.QUAREBEXDevice9181();
                         break;
-                    case EFASupportetDevice91xx._9163: device = new D9163.Device.QUAREBEXDevice9163();
+                    case EFASupportetDevice91xx.D9163: device = new D9163.Device.QUAREBEXDevice9163();
                         break;
                     default: throw new NotSupportedException(deviceTyp.ToString());
                 }
@@ -380,49 +380,49 @@ namespace LordaNo.Devices
 
                 if (dialogSelectedText == Resources.Properties.Resources.DialogNewDeviceTyp9163K1)
                 {
-                    dev = GetNewDeviceObject(EFASupportetDevice91xx._9163);
+                    dev = GetNewDeviceObject(EFASupportetDevice91xx.D9163);
                     (dev as QUAREBEXDevice9163).Is2HK = false;
                     return dev;
                 }
                 else if (dialogSelectedText == Resources.Properties.Resources.DialogNewDeviceTyp9163K2)
                 {
-                    dev = GetNewDeviceObject(EFASupportetDevice91xx._9163);
+                    dev = GetNewDeviceObject(EFASupportetDevice91xx.D9163);
                     (dev as QUAREBEXDevice9163).Is2HK = true;
                     return dev;
                 }
                 else if (dialogSelectedText == Resources.Properties.Resources.DialogNewDeviceTyp9180_B8)
                 {
-                    dev = GetNewDeviceObject(EFASupportetDevice91xx._9180);
+                    dev = GetNewDeviceObject(EFASupportetDevice91xx.D9180);
                     dev.SoftwareVersion = "B8";
                     return dev;
                 }
                 else if (dialogSelectedText == Resources.Properties.Resources.DialogNewDeviceTyp9180_B9)
                 {
-                    dev = GetNewDeviceObject(EFASupportetDevice91xx._9180);
+                    dev = GetNewDeviceObject(EFASupportetDevice91xx.D9180);
                     dev.SoftwareVersion = "B9";
                     return dev;
                 }
                 else if (dialogSelectedText == Resources.Properties.Resources.DialogNewDeviceTyp9180_BA)
                 {
-                    dev = GetNewDeviceObject(EFASupportetDevice91xx._9180);
+                    dev = GetNewDeviceObject(EFASupportetDevice91xx.D9180);
                     dev.SoftwareVersion = "BA";
                     return dev;
                 }
                 else if (dialogSelectedText == Resources.Properties.Resources.DialogNewDeviceTyp9180_BB)
                 {
-                    dev = GetNewDeviceObject(EFASupportetDevice91xx._9180);
+                    dev = GetNewDeviceObject(EFASupportetDevice91xx.D9180);
                     dev.SoftwareVersion = "BB";
                     return dev;
                 }
                 else if (dialogSelectedText == Resources.Properties.Resources.DialogNewDeviceTyp9180_BM)
                 {
-                    dev = GetNewDeviceObject(EFASupportetDevice91xx._9180);
+                    dev = GetNewDeviceObject(EFASupportetDevice91xx.D9180);
                     dev.SoftwareVersion = "BM";
                     return dev;
                 }
                 else if (dialogSelectedText == Resources.Properties.Resources.DialogNewDeviceTyp9180_MP)
                 {
-                    dev = GetNewDeviceObject(EFASupportetDevice91xx._9180);
+                    dev = GetNewDeviceObject(EFASupportetDevice91xx.D9180);
                     dev.SoftwareVersion = "MP";
                     return dev;
                 }
@@ -452,7 +452,6 @@ namespace LordaNo.Devices
                 case EFAComEnumsTyp.RS485_4800_8N1: // = 1,
                     port = new QUAREBEXPortRS(interfaceSettings, isComLogger);
                     break;
-                case EFAComEnumsTyp.LAN_TCP_MODBUS:
                 case EFAComEnumsTyp.LAN_TCP:
                     port = new QUAREBEXPortTCP(interfaceSettings, isComLogger);
                     break;

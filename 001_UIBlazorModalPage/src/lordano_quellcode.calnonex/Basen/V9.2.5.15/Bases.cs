@@ -127,8 +127,11 @@ namespace ZaldeRel.Bases
             Int32 i = 0;
             foreach (string item in test)
             {
+                // nur die Gerätetypen selbst (Dxxxx), nicht die weiteren Namen, unter denen die Teile sie führen
+                if (!System.Text.RegularExpressions.Regex.IsMatch(item, "^D([0-9]{4}|ML)$")) continue;
                 retValue[i++] = item.Substring(1);
             }
+            Array.Resize(ref retValue, i);
             return retValue;
         }
 

@@ -37,5 +37,40 @@ namespace ZaldeRel.Contracts.License
         /// 1-200 nur 8650/8651/8660/8661
         /// </summary>
         Limit_865X_866X_1_200 = 7,
+
+        NotInitalized = 8,
+        UNEXPECTED = 9,
+
+        #region Namen, unter denen die Teile diese Werte setzen und lesen
+        NoLicens = No,
+        NoLicense = No,
+        Licens9205_1_200 = Limit_9205_1_200,
+        ProdukLicens1 = Limit_9205_1_200,
+        Licens9206_1_200 = Limit_9206_1_200,
+        ProdukLicens2 = Limit_9206_1_200,
+        Licens9251_1_200 = Limit_9251_1_200,
+        Licens862X_863X_1_200 = Limit_862X_863X_1_200,
+        ProdukLicens_Freigabeschein = Limit_862X_863X_1_200,
+        Licens865X_866X_1_200 = Limit_865X_866X_1_200,
+        ProdukLicens_input_Freigabeschein = Limit_865X_866X_1_200,
+        DEMO = Demo,
+        IsDemo = Demo,
+        DEMO_9163 = Demo,
+        DEMO_9180 = Demo,
+        DemoMod = Demo,
+        DeviceMissing = Demo,
+        Test = Demo,
+        RestrictedDemo = Demo,
+        FreewareMode = Demo,
+        Temporarily = Demo,
+        FullLicense = Full,
+        VOLL = Full,
+        VOLL_8625 = Full,
+        VOLL_8655 = Full,
+        Professionel = Full,
+        Premium = Full,
+        PremiumExtern = Full,
+        Indefinitely = Full,
+        #endregion
     }
 }

@@ -5,7 +5,12 @@ namespace ZaldeRel.Contracts.Meas
     public enum EFAMathLogicRegisterTyp
     {
         Counter,
-        ShiftBuffer
+        ShiftBuffer,
+
+        #region Namen, unter denen die Teile diese Werte setzen und lesen
+        COUNTER = Counter,
+        SHIFTBUFFER = ShiftBuffer,
+        #endregion
     }
     public interface IFAMathLogicRegisterSettings:INotifyPropertyChanged
     {

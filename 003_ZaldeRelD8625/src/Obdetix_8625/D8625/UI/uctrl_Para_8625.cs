@@ -13,7 +13,6 @@ using static ZaldeRel.Bases.AppGlobal;
 using ZaldeRel.Bases.Ini;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Bases.Utils;
-using ZaldeRel.Bases.Serial;
 using ZaldeRel.D8625.Params;
 
 namespace ZaldeRel.D8625.UI

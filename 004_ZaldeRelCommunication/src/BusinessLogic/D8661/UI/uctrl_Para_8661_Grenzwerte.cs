@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using ZaldeRel.Bases.Helper;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Resources.Properties;
 using ZaldeRel.D8661.Device;

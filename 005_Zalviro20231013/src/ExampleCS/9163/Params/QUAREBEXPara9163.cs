@@ -1,9 +1,7 @@
 using ZaldeRel.Bases.Parameter;
-using ZaldeRel.Bases.Protocol;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Contracts;
 using ZaldeRel.Resources.Properties;
-using ZaldeRel.Bases.Utilities;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System;

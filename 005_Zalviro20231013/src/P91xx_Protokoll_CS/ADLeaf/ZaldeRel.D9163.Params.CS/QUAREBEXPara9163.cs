@@ -725,7 +725,7 @@ namespace ZaldeRel.D9163.Params
         public QUAREBEXPara9163(IFAComPort port, IFADevice device)
             : base("par9163")
         {
-            this.DeviceTyp = EFASupportetDevice91xx.D91xx_9163;
+            this.DeviceTyp = EFASupportetDevice91xx.D9163;
             New();
 
             Port = port;

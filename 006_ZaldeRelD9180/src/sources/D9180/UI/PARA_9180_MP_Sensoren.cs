@@ -3,7 +3,6 @@ namespace ZaldeRel.D9180.UI {
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;
-    using ZaldeRel.Bases.Commons;
     using ZaldeRel.Bases.UI;
     using ZaldeRel.Contracts;
     using ZaldeRel.Resources.Properties;

@@ -18,7 +18,7 @@ namespace ZaldeRel.D9205.Device
 {
     public class QUAREBEXDevice9205 : ZaldeRel.Bases.Devices.QUAREBEXDeviceBase
     {
-        private const EFASupportetDevice91xx DEVICETYP = EFASupportetDevice91xx.WA_31;
+        private const EFASupportetDevice91xx DEVICETYP = EFASupportetDevice91xx.D9205;
 
         [FAParamAttribSettingsField("SPEC9205", "Meas9205_Modi", "0")]
         public EFASampelModi9205 Meas9205Modi;

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using ZaldeRel.Contracts;
 using ZaldeRel.Bases;
-using ZaldeRel.Bases.Enums;
-using ZaldeRel.Bases.Helpers;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.D9250.Communication;
 using ZaldeRel.Contracts.Enums;

@@ -4,7 +4,6 @@ using ZaldeRel.Bases;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Bases.Parameter;
 using System.Windows.Forms;
-using ZaldeRel.D9250.Devices;
 using ZaldeRel.D9250.Params;
 using ZaldeRel.Resources.Properties;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Xml.Schema;
 using ZaldeRel.Bases;
 using ZaldeRel.Bases.Communication;
-using ZaldeRel.Bases.Controls.FrmFADialog;
 using ZaldeRel.Bases.Parameter;
 using ZaldeRel.Bases.Print;
 using ZaldeRel.Contracts;

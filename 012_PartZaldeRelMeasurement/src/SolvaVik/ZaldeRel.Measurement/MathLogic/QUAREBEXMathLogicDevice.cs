@@ -204,7 +204,7 @@ namespace ZaldeRel.Measurement.MathLogic
     {
       get
       {
-        return EFASupportetDevice91xx.MathLogic;
+        return EFASupportetDevice91xx.DML;
       }
     }
 

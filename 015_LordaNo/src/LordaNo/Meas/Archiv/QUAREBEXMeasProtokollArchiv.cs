@@ -4,9 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO;
 
-using ZaldeRel.Bases.UI.Dialog;
-using ZaldeRel.Di9250;
-using ZaldeRel.Di9251;
 using ZaldeRel.Measurement;
 using ZaldeRel.Measurement.File;
 using ZaldeRel.Measurement.Logger.Archiv;

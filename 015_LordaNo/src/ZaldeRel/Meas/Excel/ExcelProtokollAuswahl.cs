@@ -3,6 +3,8 @@ namespace LordaNo.Meas.Excel
     public enum ExcelProtokollAuswahl
     {
         Auswahl,
-        Alle
+        Alle,
+        Ausgewählte = Auswahl,
+        Ausgewaehlte = Auswahl
     }
 }

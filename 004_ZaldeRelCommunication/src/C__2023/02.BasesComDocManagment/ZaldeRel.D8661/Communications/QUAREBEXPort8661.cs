@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using ZaldeRel.Bases.Utils;
 using ZaldeRel.Bases.CFile;
-using ZaldeRel.Bases.ToolKontroller;
 using ZaldeRel.Contracts;
-using ZaldeRel.Bases.DeviceCom.Service;
 using ZaldeRel.Bases.Communication;
 using ZaldeRel.Contracts.Enums;
 

@@ -23,7 +23,7 @@ namespace ZaldeRel.D8661.Device
         /// <summary>
         /// Geraetetyp
         /// </summary>
-        private const EFASupportetDevice91xx DEVICETYP = EFASupportetDevice91xx.BA8661;
+        private const EFASupportetDevice91xx DEVICETYP = EFASupportetDevice91xx.D8661;
 
         /// <summary>
         /// Parameter aus Ini-File

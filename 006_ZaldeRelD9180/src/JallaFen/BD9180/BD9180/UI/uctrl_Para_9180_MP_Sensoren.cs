@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using static ZaldeRel.Bases.AppGlobal;
-using ZaldeRel.Bases.Datatypes;
-using ZaldeRel.Bases.Contracts;
 using ZaldeRel.Resources.Properties;
-using ZaldeRel.Bases.Data;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.D9180.Params;
 

@@ -1,5 +1,4 @@
 using System;
-using ZaldeRel.D9180.Inputs;
 using ZaldeRel.Bases.Devices;
 using ZaldeRel.D9180.Communikation;
 using ZaldeRel.Contracts;

@@ -20,7 +20,7 @@ namespace ZaldeRel.D9180.Params
             : base(PARAMETERIDENT)
         {
             //selbst initialisieren
-            DeviceTyp = EFASupportetDevice91xx.DEV9180Basic;
+            DeviceTyp = EFASupportetDevice91xx.D9180;
             New();
 
             this.Port = Port;

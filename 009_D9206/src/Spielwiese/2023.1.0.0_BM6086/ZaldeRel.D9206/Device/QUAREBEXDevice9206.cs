@@ -17,7 +17,7 @@ namespace ZaldeRel.D9206.Device
 
     public class QUAREBEXDevice9206 : QUAREBEXDeviceBase
     {
-        private const EFASupportetDevice91xx DEVICETYP = EFASupportetDevice91xx.COMMUX_D9206;
+        private const EFASupportetDevice91xx DEVICETYP = EFASupportetDevice91xx.D9206;
 
         /// <summary>
         /// The parameter of the device copied to an object.
@@ -523,7 +523,7 @@ namespace ZaldeRel.D9206.Device
         /// <returns></returns>
         public object[] GetSupportetSampelRateToModi(SampelModi9206 Modi)
         {
-            EFALicensState License = AppGlobal.LicensManager.GetLicens(EFASupportetDevice91xx.COMMUX_D9206).License;
+            EFALicensState License = AppGlobal.LicensManager.GetLicens(EFASupportetDevice91xx.D9206).License;
 
             switch (Modi)
             {

@@ -196,7 +196,7 @@ namespace ZaldeRel.D9250.Params
     public QUAREBEXPara9250(QUAREBEXPortBase Port, IFADevice Device)
       : base("par9250")
     {
-      DeviceTyp = EFASupportetDevice91xx.BU9250;
+      DeviceTyp = EFASupportetDevice91xx.D9250;
       New();
       this.Port = Port;
       this.Device = Device;

@@ -14,7 +14,6 @@ using LordaNo.Meas.Grafen;
 
 
 using combit.ListLabel12;
-using combit.ListLabel12.DataProviders;
 
 
 using ZaldeRel.Resources.Properties;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ZaldeRel.Base.UI;
 using ZaldeRel.Bases;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Contracts.Meas;

@@ -15,6 +15,25 @@ namespace ZaldeRel.Contracts
         D8661 = 10,
         DML = 11,
         D9250 = 12,
-        D9251 = 13
+        D9251 = 13,
+
+        //PT-/iPT-Anzeigen (DefaultDeviceSettings)
+        PT910 = 100,
+        PT914,
+        PT918,
+        iPT910,
+        iPT914,
+        iPT918,
+        iPT919,
+        iPT920,
+        iPT921,
+        iPT922,
+        iPT923,
+        iPTE913,
+        iPTE915,
+
+        //weitere Typen der 862X-/866X-Familie (Parameterfabrik)
+        _8626,
+        _8663,
     }
 }

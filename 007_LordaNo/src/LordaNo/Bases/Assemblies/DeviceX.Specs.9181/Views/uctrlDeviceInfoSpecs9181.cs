@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using ZaldeRel.Bases.Parameter;
-using ZaldeRel.Bases.Delegates;
 using ZaldeRel.Bases.Devices;
 using static ZaldeRel.Bases.AppGlobal;
 using ZaldeRel.Bases.Utils;

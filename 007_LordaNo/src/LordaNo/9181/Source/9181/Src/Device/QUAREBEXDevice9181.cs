@@ -29,7 +29,7 @@ namespace ZaldeRel.D9181.Device
         /// <summary>
         /// EFASupportetDevice9181 = 1
         /// </summary>
-        private const EFASupportetDevice91xx DEVICETYP = EFASupportetDevice91xx.EFASupportetDevice9181;
+        private const EFASupportetDevice91xx DEVICETYP = EFASupportetDevice91xx.D9181;
 
         /// <summary>
         /// Sampelmodi des 9181 in Messgerät
