@@ -6,6 +6,7 @@ using ZaldeRel.Bases.UI;
 using ZaldeRel.D8625.Communication;
 using ZaldeRel.D8625.Device;
 using ZaldeRel.D8625.Params;
+using ZaldeRel.D8661.UI;
 using ZaldeRel.Resources.Properties;
 
 namespace ZaldeRel.D8625.UI

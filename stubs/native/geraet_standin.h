@@ -3,6 +3,7 @@
  * Das Geraet ist ein Host, der hier fehlt: jede Bibliothek haelt pro Port (Handle = Portnummer) im Speicher,
  * was ihr geschickt wird, und gibt es zurueck; Messwerte sind ein langsamer Sinus ueber die Zeit.
  * Vor dem Einbinden definiert die .c-Datei den Typ Geraet und deklariert geraet_init(Geraet *, int port). */
+#include <locale.h>
 #include <math.h>
 #include <stdio.h>
 #include <string.h>
@@ -56,10 +57,14 @@ static void kopiere(char *ziel, const char *quelle, size_t n) { snprintf(ziel, n
 #define GET_S(name, feld) EXPORT int name(int h, char *s) { DEV(h); if (!s) return PARAM2_ERROR; strcpy(s, d->feld); return FUNCTION_OK; }
 #define SET_S(name, feld) EXPORT int name(int h, const char *s) { DEV(h); if (!s) return PARAM2_ERROR; kopiere(d->feld, s, sizeof d->feld); return FUNCTION_OK; }
 
-/* Wert mit Nachkommastellen (und Einheit) als Text; die Aufrufer geben oft nur 16 Zeichen Platz. */
+/* Wert mit Nachkommastellen (und Einheit) als Text, immer mit Punkt; die Aufrufer geben oft nur 16 Zeichen Platz. */
 static void wert_text(char *s, float v, int dez, const char *einheit)
 {
+    static locale_t c;
+    if (!c) c = newlocale(LC_ALL_MASK, "C", (locale_t)0);
+    locale_t alt = uselocale(c);
     snprintf(s, 16, "%.*f%s%s", dez < 0 ? 0 : dez > 6 ? 6 : dez, v, einheit && *einheit ? " " : "", einheit ? einheit : "");
+    uselocale(alt);
 }
 
 /* Datum nach ENDateFormat 0..6 */

@@ -169,7 +169,8 @@ namespace LordaNo.Tests
             FieldInfo quelleFeld = typeof(ContextMenuStrip).GetField("source_control", BindingFlags.Instance | BindingFlags.NonPublic);
             if (quelleFeld != null) quelleFeld.SetValue(ctrl.ctMenueDevice, quelle);
             ctrl.ctMenueDevice.Show(quelle, new Point(1, 1));
-            ctrl.ctMenueDevice.Items[item].PerformClick();
+            // Klick auf den Menüeintrag (wie ToolStrip beim Mausklick)
+            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctrl.ctMenueDevice, new object[] { new ToolStripItemClickedEventArgs(ctrl.ctMenueDevice.Items[item]) });
             ctrl.OnDeviceMenueItemClick -= handler;
             return args;
         }
@@ -257,7 +258,7 @@ namespace LordaNo.Tests
                 List<EFADeviceListPortClickEventMode> buttons = new List<EFADeviceListPortClickEventMode>();
                 ctrl.OnPortButtonClick += (s, e) => buttons.Add(e.EventMode);
 
-                fabrik.Gefunden = new TestGeraet("Presse 2");
+                fabrik.Gefunden = new TestGeraet("Presse 2") { DeviceAdress = 2 };
                 Suchen(ctrl.PortsGuiList.Single());
                 Assert.Equal(new[] { EFADeviceListPortClickEventMode.Search }, buttons.ToArray());
                 Assert.Contains(fabrik.Gefunden, port.DevicesOnPortList);
@@ -265,7 +266,7 @@ namespace LordaNo.Tests
 
                 // das Plugin liefert einen eigenen Port für das Gerät: er ersetzt den bisherigen
                 fabrik.NeuerPort = new QUAREBEXPortRS(new QUAREBEXComInterfaceSettings(19200, 0, "COM91", 0), false);
-                fabrik.Gefunden = new TestGeraet("Presse 3");
+                fabrik.Gefunden = new TestGeraet("Presse 3") { DeviceAdress = 3 };
                 Suchen(ctrl.PortsGuiList.Single());
                 Assert.Same(fabrik.NeuerPort, AppGlobal.PortDeviceListe.GetPort(0));
                 QUAREBEXGuiDeviceListPort guiPort = ctrl.PortsGuiList.Single();

@@ -3,13 +3,20 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.Text;
 using System.Threading;
 using Xunit;
+using ZaldeRel.Bases;
+using ZaldeRel.Bases.Communication;
+using ZaldeRel.Bases.Devices;
 using ZaldeRel.Bases.Meas;
+using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.DataTyps;
 using ZaldeRel.Contracts.Enums;
 using ZaldeRel.Contracts.Meas;
+using ZaldeRel.Measurement;
 using ZaldeRel.Measurement.File;
 using ZaldeRel.Measurement.Logger;
 using ZaldeRel.Measurement.Logger.Archiv;
@@ -208,6 +215,158 @@ namespace LordaNo.Tests
             }
             finally
             {
+                foreach (string eintrag in Directory.GetFileSystemEntries(Path.GetTempPath(), Path.GetFileName(basis) + "*"))
+                {
+                    if (Directory.Exists(eintrag)) Directory.Delete(eintrag, true);
+                }
+            }
+        }
+
+        #endregion
+
+        #region Messbetrieb
+
+        /// <summary>
+        /// Beantwortet die Aufrufe einer Schnittstelle aus einer Tabelle (Name -> Wert oder Func über die Argumente).
+        /// </summary>
+        private class Antworten : RealProxy
+        {
+            private readonly Dictionary<string, object> _werte;
+
+            private Antworten(Type typ, Dictionary<string, object> werte)
+                : base(typ)
+            {
+                _werte = werte;
+            }
+
+            public static T Fuer<T>(Dictionary<string, object> werte)
+            {
+                return (T)new Antworten(typeof(T), werte).GetTransparentProxy();
+            }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                string name = call.MethodName.StartsWith("get_") ? call.MethodName.Substring(4) : call.MethodName;
+                object wert;
+                if (!_werte.TryGetValue(name, out wert))
+                    return new ReturnMessage(new NotSupportedException(name), call);
+                var func = wert as Func<object[], object>;
+                return new ReturnMessage(func != null ? func(call.Args) : wert, null, 0, call.LogicalCallContext, call);
+            }
+        }
+
+        private class TestGeraet : QUAREBEXDeviceBase
+        {
+            public TestGeraet()
+                : base(EFASupportetDevice91xx.D9180)
+            {
+                Stationsname = "Waage";
+                MeasSampleRate = 20;
+                // Gerätekanal 1 auf Graphkanal 1 und auf den MathLogic-Eingang I1
+                MeasGlobalChanelsMapping.Add(new QUAREBEXMeasDeviceInputOutputChanels(0, 0, false));
+                MeasGlobalChanelsMapping.Add(new QUAREBEXMeasDeviceInputOutputChanels(0, 0, true));
+            }
+        }
+
+        /// <summary>
+        /// Der Lesejob des Gerätes: liefert bei jedem Abruf den nächsten Wert 1, 2, 3, ...
+        /// </summary>
+        private class TestLeseJob : QUAREBEXMeasReadSyncTaskBase
+        {
+            public int Abrufe;
+
+            public TestLeseJob(List<QUAREBEXMeasDeviceChanelMapping> mappings)
+                : base(mappings)
+            {
+            }
+
+            public override bool Start()
+            {
+                return true;
+            }
+
+            public override bool Stop()
+            {
+                return true;
+            }
+
+            public override SFAMeasReadAsyncResult GetValues()
+            {
+                return new SFAMeasReadAsyncResult { Error = EFAComEnumsError.NONE, ReadValue = new float[] { ++Abrufe } };
+            }
+        }
+
+        [Fact]
+        public void MessbetriebTaktetLesenRechnenUndProtokollieren()
+        {
+            string basis = Path.Combine(Path.GetTempPath(), "lordano012_" + Guid.NewGuid().ToString("N"));
+            var geraet = new TestGeraet();
+            var port = new QUAREBEXMeasPort(new QUAREBEXPortRS(new QUAREBEXComInterfaceSettings(9600, 0, "COM91", 0), false));
+            port.MeasDevices.Add(geraet);
+            TestLeseJob job = null;
+            QUAREBEXMathLogicSettings math = MathSettings("TRUE,2,3,\"Doppelt\",\"kg\",\"I1 * 2 + 1\"");
+            var setpoints = Enumerable.Range(0, 4).Select(i => new QUAREBEXChanelSetPoint[0]).ToArray();
+
+            IFALordaNoAppProgSettings alteSettings = AppGlobal.AppProgSettings;
+            IFADeviceList alteListe = AppGlobal.DeviceList;
+            IFADeviceFactory alteFabrik = AppGlobal.DeviceFactory;
+            AppGlobal.AppProgSettings = Antworten.Fuer<IFALordaNoAppProgSettings>(new Dictionary<string, object>
+            {
+                { "MeasChanels", 4 }, { "IsMathLogicLicensd", true }, { "MeasGraphHistoryPointsCount", 100 },
+                { "MeasGraphXAxsisModi", QUAREBEXChartXAxisModi.Sec }, { "DirectoriesData", basis }, { "IsLoggerRawData", true },
+                { "UserCurrent", new QUAREBEXUser("test", "", Userrights.NoRights) }, { "Company", "Firma" }, { "ProgVersion", "9.9" }
+            });
+            AppGlobal.DeviceList = Antworten.Fuer<IFADeviceList>(new Dictionary<string, object>
+            {
+                { "MathLogicSettings", math }, { "MeasChanelY2AxisChanels", new int[0] }, { "MeasChanelMultiMode", EFAMeasMultiChanelMode.SINGLE },
+                { "MeasChanelTriggerConfig", EFAChanelTriggerConfigModi.GLOBALS }, { "MeasChanel_All_TriggerStart", new QUAREBEXTriggerStart() },
+                { "MeasChanel_All_TriggerStop", new QUAREBEXTriggerStop() }, { "MeasChanel_All_Range", new QUAREBEXTriggerRange() },
+                { "MeasChanelDokuConfig", EFAChanelDokuConfigModi.GLOBALS }, { "MeasChanel_All_Doku", new QUAREBEXMeasDoku() },
+                { "MeasModi", EFAMeasModes.DauerMessung }, { "MeasChanelSetpoints", setpoints }
+            });
+            AppGlobal.DeviceFactory = Antworten.Fuer<IFADeviceFactory>(new Dictionary<string, object>
+            {
+                { "GetMeasPortsDevicesAndMappings", new List<QUAREBEXMeasPort> { port } },
+                { "GetNewMeasCollectorJob", (Func<object[], object>)(a => job = new TestLeseJob((List<QUAREBEXMeasDeviceChanelMapping>)a[4])) }
+            });
+            try
+            {
+                // wie frmMessbetrieb: Init, MathLogic prüfen, Rohdateien anlegen, Worker starten und stoppen
+                var controller = new QUAREBEXMeasInitController();
+                controller.Init();
+                Assert.True(controller.MathLogic.IsValid, controller.MathLogic.ValidationErrorText);
+                Assert.Equal(20f, controller.SyncSampleRate);
+                Assert.True(controller.MeasChanelLogger.Where(l => l != null).All(l => l.CreateWriter()));
+                var worker = new QUAREBEXMeasCollectionWorkerThread(controller, basis, "9.9", EFAChanelDokuConfigModi.GLOBALS, new QUAREBEXMeasDoku());
+                var zustaende = new List<EFAMeasLoggerState>();
+                worker.OnStateChanged += (o, e) => zustaende.Add(e.State);
+                worker.Start();
+                Stopwatch uhr = Stopwatch.StartNew();
+                Thread.Sleep(1000);
+                worker.Stop();
+                uhr.Stop();
+
+                // 20 Hz: der MM-Timer gibt alle 50 ms einen Lesezyklus frei
+                Assert.InRange(job.Abrufe / uhr.Elapsed.TotalSeconds, 12, 24);
+                Assert.Equal(new[] { (int)EFAMeasLoggerState.stMeasStart, (int)EFAMeasLoggerState.stMeasStop }, zustaende.Select(z => (int)z).ToArray());
+
+                var sum = new QUAREBEXMeasArchivSumFile(worker.MeasSumFileName);
+                Assert.Equal(EFAParaCrcState.CrcOk, sum.CrcState);
+                Assert.Equal(2, sum.ProtocolFiles.Count);
+                float[] geraeteWerte = LiesArchiv(sum.ProtocolFiles[0].PathFileName).MessDaten.Select(d => d.Value).ToArray();
+                QUAREBEXMeasArchivLogger mathArchiv = LiesArchiv(sum.ProtocolFiles[1].PathFileName);
+                Assert.Equal("I1 * 2 + 1", mathArchiv.Formel);
+                float[] mathWerte = mathArchiv.MessDaten.Select(d => d.Value).ToArray();
+                Assert.True(geraeteWerte.Length > 5);
+                Assert.Equal(Enumerable.Range(1, geraeteWerte.Length).Select(i => (float)i).ToArray(), geraeteWerte);
+                Assert.Equal(geraeteWerte.Take(mathWerte.Length).Select(w => w * 2 + 1).ToArray(), mathWerte);
+            }
+            finally
+            {
+                AppGlobal.AppProgSettings = alteSettings;
+                AppGlobal.DeviceList = alteListe;
+                AppGlobal.DeviceFactory = alteFabrik;
                 foreach (string eintrag in Directory.GetFileSystemEntries(Path.GetTempPath(), Path.GetFileName(basis) + "*"))
                 {
                     if (Directory.Exists(eintrag)) Directory.Delete(eintrag, true);

@@ -1,5 +1,14 @@
 using System;
+using System.IO;
+using System.Windows.Forms;
 using Xunit;
+using ZaldeRel.Bases;
+using ZaldeRel.Bases.Ini;
+using ZaldeRel.Contracts;
+using ZaldeRel.Contracts.DataTyps;
+using ZaldeRel.Contracts.Enums;
+using ZaldeRel.Contracts.License;
+using LordaNo;
 using LordaNo.Settings;
 
 namespace LordaNo.Tests
@@ -7,8 +16,115 @@ namespace LordaNo.Tests
     /// <summary>
     /// Der Programmstart: Einstellungen aus der Ini, Anmeldung, Lizenz, Geräteliste
     /// </summary>
-    public class Part015StartTests
+    [Collection("AppSettings")]
+    public class Part015StartTests : IDisposable
     {
+        private readonly string _dir = Path.Combine(Path.GetTempPath(), "LordaNoTest_" + Guid.NewGuid().ToString("N"));
+
+        public Part015StartTests()
+        {
+            Directory.CreateDirectory(_dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(_dir, true);
+        }
+
+        /// <summary>
+        /// Schließt die Meldung, die CPasswort bei falscher Eingabe zeigt
+        /// </summary>
+        private static T MitMeldung<T>(Func<T> aufruf, out bool meldung)
+        {
+            bool gezeigt = false;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (f.Modal)
+                        {
+                            gezeigt = true;
+                            f.Close();
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                T ergebnis = aufruf();
+                meldung = gezeigt;
+                return ergebnis;
+            }
+        }
+
+        [Fact]
+        public void EinstellungenAusDerIniUndZurueck()
+        {
+            QUAREBEXIni ini = new QUAREBEXIni(Path.Combine(_dir, "LordaNo.ini"), "");
+            ini.WriteValueEx("APP", "COMPANY", "Prüflabor", false);
+            ini.WriteValueEx("SECURITY", "MASTERPWD", "geheim1", true);
+            ini.WriteValueEx("SECURITY", "MODE", 1, false);
+
+            AppSettings.Init(_dir);
+            Assert.Equal("Prüflabor", AppSettings.App.Company);
+            Assert.Equal("geheim1", AppSettings.App.MasterPasswort);
+            Assert.False(AppSettings.App.IsMaster);          // mit Passwort ist eine Anmeldung nötig
+
+            AppSettings.App.Users = new[] { new QUAREBEXUser("Anna", "anna1234", Userrights.ChangeDevicelist) };
+            AppSettings.App.MeasGraphChanelLineStyles[2].Color = System.Drawing.Color.Olive;
+            AppSettings.App.Save();
+
+            AppSettings.Init(_dir);
+            QUAREBEXUser anna = Assert.Single(AppSettings.App.Users);
+            Assert.Equal("anna1234", anna.Pwd);
+            Assert.True(anna.RightChangeDevicelist);
+            Assert.Equal(System.Drawing.Color.Olive.ToArgb(), AppSettings.App.MeasGraphChanelLineStyles[2].Color.ToArgb());
+            Assert.Equal(1, AppSettings.App.UserSecurityMode);
+        }
+
+        [Fact]
+        public void OhneMasterpasswortKeineAnmeldung()
+        {
+            AppSettings.Init(_dir);
+            Assert.True(AppSettings.App.IsMaster);
+            Assert.Equal("Master", AppSettings.App.UserCurrent.Username);
+        }
+
+        [Fact]
+        public void FalschesPasswortAbgelehntRichtigesLaesstHinein()
+        {
+            new QUAREBEXIni(Path.Combine(_dir, "LordaNo.ini"), "").WriteValueEx("SECURITY", "MASTERPWD", "geheim1", true);
+            AppSettings.Init(_dir);
+            AppSettings.App.Users = new[] { new QUAREBEXUser("Anna", "anna1234", Userrights.Send) };
+            bool meldung;
+
+            Assert.False(MitMeldung(() => CPasswort.CheckMasterPasswort(null, "geheim2"), out meldung));
+            Assert.True(meldung);
+            Assert.True(MitMeldung(() => CPasswort.CheckMasterPasswort(null, "geheim1"), out meldung));
+            Assert.False(meldung);
+
+            Assert.Null(MitMeldung(() => CPasswort.CheckUserNamePasswort(null, "Anna", "falsch12"), out meldung));
+            QUAREBEXUser anna = MitMeldung(() => CPasswort.CheckUserNamePasswort(null, "anna", "anna1234"), out meldung);
+            Assert.Equal("Anna", anna.Username);
+            Assert.False(AppSettings.App.IsMaster);
+            Assert.Equal("Master", MitMeldung(() => CPasswort.CheckUserNamePasswort(null, "MASTER", "geheim1"), out meldung).Username);
+            Assert.True(AppSettings.App.IsMaster);
+        }
+
+        [Fact]
+        public void LizenzschluesselWirdAbgelehnt()
+        {
+            // ein Schlüssel aus der Ini wird beim Start geprüft und abgelehnt
+            QUAREBEXIni ini = new QUAREBEXIni(Path.Combine(_dir, "LordaNo.ini"), "");
+            ini.WriteValueEx("LICENCE", "KEY1", "ABCDE-FGHIJ-KLMNO-PQRST", true);
+            ini.WriteValueEx("LICENCE", "COUNT", 1, false);
+            AppSettings.Init(_dir);
+            Assert.False(AppSettings.App.Licens.IsValid);
+            Assert.Equal(EFALicensState.No, AppSettings.App.Licens.GetLicens(EFASupportetDevice91xx.D9163).License);
+            Assert.Equal(EFALicensState.Limit_9205_1_200, AppSettings.App.Licens.GetLicens(EFASupportetDevice91xx.D9205).License);
+        }
+
         [Fact]
         public void DreiMinutenTestEndetNach180Sekunden()
         {

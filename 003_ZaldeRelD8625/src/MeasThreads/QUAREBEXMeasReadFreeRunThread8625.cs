@@ -42,6 +42,8 @@ namespace ZaldeRel.D8625.Meas
       _port8625 = port as QUAREBEXPort8625;
       if(_mode==SampelModi8625.SPOM)
         _device8625.MeasSampleRate = 50f;
+      else
+        _device8625.MeasSampleRate = _device8625.Meas8625SampleRateSave;
     }
 
     private bool isFirstCall;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ZaldeRel.Bases.Meas;
 using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.DataTyps;
+using ZaldeRel.Contracts.Enums;
 using ZaldeRel.Contracts.Meas;
 using ZaldeRel.D8625.Communication;
 using ZaldeRel.D8625.Device;

@@ -1,5 +1,6 @@
 using System;
 using ZaldeRel.D8625.Device;
+using ZaldeRel.D8625.Communication;
 using ZaldeRel.Bases.Service;
 using ZaldeRel.Contracts.Enums;
 using ZaldeRel.Contracts.Attributs;
@@ -30,7 +31,10 @@ namespace ZaldeRel.D8625.Service
 
         private void DoService8625(string TemporaererServiceFileName)
         {
-
+            // die Servicedaten des Gerätes über seinen Port in die temporäre Datei
+            QUAREBEXServiceFile8625 serviceData = Device.GetServiceData(Bases.AppGlobal.PortDeviceListe.GetPort(Device) as QUAREBEXPort8625);
+            if (serviceData != null)
+                serviceData.Save(TemporaererServiceFileName);
         }
     }
 }

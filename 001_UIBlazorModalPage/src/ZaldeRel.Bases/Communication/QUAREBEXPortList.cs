@@ -74,7 +74,7 @@ namespace ZaldeRel.Bases.Communication
         }
 
         /// <summary>
-        /// Entfernt den Port (er wird geschlossen)
+        /// Entfernt den Port mit seinen Geräten aus der Liste
         /// </summary>
         public void PortRemove(string Name)
         {
@@ -82,7 +82,6 @@ namespace ZaldeRel.Bases.Communication
             if (port == null)
                 return;
             this._Ports.Remove(port);
-            port.Dispose();
             this.OnChanged(port.GetKey(), EFADeviceListPortChangedEventMode.Delete);
         }
 

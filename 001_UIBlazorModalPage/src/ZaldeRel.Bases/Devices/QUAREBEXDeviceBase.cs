@@ -11,7 +11,7 @@ namespace ZaldeRel.Bases.Devices
     /// Basisklasse der Geräte (8625, 8661, 9163, 9180, 9181, 9205, 9206, 9250, 9251):
     /// Identität, Kanäle und Messwert-Zuordnungen sowie die Online-Messdaten, die die Geräte nach InitMeasData füllen.
     /// </summary>
-    public abstract class QUAREBEXDeviceBase : IFADevice
+    public abstract partial class QUAREBEXDeviceBase : IFADevice
     {
         #region Konstruktor
 

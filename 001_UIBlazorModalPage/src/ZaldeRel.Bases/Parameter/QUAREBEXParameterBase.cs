@@ -254,7 +254,7 @@ namespace ZaldeRel.Bases.Parameter
                 this.thrRead.Abort();
 
             this.NeedThreadAbort = false;
-            this.thrRead = new Thread(uebertragung) { Name = "Read Thread", IsBackground = true };
+            this.thrRead = new Thread(uebertragung) { Name = "Read Thread" };
             this.Port.Open();
             try
             {

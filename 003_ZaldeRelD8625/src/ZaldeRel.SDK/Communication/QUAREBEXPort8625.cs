@@ -16,7 +16,7 @@ namespace ZaldeRel.D8625.Communication
 
         private readonly int ComPortId;
         public QUAREBEXPort8625(IFAComInterfaceSettings settings, bool isComLogger)
-            : this(settings.Typ, settings.Mode, settings.Name, settings.BaudRate, settings.Para, isComLogger)
+            : this((EFAComEnumsTyp)settings.Typ, (EFAComEnumsMode)settings.Mode, settings.Name, settings.BaudRate, (EFAComEnumsDataFormat)settings.Para, isComLogger)
         {
         }
         private int IntPort = -1;

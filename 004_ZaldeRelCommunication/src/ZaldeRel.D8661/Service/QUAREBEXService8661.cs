@@ -2,6 +2,7 @@ using ZaldeRel.Bases.Service;
 using ZaldeRel.Contracts.Attributs;
 using ZaldeRel.Contracts.Enums;
 using ZaldeRel.D8661.Device;
+using ZaldeRel.D8661.Communication;
 
 namespace ZaldeRel.D8661.Service
 {
@@ -25,6 +26,10 @@ namespace ZaldeRel.D8661.Service
 
         private void DoService8661(string TemporaererServiceFileName)
         {
+            // die Servicedaten des Gerätes über seinen Port in die temporäre Datei
+            QUAREBEXServiceFile8661 serviceData = Device.GetServiceData(Bases.AppGlobal.PortDeviceListe.GetPort(Device) as QUAREBEXPort8661);
+            if (serviceData != null)
+                serviceData.Save(TemporaererServiceFileName);
         }
     }
 }

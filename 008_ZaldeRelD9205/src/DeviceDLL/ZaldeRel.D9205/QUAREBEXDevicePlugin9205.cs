@@ -17,8 +17,6 @@ using ZaldeRel.D9205.Device;
 using ZaldeRel.D9205.Meas;
 using ZaldeRel.D9205.Parameter;
 using ZaldeRel.Resources.Properties;
-using LordaNo;
-using LordaNo.Meas;
 
 namespace ZaldeRel.D9205 {
     using Resources = ZaldeRel.Resources.Properties.Resources;

@@ -138,45 +138,6 @@ namespace ZaldeRel.D9205.Communication
 
 		#endregion
 
-		#region Enum
-
-		public enum Dll9205Error : int
-		{
-			FUNCTION_OK = 1,
-			FUNCTION_ERROR = -1,
-			PARAM1_ERROR = -10,
-			PARAM2_ERROR = -11,
-			PARAM3_ERROR = -13,
-			BCC_ERROR = -100,
-			BCC_M_ERROR = -101,
-			WRITE_ERROR = -120,
-			READ_ERROR = -121,
-			TIMEOUT_ERROR = -122,
-			WRITE_COMPLETE_ERROR = -123,
-			RECEIVE_ERROR = -124,
-			PORT_NO_ERROR = -130,
-			INVALID_PORT_ERROR = -131,
-			GET_COM_STATE_ERROR = -132,
-			SET_COM_STATE_ERROR = -133
-		}
-
-		#endregion
-
-		#region CalibrationValues Struct
-
-		public struct CalibrationValuesRawTyp
-		{
-			public CalibrationValuesRawTyp(int Lower, int Upper)
-			{
-				this.Lower = Lower;
-				this.Upper = Upper;
-			}
-			public int Lower;
-			public int Upper;
-		}
-
-		#endregion
-
 		#region Constructor
 		public QUAREBEXPort9205Simulation(Contracts.IFAComInterfaceSettings Settings, bool isComLogger)
 			: this((EFAComEnumsTyp)Settings.Typ, (EFAComEnumsMode)Settings.Mode, Settings.Name, Settings.BaudRate, (EFAComEnumsDataFormat)Settings.Para, isComLogger)

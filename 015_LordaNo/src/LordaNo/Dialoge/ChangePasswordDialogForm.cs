@@ -75,6 +75,11 @@ namespace LordaNo.Dialoge
             this.DialogResult = DialogResult.OK;
         }
 
+        private void cmdHelp_Click(object sender, EventArgs e)
+        {
+            AppSettings.ShowHelpRes(this, "HELP_Dialog_ChangePwd");
+        }
+
         #endregion
 
         #region Sprache
@@ -104,10 +109,11 @@ namespace LordaNo.Dialoge
             this.txtPasswordRepeat = new TextBox();
             this.SuspendLayout();
             // 
-            // cmdOk
+            // cmdOk / cmdHelp
             // 
             this.cmdOk.DialogResult = DialogResult.None;
             this.cmdOk.Click += new EventHandler(this.cmdOk_Click);
+            this.cmdHelp.Click += new EventHandler(this.cmdHelp_Click);
             // 
             // Benutzername (nur bei neuem Benutzer)
             // 

@@ -50,7 +50,7 @@ namespace LordaNo.Devices
 		public QUAREBEXServiceFileBase GetDeviceServiceObjekt(IFADevice device)
 		{
 			if (device is ZaldeRel.D8625.Device.QUAREBEXDevice8625)
-				return new ZaldeRel.D8625.QUAREBEXService8625((ZaldeRel.D8625.Device.QUAREBEXDevice8625)device);
+				return new ZaldeRel.D8625.Service.QUAREBEXService8625((ZaldeRel.D8625.Device.QUAREBEXDevice8625)device);
 			if (device is ZaldeRel.D8661.Device.QUAREBEXDevice8661)
 				return new ZaldeRel.D8661.Service.QUAREBEXService8661((ZaldeRel.D8661.Device.QUAREBEXDevice8661)device);
 			return null;

@@ -129,7 +129,7 @@ namespace ZaldeRel.Bases.DevList
         /// </summary>
         public void UpdateSettings()
         {
-            this.lblPort.Text = this.Port.FriendlyName + "   " + this.Port.SettingsGui();
+            this.lblPort.Text = this.Port.SettingsGui();
             this.lblError.Text = this._ErrorString;
             this.lblError.Left = this.lblPort.Right + 10;
             this.cmdSearch.Text = this.IsSeacherRunning ? (QUAREBEXGuiDeviceListGlobal.PortSeachButtonCancelText ?? "Abbrechen") : (QUAREBEXGuiDeviceListGlobal.PortSeachButtonSearchText ?? "Suchen");

@@ -13,11 +13,6 @@ namespace ZaldeRel.Bases.UI
     {
         #region Delegates und Events
         public delegate void FAButtonDelegate(object sender, EventArgs e);
-        private delegate void SetCallback();
-        private delegate void SetIntCallback(int value);
-        private delegate void SetBeginCallback(int min, int max, string text);
-        private delegate void SetTextCallback(string text);
-        private delegate void SetBoolCallback(bool state);
 
         /// <summary>
         /// Wird ausgelöst, wenn der Benutzer die Übertragung abbricht
@@ -80,15 +75,13 @@ namespace ZaldeRel.Bases.UI
         /// </summary>
         public void DoBeginSafe(int min, int max, string text)
         {
-            if (InvokeRequired)
+            Anzeigen(delegate
             {
-                Invoke(new SetBeginCallback(DoBeginSafe), min, max, text);
-                return;
-            }
-            prgProgessBar.Minimum = min;
-            prgProgessBar.Maximum = max;
-            prgProgessBar.Value = min;
-            if (!string.IsNullOrEmpty(text)) lblStatus.Text = text;
+                prgProgessBar.Minimum = min;
+                prgProgessBar.Maximum = max;
+                prgProgessBar.Value = min;
+                if (!string.IsNullOrEmpty(text)) lblStatus.Text = text;
+            });
         }
 
         /// <summary>
@@ -96,12 +89,10 @@ namespace ZaldeRel.Bases.UI
         /// </summary>
         public void DoIncrementNextSafe()
         {
-            if (InvokeRequired)
+            Anzeigen(delegate
             {
-                Invoke(new SetCallback(DoIncrementNextSafe));
-                return;
-            }
-            if (prgProgessBar.Value < prgProgessBar.Maximum) prgProgessBar.Value++;
+                if (prgProgessBar.Value < prgProgessBar.Maximum) prgProgessBar.Value++;
+            });
         }
 
         /// <summary>
@@ -109,12 +100,10 @@ namespace ZaldeRel.Bases.UI
         /// </summary>
         public void DoIncrementSafe(int step)
         {
-            if (InvokeRequired)
+            Anzeigen(delegate
             {
-                Invoke(new SetIntCallback(DoIncrementSafe), step);
-                return;
-            }
-            prgProgessBar.Value = Math.Max(prgProgessBar.Minimum, Math.Min(step, prgProgessBar.Maximum));
+                prgProgessBar.Value = Math.Max(prgProgessBar.Minimum, Math.Min(step, prgProgessBar.Maximum));
+            });
         }
 
         /// <summary>
@@ -122,28 +111,24 @@ namespace ZaldeRel.Bases.UI
         /// </summary>
         public void DoSetErrorTextSafe(string text)
         {
-            if (InvokeRequired)
-            {
-                Invoke(new SetTextCallback(DoSetErrorTextSafe), text);
-                return;
-            }
             _IsErrorOccured = true;
-            txtError.AppendText(text + Environment.NewLine);
-            txtError.Visible = true;
-            ClientSize = new System.Drawing.Size(ClientSize.Width, 200);
+            Anzeigen(delegate
+            {
+                txtError.AppendText(text + Environment.NewLine);
+                txtError.Visible = true;
+                ClientSize = new System.Drawing.Size(ClientSize.Width, 200);
+            });
         }
 
         /// <summary>
-        /// Übertragungsstatus (läuft / beendet) anzeigen
+        /// Übertragungsstatus (läuft / beendet): Abbrechen nur während der Übertragung
         /// </summary>
         public void SetTransmitionState(bool state)
         {
-            if (InvokeRequired)
+            Anzeigen(delegate
             {
-                Invoke(new SetBoolCallback(SetTransmitionState), state);
-                return;
-            }
-            cmdCancel.Enabled = state || _IsErrorOccured;
+                cmdCancel.Enabled = state || _IsErrorOccured;
+            });
         }
 
         /// <summary>
@@ -151,23 +136,41 @@ namespace ZaldeRel.Bases.UI
         /// </summary>
         public void DoEndSafe()
         {
-            if (IsDisposed) return;
-            if (InvokeRequired)
+            Anzeigen(delegate
             {
-                BeginInvoke(new SetCallback(DoEndSafe));
+                _IsEnd = true;
+                if (!_IsErrorOccured)
+                {
+                    prgProgessBar.Value = prgProgessBar.Maximum;
+                    DialogResult = DialogResult.OK;
+                    Close();
+                }
+                else
+                {
+                    cmdCancel.Enabled = true;
+                    cmdCancel.Text = Resources.CHECK_DLG_Close;
+                }
+            });
+        }
+
+        /// <summary>
+        /// Führt die Anzeige im Thread des Dialogs aus; ist der Dialog schon geschlossen und freigegeben, entfällt sie
+        /// </summary>
+        private void Anzeigen(MethodInvoker anzeige)
+        {
+            if (IsDisposed) return;
+            if (!InvokeRequired)
+            {
+                anzeige();
                 return;
             }
-            _IsEnd = true;
-            if (!_IsErrorOccured)
+            try
             {
-                prgProgessBar.Value = prgProgessBar.Maximum;
-                DialogResult = DialogResult.OK;
-                Close();
+                BeginInvoke(anzeige);
             }
-            else
+            catch (InvalidOperationException)
             {
-                cmdCancel.Enabled = true;
-                cmdCancel.Text = Resources.CHECK_DLG_Close;
+                // Dialog wurde inzwischen freigegeben
             }
         }
         #endregion

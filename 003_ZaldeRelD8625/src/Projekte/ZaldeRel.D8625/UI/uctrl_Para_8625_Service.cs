@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.D8625.Params;
 using ZaldeRel.D8625.Communication;
+using ZaldeRel.D8625.Device;
+using ZaldeRel.D8625.Service;
 using ZaldeRel.Resources.Properties;
 
 namespace ZaldeRel.D8625.UI
@@ -104,7 +106,8 @@ namespace ZaldeRel.D8625.UI
 
         private void cmd_create_Service_Click(object sender, EventArgs e)
         {
-
+            if (_parameter == null) { return; }
+            new QUAREBEXService8625(_parameter.Device as QUAREBEXDevice8625).CreateServiceFile();
         }
 
         internal void UpdateServiceScreen()

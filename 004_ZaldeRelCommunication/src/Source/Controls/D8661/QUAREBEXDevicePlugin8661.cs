@@ -18,7 +18,6 @@ using ZaldeRel.Bases.Meas;
 using ZaldeRel.Bases.Devices;
 using ZaldeRel.Bases.Utils;
 using ZaldeRel.Resources.Properties;
-using ZaldeRel.Bases.Fields;
 using ZaldeRel.D8661.Device;
 
 namespace ZaldeRel.D8661

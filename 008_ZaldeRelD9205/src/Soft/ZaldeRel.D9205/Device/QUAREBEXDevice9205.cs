@@ -156,7 +156,7 @@ namespace ZaldeRel.D9205.Device
         {
             this.IsMeasOnlineDataFromDevice = false;
             Port.QUAREBEXPort9205 portIst = Common.AppGlobal.PortDeviceListe.GetPort(this) as Port.QUAREBEXPort9205;
-            QUAREBEXPara9205 para = new QUAREBEXPara9205(null);
+            QUAREBEXPara9205 para = new QUAREBEXPara9205(null, null);
 
             bool okUnit, okDecimaplace, okScale, okThreshold;
             okUnit = okDecimaplace = okScale = okThreshold = false;

@@ -102,7 +102,7 @@ namespace LordaNo.Meas.Archiv
             string strFilter = sbFilter.ToString();
             foreach (String item in Dirs)
             {
-                DirInfo = new DirectoryInfo(String.Format("{0}\\{1}", item, DefilterSumDir));
+                DirInfo = new DirectoryInfo(Path.Combine(item, DefilterSumDir));
                 if (Directory.Exists(DirInfo.FullName))
                 {
                     if (strFilter.Length > 0)

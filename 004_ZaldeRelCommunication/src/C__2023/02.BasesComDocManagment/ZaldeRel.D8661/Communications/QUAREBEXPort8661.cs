@@ -368,7 +368,8 @@ namespace ZaldeRel.D8661.Communication
         {
             Einkanal = 1,
             Mehrkanal = 0,
-            Leistung = 2
+            Leistung = 2,
+            Zweikanal = 3
         }
 
         // 8661 Kommunikations Optionen

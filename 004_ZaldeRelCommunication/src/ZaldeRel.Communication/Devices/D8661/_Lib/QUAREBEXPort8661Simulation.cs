@@ -13,65 +13,6 @@ namespace ZaldeRel.D8661.Communication
     public class QUAREBEXPort8661Simulation : QUAREBEXPort8661
     {
 
-        /// <remarks>
-        /// Diese Aufzählung enthält die 8661-Dll-Fehler-Codes.<para/>
-        /// Sie kann anstatt der interne Aufzählung QUAREBEX8661ErrorCode verwendet werden.
-        /// </remarks>
-        public enum Dll8661Error
-        {
-
-            /// <summary>
-            ///Funktion funktioniert 
-            /// </summary>
-            FUNCTION_OK = 1,
-
-            /// <summary>
-            ///Funktion funktioniert nicht
-            /// </summary>
-            FUNCTION_ERROR = -1,
-
-            // Property Parameter setzungfehler
-            PARAM1_ERROR = -10,
-
-            // Property Parameter setzungfehler
-            PARAM2_ERROR = -11,
-
-            // Property Parameter setzungfehler
-            PARAM3_ERROR = -13,
-
-            // Reicv BCC-Fehler
-            BCC_ERROR = -100,
-
-            // Send BCC-Fehler
-            BCC_M_ERROR = -101,
-
-            // Schreibfehler
-            WRITE_ERROR = -120,
-
-            // Lesefehler
-            READ_ERROR = -121,
-
-            // Timeoutfehler
-            TIMEOUT_ERROR = -122,
-
-            // geschrieben,
-            WRITE_COMPLETE_ERROR = -123,
-
-            // empfangen
-            RECEIVE_ERROR = -124,
-
-            // Portnummer,
-            PORT_NO_ERROR = -130,
-
-            // ungültige Portnummer
-            INVALID_PORT_ERROR = -131,
-
-            // Portstatus einlesen
-            GET_COM_STATE_ERROR = -132,
-
-            // Portstatus einstellen
-            SET_COM_STATE_ERROR = -133
-        }
 
         
         #region Felder

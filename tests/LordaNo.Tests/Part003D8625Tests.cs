@@ -1,0 +1,221 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using System.Threading;
+using Xunit;
+using ZaldeRel.Bases;
+using ZaldeRel.Bases.Communication;
+using ZaldeRel.Bases.Meas;
+using ZaldeRel.Contracts;
+using ZaldeRel.Contracts.DataTyps;
+using ZaldeRel.Contracts.Enums;
+using ZaldeRel.Contracts.Meas;
+using ZaldeRel.D8625;
+using ZaldeRel.D8625.Communication;
+using ZaldeRel.D8625.Device;
+using ZaldeRel.D8625.Params;
+using ZaldeRel.D8625.Service;
+
+namespace LordaNo.Tests
+{
+    /// <summary>
+    /// Fabrik wie QUAREBEXDeviceFactory (015) für ein einziges Plug-in: jeder Aufruf geht an die gleichnamige
+    /// Methode des Plug-ins (GetNewTelegramm, GetNewDeviceSpecPort, ...). Die Geräte sind die Stand-ins lib8625/lib8661.
+    /// </summary>
+    internal class PluginFabrik : RealProxy
+    {
+        private readonly object _plugin;
+
+        private PluginFabrik(object plugin)
+            : base(typeof(IFADeviceFactory))
+        {
+            _plugin = plugin;
+        }
+
+        public static IDisposable Setze(object plugin)
+        {
+            IFADeviceFactory alteFabrik = AppGlobal.DeviceFactory;
+            QUAREBEXPortList alteListe = AppGlobal.PortDeviceListe;
+            AppGlobal.DeviceFactory = (IFADeviceFactory)new PluginFabrik(plugin).GetTransparentProxy();
+            AppGlobal.PortDeviceListe = new QUAREBEXPortList();
+            return new Zurueck(() => { AppGlobal.DeviceFactory = alteFabrik; AppGlobal.PortDeviceListe = alteListe; });
+        }
+
+        public override IMessage Invoke(IMessage msg)
+        {
+            var call = (IMethodCallMessage)msg;
+            Type[] typen = ((MethodInfo)call.MethodBase).GetParameters().Select(p => p.ParameterType).ToArray();
+            MethodInfo m = _plugin.GetType().GetMethod(call.MethodName, typen);
+            if (m == null)
+                return new ReturnMessage(new NotSupportedException(call.MethodName), call);
+            return new ReturnMessage(m.Invoke(_plugin, call.Args), null, 0, call.LogicalCallContext, call);
+        }
+
+        private class Zurueck : IDisposable
+        {
+            private readonly Action _aktion;
+            public Zurueck(Action aktion) { _aktion = aktion; }
+            public void Dispose() { _aktion(); }
+        }
+    }
+
+    public class Part003D8625Tests
+    {
+        #region Hilfen
+
+        private static QUAREBEXPort8625 Port(string name)
+        {
+            return new QUAREBEXPort8625(EFAComEnumsTyp.TYP8625, EFAComEnumsMode.COM_MODE_9PIN, name, 921600, EFAComEnumsDataFormat.ff, false);
+        }
+
+        private static QUAREBEXDevice8625 Suche(ref IFAComPort port)
+        {
+            var worker = new BackgroundWorker { WorkerReportsProgress = true };
+            return (QUAREBEXDevice8625)new QUAREBEXDevicePlugin8625().SearchDeviceOnPort(ref port, worker);
+        }
+
+        #endregion
+
+        [Fact]
+        public void PluginFindetGeraetAmPort()
+        {
+            IFAComPort port = new QUAREBEXPortRS(new QUAREBEXComInterfaceSettings(921600, 0, "COM31", 0), false);
+
+            QUAREBEXDevice8625 dev = Suche(ref port);
+
+            Assert.IsType<QUAREBEXPort8625>(port);
+            Assert.Equal("8625", dev.DeviceTypeName);
+            Assert.Equal("862531", dev.Seriennummer);
+            Assert.Equal("V1.12", dev.SoftwareVersion);
+            Assert.Equal(new DateTime(2023, 6, 1), dev.CalibrationDate.Date);
+            Assert.Equal("USB_MEAS", dev.KommunikationsOptionen);
+            Assert.False(port.IsOpen);
+        }
+
+        [Fact]
+        public void ParameterLesenAendernSendenZuruecklesenSpeichernLaden()
+        {
+            IFAComPort port = Port("COM32");
+            QUAREBEXDevice8625 dev = Suche(ref port);
+            var plugin = new QUAREBEXDevicePlugin8625();
+            var par = (QUAREBEXPara8625)plugin.GetNewParameterObject(dev, port);
+
+            Assert.True(par.ReadFromDevice());
+            Assert.Equal("Nm", par.Unit_Torque);
+            Assert.Equal("8625-50Nm", par.SensorType);
+            Assert.Equal(EFAParaSource.Device, par.Info_Source);
+
+            par.Average = 8;
+            par.Unit_Torque = "kNm";
+            par.Decimalplace_Torque = 3;
+            par.Limit_1 = 12.5f;
+            par.RelationLimit_1 = 1;
+            par.TypeLimit_1 = 2;
+            Assert.True(par.WriteToDevice(true));
+
+            var zurueck = (QUAREBEXPara8625)plugin.GetNewParameterObject(dev, port);
+            Assert.True(zurueck.ReadFromDevice());
+            Assert.Equal(new object[] { 8, "kNm", 3, 12.5f, 1, 2 },
+                new object[] { zurueck.Average, zurueck.Unit_Torque, zurueck.Decimalplace_Torque, zurueck.Limit_1, zurueck.RelationLimit_1, zurueck.TypeLimit_1 });
+
+            string datei = Path.Combine(Path.GetTempPath(), "lordano003_" + Guid.NewGuid().ToString("N") + ".ini");
+            try
+            {
+                Assert.True(zurueck.Save(datei));
+                var geladen = (QUAREBEXPara8625)plugin.GetNewParameterObject();
+                Assert.True(geladen.Load(datei));
+                Assert.Equal(new object[] { 8, "kNm", 3, 12.5f, 1, 2, "8625-50Nm" },
+                    new object[] { geladen.Average, geladen.Unit_Torque, geladen.Decimalplace_Torque, geladen.Limit_1, geladen.RelationLimit_1, geladen.TypeLimit_1, geladen.SensorType });
+            }
+            finally
+            {
+                File.Delete(datei);
+            }
+        }
+
+        /// <summary>
+        /// Servicedatei wie über den Service-Reiter: der Benutzer hat das Ziel gewählt
+        /// </summary>
+        private class Service8625 : QUAREBEXService8625
+        {
+            public Service8625(QUAREBEXDevice8625 device, string ziel) : base(device) { ServiceFileName = ziel; }
+            protected override bool FreigabeZurErstellungServicedateiDurchBenutzer() { return true; }
+        }
+
+        [Fact]
+        public void ServiceDateiNachRuecksetzen()
+        {
+            using (PluginFabrik.Setze(new QUAREBEXDevicePlugin8625()))
+            {
+                var port = (QUAREBEXPort8625)AppGlobal.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(921600, 0, "COM33", (int)EFAComEnumsTyp.TYP8625), false);
+                IFAComPort p = port;
+                QUAREBEXDevice8625 dev = Suche(ref p);
+                port.DevicesOnPortList.Add(dev);
+                port.Open();
+                float wert = port.GetValuesNormal[0];
+                Assert.NotEqual(0f, port.OverloadTorque[0] + port.OverloadTorque[1]);
+                Assert.True(port.ResetOverloadTorque());
+                port.Close();
+
+                string ziel = Path.Combine(Path.GetTempPath(), "lordano003_" + Guid.NewGuid().ToString("N") + ".ini");
+                try
+                {
+                    Assert.True(new Service8625(dev, ziel).CreateServiceFile());
+                    string text = File.ReadAllText(ziel);
+                    Assert.Contains("TuneCounter=2", text);
+                    Assert.Contains("Overload_Right_Torque=0", text);
+                    Assert.Contains("SECVALUE=", text);
+                }
+                finally
+                {
+                    File.Delete(ziel);
+                }
+            }
+        }
+
+        [Theory]
+        [InlineData(SampelModi8625.SPOM, 10000f)]
+        [InlineData(SampelModi8625.SPOMSH, 20f)]
+        [InlineData(SampelModi8625.Normal, 0f)]
+        public void MessThreadLiefertWerte(SampelModi8625 modus, float rate)
+        {
+            using (PluginFabrik.Setze(new QUAREBEXDevicePlugin8625()))
+            {
+                IFAComPort port = Port("COM34");
+                QUAREBEXDevice8625 dev = Suche(ref port);
+                if (rate > 0)
+                    dev.Meas8625DataRate = rate;
+                else
+                    dev.Meas8625SampleRateSave = 20;
+                Assert.Equal(modus, dev.Meas8625Modi);
+                var kanal = new QUAREBEXMeasDeviceInputOutputChanels(0, 1, false);
+                dev.MeasGraphChanelsMapping.Add(kanal);
+                var mapping = new QUAREBEXMeasDeviceChanelMapping(dev, kanal);
+                var job = (QUAREBEXMeasReadFreeRunThreadBase)new QUAREBEXDevicePlugin8625().GetNewMeasCollectorJob(port, false, 1, new List<QUAREBEXMeasDeviceChanelMapping> { mapping });
+                var puffer = new ConcurrentQueue<SFAMeasData>();
+                job.DirectLogBuffers = new[] { puffer };
+                int fehler = 0;
+                job.OnDeviceMeasErr += (o, e) => fehler++;
+
+                // wie frmMessbetrieb: Ports öffnen, Jobs starten und stoppen
+                port.Open();
+                job.Start();
+                Thread.Sleep(600);
+                job.Stop();
+                port.Close();
+
+                SFAMeasData[] werte = puffer.ToArray();
+                Assert.Equal(0, fehler);
+                Assert.True(werte.Length >= 3, werte.Length.ToString());
+                Assert.True(werte.Select(w => w.Value).Distinct().Count() > 1);
+                Assert.True(werte.All(w => Math.Abs(w.Value) <= 40));
+            }
+        }
+    }
+}
