@@ -232,7 +232,7 @@ namespace combit.ListLabel12
     {
         internal readonly List<KeyValuePair<string, object>> Eintraege = new List<KeyValuePair<string, object>>();
 
-        public void Add(string name, object value)
+        internal void Add(string name, object value)
         {
             Eintraege.Add(new KeyValuePair<string, object>(name, value));
         }

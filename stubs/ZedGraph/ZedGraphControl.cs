@@ -54,6 +54,7 @@ namespace ZedGraph
     public class Chart
     {
         public Fill Fill = new Fill();
+        public RectangleF Rect;
     }
 
     #endregion
@@ -211,6 +212,7 @@ namespace ZedGraph
             float rand = 40f;
             var chartRect = new RectangleF(Rect.X + rand, Rect.Y + (Title.IsVisible ? 25f : 10f),
                 Math.Max(1f, Rect.Width - 2 * rand), Math.Max(1f, Rect.Height - rand - (Title.IsVisible ? 25f : 10f)));
+            Chart.Rect = chartRect;
             Chart.Fill.Draw(g, chartRect);
             g.DrawRectangle(Pens.Black, chartRect.X, chartRect.Y, chartRect.Width, chartRect.Height);
 
@@ -246,6 +248,16 @@ namespace ZedGraph
                     g.Clip = alt;
                 }
             }
+        }
+
+        /// <summary>
+        /// Rechnet einen Bildpunkt der Zeichenflaeche in Werte der X- und Y-Achse um (Mausposition).
+        /// </summary>
+        public void ReverseTransform(PointF ptF, out double x, out double y)
+        {
+            RectangleF r = Chart.Rect;
+            x = XAxis.Scale.Min + (r.Width > 0 ? (ptF.X - r.Left) / r.Width : 0) * (XAxis.Scale.Max - XAxis.Scale.Min);
+            y = YAxis.Scale.Min + (r.Height > 0 ? (r.Bottom - ptF.Y) / r.Height : 0) * (YAxis.Scale.Max - YAxis.Scale.Min);
         }
 
         private string FormatX(double x)

@@ -6,6 +6,7 @@
  * 200 Werte je Abruf. Rueckgabe 1 = FUNCTION_OK; ein nicht geoeffneter Port ergibt INVALID_PORT_ERROR (-131). */
 #define STANDIN_DLL "8625.dll"
 #define STANDIN_VERSION "1.00.0"
+#define STANDIN_PORTS "STANDIN_8625_PORTS"
 
 typedef struct {
     char sensortyp[21], seriennr[21], version[21], einheit[11], beschreibung[221], name[221], befehl[64];

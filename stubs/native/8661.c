@@ -7,6 +7,7 @@
  * Rueckgabe 1 = FUNCTION_OK; ein nicht geoeffneter Port ergibt INVALID_PORT_ERROR (-131). */
 #define STANDIN_DLL "8661.dll"
 #define STANDIN_VERSION "1.00.0"
+#define STANDIN_PORTS "STANDIN_8661_PORTS"
 #define SPOM_ANZAHL 10
 
 typedef struct {

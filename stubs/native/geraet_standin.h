@@ -6,6 +6,7 @@
 #include <locale.h>
 #include <math.h>
 #include <stdio.h>
+#include <stdlib.h>
 #include <string.h>
 #include <time.h>
 
@@ -100,9 +101,25 @@ EXPORT int SetResponseTimeoutMs(int ms)
     g_timeout = ms;
     return FUNCTION_OK;
 }
+/* Ports, an denen das Geraet haengt: die .c-Datei kann STANDIN_PORTS setzen, den Namen einer Umgebungsvariable
+ * mit einer Liste von Portnummern (z. B. STANDIN_8625_PORTS="3,5"); ohne sie haengt es an jedem Port. */
+static int angeschlossen(int port)
+{
+#ifdef STANDIN_PORTS
+    const char *s = getenv(STANDIN_PORTS);
+    char liste[256], such[16];
+    if (!s) return 1;
+    snprintf(liste, sizeof liste, ",%s,", s);
+    snprintf(such, sizeof such, ",%d,", port);
+    return strstr(liste, such) != NULL;
+#else
+    (void)port;
+    return 1;
+#endif
+}
 EXPORT int OpenInterface(int port)
 {
-    if (port < 1 || port >= MAXPORT) return PORT_NO_ERROR;
+    if (port < 1 || port >= MAXPORT || !angeschlossen(port)) return PORT_NO_ERROR;
     if (!g_init[port]) { memset(&g_geraet[port], 0, sizeof(Geraet)); geraet_init(&g_geraet[port], port); g_init[port] = 1; }
     g_offen[port] = 1;
     if (g_log) fprintf(g_log, "OpenInterface COM%d %d baud\n", port, g_baud);

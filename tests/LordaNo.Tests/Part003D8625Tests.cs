@@ -15,6 +15,7 @@ using ZaldeRel.Bases.Meas;
 using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.DataTyps;
 using ZaldeRel.Contracts.Enums;
+using ZaldeRel.Contracts.License;
 using ZaldeRel.Contracts.Meas;
 using ZaldeRel.D8625;
 using ZaldeRel.D8625.Communication;
@@ -54,7 +55,8 @@ namespace LordaNo.Tests
             MethodInfo m = _plugin.GetType().GetMethod(call.MethodName, typen);
             if (m == null)
                 return new ReturnMessage(new NotSupportedException(call.MethodName), call);
-            return new ReturnMessage(m.Invoke(_plugin, call.Args), null, 0, call.LogicalCallContext, call);
+            object[] args = call.Args;
+            return new ReturnMessage(m.Invoke(_plugin, args), args, args.Length, call.LogicalCallContext, call);
         }
 
         private class Zurueck : IDisposable
@@ -65,6 +67,39 @@ namespace LordaNo.Tests
         }
     }
 
+    /// <summary>
+    /// Programmeinstellungen wie die von LordaNo (015): gesetzte Werte, sonst leere Werte (Schnittstellen wieder als solche)
+    /// </summary>
+    internal class Einstellungen : RealProxy
+    {
+        private readonly Dictionary<string, object> _werte;
+
+        private Einstellungen(Type typ, Dictionary<string, object> werte)
+            : base(typ)
+        {
+            _werte = werte;
+        }
+
+        public static T Fuer<T>(Dictionary<string, object> werte)
+        {
+            return (T)new Einstellungen(typeof(T), werte).GetTransparentProxy();
+        }
+
+        public override IMessage Invoke(IMessage msg)
+        {
+            var call = (IMethodCallMessage)msg;
+            string name = call.MethodName.StartsWith("get_") ? call.MethodName.Substring(4) : call.MethodName;
+            Type typ = ((MethodInfo)call.MethodBase).ReturnType;
+            object wert;
+            if (!_werte.TryGetValue(name, out wert))
+                wert = typ == typeof(void) ? null : typ == typeof(string) ? "" : typ.IsArray ? Array.CreateInstance(typ.GetElementType(), 0)
+                    : typ.IsInterface ? new Einstellungen(typ, new Dictionary<string, object>()).GetTransparentProxy()
+                    : typ.IsValueType ? Activator.CreateInstance(typ) : null;
+            return new ReturnMessage(wert, null, 0, call.LogicalCallContext, call);
+        }
+    }
+
+    [Collection("AppGlobal")]
     public class Part003D8625Tests
     {
         #region Hilfen
@@ -139,6 +174,77 @@ namespace LordaNo.Tests
             }
         }
 
+        [Fact]
+        public void GeraeteInfoStelltDieAbtastrateEin()
+        {
+            IFALordaNoAppProgSettings alt = AppGlobal.AppProgSettings;
+            IFALicensManager alteLizenzen = AppGlobal.LicensManager;
+            AppGlobal.AppProgSettings = Einstellungen.Fuer<IFALordaNoAppProgSettings>(new Dictionary<string, object>());
+            AppGlobal.LicensManager = Einstellungen.Fuer<IFALicensManager>(new Dictionary<string, object> { { "GetLicens", new QUAREBEXLicensKeyDevice(EFALicensState.No, "") } });
+            var plugin = new QUAREBEXDevicePlugin8625();
+            try
+            {
+                using (PluginFabrik.Setze(plugin))
+                {
+                    IFAComPort port = Port("COM36");
+                    QUAREBEXDevice8625 dev = Suche(ref port);
+                    dev.Meas8625DataRate = 10;
+                    var info = plugin.GetNewDeviceInfoSpec(dev);
+                    Assert.True(info.ValuesSetToDialog());
+                    var raten = Controls(info).OfType<ZaldeRel.Bases.UI.RestrictedNumericComboBox>().Single();
+                    Assert.Equal("10", raten.Text);
+                    Assert.Contains(80f, raten.Items.Cast<object>());
+
+                    raten.Text = "80";
+                    Assert.True(info.ValuesSetToDeviceObject());
+                    Assert.Equal(SampelModi8625.SPOMSH, dev.Meas8625Modi);
+                    Assert.Equal(80f, dev.Meas8625DataRate);
+                }
+            }
+            finally
+            {
+                AppGlobal.AppProgSettings = alt;
+                AppGlobal.LicensManager = alteLizenzen;
+            }
+        }
+
+        [Fact]
+        public void ParameterformZeigtWerteUndGibtSieZurueck()
+        {
+            IFALordaNoAppProgSettings alt = AppGlobal.AppProgSettings;
+            AppGlobal.AppProgSettings = Einstellungen.Fuer<IFALordaNoAppProgSettings>(new Dictionary<string, object> { { "IsServiceMode", true } });
+            try
+            {
+                IFAComPort port = Port("COM35");
+                QUAREBEXDevice8625 dev = Suche(ref port);
+                var plugin = new QUAREBEXDevicePlugin8625();
+                var par = (QUAREBEXPara8625)plugin.GetNewParameterObject(dev, port);
+                Assert.True(par.ReadFromDevice());
+                par.Average = 16;
+                par.Limit_2 = 4.25f;
+                par.Unit_Torque = "Ncm";
+
+                using (var form = plugin.GetNewParameterForm(par))
+                {
+                    var ctrl = Controls(form).OfType<ZaldeRel.D8625.UI.uctrl_Para_8625>().Single();
+                    par.Average = 1;
+                    par.Limit_2 = 0;
+                    par.Unit_Torque = "";
+                    Assert.True(ctrl.ValuesSetToParameter());
+                }
+                Assert.Equal(new object[] { 16, 4.25f, "Ncm" }, new object[] { par.Average, par.Limit_2, par.Unit_Torque });
+            }
+            finally
+            {
+                AppGlobal.AppProgSettings = alt;
+            }
+        }
+
+        internal static IEnumerable<System.Windows.Forms.Control> Controls(System.Windows.Forms.Control c)
+        {
+            return c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(k => new[] { k }.Concat(Controls(k)));
+        }
+
         /// <summary>
         /// Servicedatei wie über den Service-Reiter: der Benutzer hat das Ziel gewählt
         /// </summary>
@@ -159,6 +265,8 @@ namespace LordaNo.Tests
                 port.DevicesOnPortList.Add(dev);
                 port.Open();
                 float wert = port.GetValuesNormal[0];
+                Thread.Sleep(100);
+                wert = port.GetValuesNormal[0];
                 Assert.NotEqual(0f, port.OverloadTorque[0] + port.OverloadTorque[1]);
                 Assert.True(port.ResetOverloadTorque());
                 port.Close();
@@ -192,7 +300,11 @@ namespace LordaNo.Tests
                 if (rate > 0)
                     dev.Meas8625DataRate = rate;
                 else
+                {
+                    // Normal kommt aus den Einstellungen des Gerätes, nicht aus der Rate
+                    dev.Meas8625Modi = SampelModi8625.Normal;
                     dev.Meas8625SampleRateSave = 20;
+                }
                 Assert.Equal(modus, dev.Meas8625Modi);
                 var kanal = new QUAREBEXMeasDeviceInputOutputChanels(0, 1, false);
                 dev.MeasGraphChanelsMapping.Add(kanal);

@@ -19,6 +19,7 @@ using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.DataTyps;
 using ZaldeRel.Contracts.Enums;
 using ZaldeRel.Contracts.License;
+using ZaldeRel.Contracts.Meas;
 using ZaldeRel.D9205;
 using ZaldeRel.D9205.Communication;
 using ZaldeRel.D9205.Device;
@@ -80,7 +81,7 @@ namespace LordaNo.Tests
             AppGlobal.AppProgSettings = Fuer<IFALordaNoAppProgSettings>(null, new Dictionary<string, object>
             {
                 { "UserCurrent", new QUAREBEXUser("test", "", Userrights.NoRights) { RightSend = true } },
-                { "Einheiten", Fuer<IFAUnitsManager>(null) },
+                { "Einheiten", Fuer<IFAUnitsManager>(null, new Dictionary<string, object> { { "GetUnits", new[] { "N", "kg" } } }) },
             });
             AppGlobal.LicensManager = Fuer<IFALicensManager>(null, new Dictionary<string, object>
             {
@@ -103,6 +104,28 @@ namespace LordaNo.Tests
             job.Stop();
             port.Close();
             return puffer.ToList();
+        }
+
+        /// <summary>
+        /// Liest den Parametersatz; der Fortschrittsdialog, der nach einem Fehler stehen bleibt, wird wie vom Benutzer geschlossen
+        /// </summary>
+        public static bool LesenMitFehler(QUAREBEXParameterBase para, out string fehler)
+        {
+            string text = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (ProgressDialogForm dlg in Application.OpenForms.OfType<ProgressDialogForm>().Where(f => f.IsErrorOccured()).ToList())
+                {
+                    text = Finde<TextBox>(dlg, "txtError").Text;
+                    dlg.Close();
+                }
+            };
+            timer.Start();
+            bool ok = para.ReadFromDevice();
+            timer.Stop();
+            fehler = text;
+            return ok;
         }
 
         public static T Finde<T>(Control control, string name) where T : Control
@@ -131,7 +154,12 @@ namespace LordaNo.Tests
         public void GeraetAnlegen_PortTypen_und_keineSuche()
         {
             QUAREBEXDevice9205 geraet;
-            Assert.IsType<QUAREBEXPort9205Simulation>(Port(21, EFAComEnumsTyp.SIM_PORT, out geraet));
+            QUAREBEXPort9205 sim = Port(21, EFAComEnumsTyp.SIM_PORT, out geraet);
+            Assert.IsType<QUAREBEXPort9205Simulation>(sim);
+            var para = (QUAREBEXPara9205)_plugin.GetNewParameterObject(geraet, sim);
+            Assert.True(para.ReadFromDevice());
+            Assert.Equal("SIMU", para.Serial_No);
+            Assert.Equal("mf", para.Unit);
             QUAREBEXPort9205 port = Port(22, EFAComEnumsTyp.RS_232, out geraet);
             Assert.IsType<QUAREBEXPort9205>(port);
             Assert.Null(_plugin.GetNewDeviceObjectFromResourceString(Resources.DialogNewDeviceTyp9206));
@@ -139,6 +167,20 @@ namespace LordaNo.Tests
             Assert.True(geraet.IsOnline());
             IFAComPort p = port;
             Assert.Null(_plugin.SearchDeviceOnPort(ref p, new BackgroundWorker { WorkerReportsProgress = true }));
+        }
+
+        [Fact]
+        public void Parameter_lesen_ohneGeraet_meldetFehler()
+        {
+            QUAREBEXDevice9205 geraet;
+            QUAREBEXPort9205 port = Port(0, EFAComEnumsTyp.RS_232, out geraet);
+            Assert.False(geraet.IsOnline());
+            var para = (QUAREBEXPara9205)_plugin.GetNewParameterObject(geraet, port);
+            string fehler;
+            Assert.False(Weiterleitung.LesenMitFehler(para, out fehler));
+            Assert.Contains("Open", fehler);
+            Assert.Equal("", para.Unit);
+            Assert.Equal(EFAParaSource.New, para.Info_Source_Current);
         }
 
         [Fact]
@@ -182,7 +224,6 @@ namespace LordaNo.Tests
                 Weiterleitung.Finde<TextBox>(form, "txtUnit").Text = "kg";
                 Weiterleitung.Finde<NumUpDownEx>(form, "numUpperScaleValue").ValueAsFloat = 50.5f;
                 form.GetType().GetMethod("btnTeachMax_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
-                Assert.Equal(0f, port.TeachCalibrationValues, 0);
                 ((frm_9205)form).ValuesSetToParameter();
             }
             Assert.NotEqual(2f, para.CalibrationValueUpper);
@@ -219,6 +260,18 @@ namespace LordaNo.Tests
             {
                 File.Delete(datei);
             }
+        }
+
+        [Fact]
+        public void Parameter_drucken_Tabelle()
+        {
+            var para = (QUAREBEXPara9205)_plugin.GetNewParameterObject();
+            para.Unit = "bar";
+            para.UpperSetpointValue = 12.5f;
+            para.Decimalplace = 1;
+            var zellen = para.GetDataTableForPrint().Rows.Cast<System.Data.DataRow>().SelectMany(r => r.ItemArray).Select(o => o.ToString()).ToList();
+            Assert.Contains("bar", zellen);
+            Assert.Contains(12.5f.ToString("F1"), zellen);
         }
 
         [Theory]

@@ -3,7 +3,6 @@
 using ZaldeRel.Bases.UI;
 using System;
 using LordaNo.Meas.Konfig;
-using ZaldeRel.Bases.Misc;
 
 using ZaldeRel.Resources.Properties;
 using ZaldeRel.Contracts;
@@ -12,7 +11,7 @@ using ZaldeRel.Bases.Communication;
 using ZaldeRel.Bases.Devices;
 using System.Windows.Forms;
 using System.Text;
-using ZaldeRel.Bases.MathLogic;
+using ZaldeRel.Measurement.MathLogic;
 
 #endregion usings
 

@@ -67,8 +67,11 @@ namespace ZaldeRel.Bases.Communication
             int index = this._Ports.IndexOf(orgPort);
             if (index < 0 || newPort == null)
                 return false;
-            this._Ports[index] = newPort;
+            // erst den alten Port entfernen und melden, dann den neuen einfuegen: die Geraeteliste
+            // entfernt beim Melden den Port dieses Namens
+            this._Ports.RemoveAt(index);
             this.OnChanged(orgPort.GetKey(), EFADeviceListPortChangedEventMode.Delete);
+            this._Ports.Insert(index, newPort);
             this.OnChanged(newPort.GetKey(), EFADeviceListPortChangedEventMode.New);
             return true;
         }

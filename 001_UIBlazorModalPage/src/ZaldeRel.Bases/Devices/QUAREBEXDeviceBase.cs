@@ -183,17 +183,17 @@ namespace ZaldeRel.Bases.Devices
 
         #region Messdaten
 
-        public QUAREBEXChartUnits MeasDataChanel01_Unit { get; protected set; }
+        public QUAREBEXChartUnits MeasDataChanel01_Unit { get; set; }
 
-        public QUAREBEXChartUnits MeasDataChanel02_Unit { get; protected set; }
+        public QUAREBEXChartUnits MeasDataChanel02_Unit { get; set; }
 
-        public QUAREBEXChartUnits MeasDataChanel03_Unit { get; protected set; }
+        public QUAREBEXChartUnits MeasDataChanel03_Unit { get; set; }
 
-        public QUAREBEXChartUnits MeasDataChanel04_Unit { get; protected set; }
+        public QUAREBEXChartUnits MeasDataChanel04_Unit { get; set; }
 
-        public QUAREBEXChartUnits MeasDataChanel05_Unit { get; protected set; }
+        public QUAREBEXChartUnits MeasDataChanel05_Unit { get; set; }
 
-        public QUAREBEXChartUnits MeasDataChanel06_Unit { get; protected set; }
+        public QUAREBEXChartUnits MeasDataChanel06_Unit { get; set; }
 
         /// <summary>
         /// Einheit des Gerätekanals (1..6)

@@ -49,8 +49,7 @@ namespace ZaldeRel.D8625.UI
         {
             // die Erfassungsart (SPOM/Normal) folgt aus der Rate
             DeviceFactory.SetSampleRate(_device, cboSampleRate.Text);
-            _device.MeasDataChanel01_Unit.Unit = uctMeasUnit01.Unit.Unit;
-            _device.MeasDataChanel01_Unit.ReadFromDevice = uctMeasUnit01.Unit.ReadFromDevice;
+            _device.MeasDataChanel01_Unit = uctMeasUnit01.Unit;
             AppProgSettings.Einheiten.Add(uctMeasUnit01.Unit.Unit);
             return true;
         }

@@ -48,7 +48,7 @@ public class QUAREBEXMeasReadFreeRunThread8661 : QUAREBEXMeasReadFreeRunThreadBa
         isFirstCall = true;
         QUAREBEXPort8661 port = (QUAREBEXPort8661)Port;
         SampelModi8661 mode = _mode;
-        if (mode == SampelModi8661.Normal || mode == SampelModi8661.SPOMSH)
+        if (mode == SampelModi8661.Normal || mode == SampelModi8661.SPOMSH || mode == SampelModi8661.SPOM)
             port.SpomStart();
 
         if (Port.ErrorCode != 0)
@@ -60,6 +60,9 @@ public class QUAREBEXMeasReadFreeRunThread8661 : QUAREBEXMeasReadFreeRunThreadBa
             case SampelModi8661.Normal:
                 DoWork8661Spom();
                 break;
+            case SampelModi8661.SPOM:
+                DoWork8661SpomSH();
+                break;
             case SampelModi8661.SPOMSH:
             case SampelModi8661.FFT:
                 DoWork8661Normal();
@@ -67,7 +70,7 @@ public class QUAREBEXMeasReadFreeRunThread8661 : QUAREBEXMeasReadFreeRunThreadBa
         }
 
         mode = _mode;
-        if (mode == SampelModi8661.Normal)
+        if (mode == SampelModi8661.Normal || mode == SampelModi8661.SPOM)
             port.SpomStop();
     }
 

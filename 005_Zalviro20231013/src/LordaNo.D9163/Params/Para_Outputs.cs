@@ -44,33 +44,33 @@ namespace ZaldeRel.D9163.Params
             if(Info_Description!= null)
             toPrint.AddParameter(Resources.Properties.Resources.ReportBeschreibungParameter, Info_Description);
             //Array der Inputs und Displayeinheiten
-            string[] Kanal_1_2_SensorTyp_Liste = this.Get_Kanal_1_2_SensorTypsStringArray();
-            string[] Kanal_3_4_SensorTyp_Liste = this.Get_Kanal_3_4_lst_SensorTypStringArray();
-            string[] Kanal_1_2_Einheiten2_Liste = this.Get_Kanal_1_2_EinheitenDisplay2StringArray();
-            string[] Kanal_3_4_Einheiten2_Liste = this.Get_Kanal_3_4_EinheitenDisplay2StringArray();
-            string[] Alarm_Bezugsgroessen_Liste = this.Get_Alarm_BezugsgroesseStringarray();
-            string[] Alarm_lst_Sym_Liste = this.Get_Alarm_lst_SymStringArray();
-            string[] Alarm_lst_AlarmTyp_Liste = this.Get_Alarm_lst_AlarmTypStringArray();
-            string[] Alarm_lst_Abs_Liste = this.Get_Alarm_lst_AbsStringArray();
-            string[] Alarm_lst_Zeitbasis_Liste = this.Get_Alarm_lst_ZeitbasisStringArray();
-            string[] Alarm_lst_Verhalten_Liste = this.Get_Alarm_lst_VerhaltenStringArray();
-            string[] Output_lst_Signal_Liste = this.Get_Out_lst_SignalStringArray();
-            string[] Out_Analog_lst_BezugOutW_Liste = this.Get_Out_Analog_lst_BezugOutWStringArray();
-            string[] Output_Analog_lst_RueckOutW_Liste = this.Get_Output_Analog_lst_RueckOutWStringArray();
-            string[] Hardware_Speisung_Liste = this.Get_Hard_lst_SpeisungStringArray();
-            string[] Hardware_PV_lst_Einheit_Liste = this.Get_Hard_PV_lst_EinheitStringArray();
-            string[] Hardware_PV_lst_Betrieb_Liste = this.Get_Hard_PV_lst_BetriebStringArray();
-            string[] Hardware_Digi_In_lst_Function_Liste = this.Get_Hard_Digi_In_lst_FunctionStringArray();
-            string[] lst_Lin_Art_lst_Art_Liste = this.Get_Lin_Art_lst_ArtStringArray();
-            string[] Math_lst_Typ_liste = this.Get_Math_lst_TypStringArray();
-            string[] Math_lst_Operant_Input_liste = this.Get_Math_lst_Operant_1StringArray();
-            string[] Math_lst_Operant_lkin_liste = this.Get_Math_lst_Operant_2StringArray();
-            string[] Math_lst_Operator_liste = this.Get_Math_lst_MathOperantStringArray();
-            string[] Math_lst_Koefficient_liste = this.Get_Math_lst_Koefficient_C2StringArray();
-            string[] Math_lst_Expotent_liste = this.Get_Math_lst_Koefficient_C4StringArray();
-            string[] Hardware_Led_lst_Function_liste = this.Get_Hard_Led_lst_AktivLEDStringArray();
-            List<QUAREBEXListObject> Hardware_Led_Functions = this.Get_Hard_Led_FunctionListObjectArray();
-            string[] Hardware_But_lst_Function_liste = this.Get_Hard_Button_lst_FunctionStringArray();
+            string[] Kanal_1_2_SensorTyp_Liste = Get_Kanal_1_2_SensorTypsStringArray();
+            string[] Kanal_3_4_SensorTyp_Liste = Get_Kanal_3_4_lst_SensorTypStringArray();
+            string[] Kanal_1_2_Einheiten2_Liste = Get_Kanal_1_2_EinheitenDisplay2StringArray();
+            string[] Kanal_3_4_Einheiten2_Liste = Get_Kanal_3_4_EinheitenDisplay2StringArray();
+            string[] Alarm_Bezugsgroessen_Liste = Get_Alarm_BezugsgroesseStringarray();
+            string[] Alarm_lst_Sym_Liste = Get_Alarm_lst_SymStringArray();
+            string[] Alarm_lst_AlarmTyp_Liste = Get_Alarm_lst_AlarmTypStringArray();
+            string[] Alarm_lst_Abs_Liste = Get_Alarm_lst_AbsStringArray();
+            string[] Alarm_lst_Zeitbasis_Liste = Get_Alarm_lst_ZeitbasisStringArray();
+            string[] Alarm_lst_Verhalten_Liste = Get_Alarm_lst_VerhaltenStringArray();
+            string[] Output_lst_Signal_Liste = Get_Out_lst_SignalStringArray();
+            string[] Out_Analog_lst_BezugOutW_Liste = Get_Out_Analog_lst_BezugOutWStringArray();
+            string[] Output_Analog_lst_RueckOutW_Liste = Get_Output_Analog_lst_RueckOutWStringArray();
+            string[] Hardware_Speisung_Liste = Get_Hard_lst_SpeisungStringArray();
+            string[] Hardware_PV_lst_Einheit_Liste = Get_Hard_PV_lst_EinheitStringArray();
+            string[] Hardware_PV_lst_Betrieb_Liste = Get_Hard_PV_lst_BetriebStringArray();
+            string[] Hardware_Digi_In_lst_Function_Liste = Get_Hard_Digi_In_lst_FunctionStringArray();
+            string[] lst_Lin_Art_lst_Art_Liste = Get_Lin_Art_lst_ArtStringArray();
+            string[] Math_lst_Typ_liste = Get_Math_lst_TypStringArray();
+            string[] Math_lst_Operant_Input_liste = Get_Math_lst_Operant_1StringArray();
+            string[] Math_lst_Operant_lkin_liste = Get_Math_lst_Operant_2StringArray();
+            string[] Math_lst_Operator_liste = Get_Math_lst_MathOperantStringArray();
+            string[] Math_lst_Koefficient_liste = Get_Math_lst_Koefficient_C2StringArray();
+            string[] Math_lst_Expotent_liste = Get_Math_lst_Koefficient_C4StringArray();
+            string[] Hardware_Led_lst_Function_liste = Get_Hard_Led_lst_AktivLEDStringArray();
+            List<QUAREBEXListObject> Hardware_Led_Functions = Get_Hard_Led_FunctionListObjectArray();
+            string[] Hardware_But_lst_Function_liste = Get_Hard_Button_lst_FunctionStringArray();
             #endregion
             #region Chanel_1
             // sensortyp

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ZaldeRel.Bases.Parameter;
 using ZaldeRel.Bases.Ini;
 using ZaldeRel.Contracts.Enums;
-using ZaldeRel.Resources.UserControls;
 using static ZaldeRel.Bases.AppGlobal;
 using ZaldeRel.Bases;
 

@@ -1078,22 +1078,22 @@ namespace ZaldeRel.D9180.Params
         #region Überschreibung Meas Werte
         public override float MeasSetpoint1
         {
-            get { return MeasParameter.Setpoint_1.ToGUIValue(MeasDecimalplace); }
+            get { return (float)MeasParameter.Setpoint_1.ToGUIValue(MeasDecimalplace); }
         }
 
         public override float MeasSetpoint2
         {
-            get { return MeasParameter.Setpoint_2.ToGUIValue(MeasDecimalplace); }
+            get { return (float)MeasParameter.Setpoint_2.ToGUIValue(MeasDecimalplace); }
         }
 
         public override float MeasSetpoint3
         {
-            get { return MeasParameter.Setpoint_3.ToGUIValue(MeasDecimalplace); }
+            get { return (float)MeasParameter.Setpoint_3.ToGUIValue(MeasDecimalplace); }
         }
 
         public override float MeasSetpoint4
         {
-            get { return MeasParameter.Setpoint_4.ToGUIValue(MeasDecimalplace); }
+            get { return (float)MeasParameter.Setpoint_4.ToGUIValue(MeasDecimalplace); }
         }
         public override int MeasSetpointSet1
         {

@@ -312,7 +312,7 @@ namespace ZaldeRel.D9205
             this.numLowerSetpointValue = new NumUpDownEx { Name = "numLowerSetpointValue", Location = new Point(130, 20), Size = new Size(90, 20) };
             this.lblUpperSetpointValue = new Label { Name = "lblUpperSetpointValue", Text = "Schwellwert max", Location = new Point(250, 22), AutoSize = true };
             this.numUpperSetpointValue = new NumUpDownEx { Name = "numUpperSetpointValue", Location = new Point(390, 20), Size = new Size(90, 20) };
-            this.cmdPrint = new Button { Name = "cmdPrint", Text = "Parameter Drucken", Location = new Point(12, 296), Size = new Size(121, 23), UseVisualStyleBackColor = true };
+            this.cmdPrint = new Button { Name = "cmdPrint", Text = "Parameter Drucken", Location = new Point(12, 298), Size = new Size(121, 23), UseVisualStyleBackColor = true };
             this.gbKonfiguration.SuspendLayout();
             this.gbKalibrierung.SuspendLayout();
             this.gbSchwellwerte.SuspendLayout();
@@ -343,9 +343,16 @@ namespace ZaldeRel.D9205
             this.btn_save.Click += new EventHandler(this.btn_save_Click);
             this.btn_cancel.Click += new EventHandler(this.btn_cancel_Click);
             // 
+            // btn_save, btn_send, btn_cancel, but_Help
+            // 
+            this.btn_save.Location = new Point(150, 298);
+            this.btn_send.Location = new Point(241, 298);
+            this.btn_cancel.Location = new Point(332, 298);
+            this.but_Help.Location = new Point(423, 298);
+            // 
             // frm_9205
             // 
-            this.ClientSize = new Size(520, 356);
+            this.ClientSize = new Size(520, 352);
             this.Controls.Add(this.gbKonfiguration);
             this.Controls.Add(this.gbKalibrierung);
             this.Controls.Add(this.gbSchwellwerte);

@@ -4,11 +4,11 @@ namespace ZaldeRel.D9206.UI
     using ZaldeRel.Bases.Communication;
     using ZaldeRel.Bases.Ini;
     using ZaldeRel.Bases.UI;
-    using ZaldeRel.Bases.Utils;
     using ZaldeRel.D9206.Communication;
     using ZaldeRel.D9206.Params;
     using System;
     using System.ComponentModel;
+    using System.Globalization;
     using System.Drawing;
     using System.Windows.Forms;
     using Resources = ZaldeRel.Resources.Properties.Resources;
@@ -153,10 +153,10 @@ namespace ZaldeRel.D9206.UI
             para.Decimalplace = (int)this.cboDecimalplace.SelectedValue;
             para.Unit = this.txtUnit.Text;
             para.MeasurementDatarate = (int)this.cboMeasurementDatarate.SelectedValue;
-            para.R0 = QUAREBEXFormat.GetSingle(this.txtR0.Text);
-            para.CoefficientA = QUAREBEXFormat.GetSingle(this.txtCoefficientA.Text);
-            para.CoefficientB = QUAREBEXFormat.GetSingle(this.txtCoefficientB.Text);
-            para.CoefficientC = QUAREBEXFormat.GetSingle(this.txtCoefficientC.Text);
+            para.R0 = Zahl(this.txtR0, para.R0);
+            para.CoefficientA = Zahl(this.txtCoefficientA, para.CoefficientA);
+            para.CoefficientB = Zahl(this.txtCoefficientB, para.CoefficientB);
+            para.CoefficientC = Zahl(this.txtCoefficientC, para.CoefficientC);
             para.ReferenceValueForSmallLoad = this.numReferenceValueForSmallLoad.ValueAsFloat;
             para.ReferenceValueForBigLoad = this.numReferenceValueForBigLoad.ValueAsFloat;
             para.TeachInValueForSmallLoad = this.numTeachInValueForSmallLoad.ValueAsFloat;
@@ -173,6 +173,15 @@ namespace ZaldeRel.D9206.UI
             para.Info_Name = this.txtName.Text;
             para.Info_Description = this.txtDescription.Text;
             return true;
+        }
+
+        /// <summary>
+        /// Gleitkommazahl aus dem Textfeld (auch mit Exponent, wie die PT100-Koeffizienten), sonst der bisherige Wert
+        /// </summary>
+        private static float Zahl(TextBox txt, float bisher)
+        {
+            float wert;
+            return float.TryParse(txt.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out wert) ? wert : bisher;
         }
 
         /// <summary>
@@ -380,17 +389,17 @@ namespace ZaldeRel.D9206.UI
             this.txtCoefficientC = new TextBox { Name = "txtCoefficientC", Location = new Point(390, 48), Size = new Size(90, 20) };
             this.gbKalibrieren = new GroupBox { Name = "gbKalibrieren", Text = "Kalibrieren", Location = new Point(12, 196), Size = new Size(496, 132) };
             this.lblReferenceValueForSmallLoad = new Label { Name = "lblReferenceValueForSmallLoad", Text = "Referenz kleine Last", Location = new Point(10, 22), AutoSize = true };
-            this.numReferenceValueForSmallLoad = new NumUpDownEx { Name = "numReferenceValueForSmallLoad", Location = new Point(130, 20), Size = new Size(110, 20), DecimalPlaces = 4, Minimum = -99999, Maximum = 99999 };
+            this.numReferenceValueForSmallLoad = new NumUpDownEx { Name = "numReferenceValueForSmallLoad", Location = new Point(140, 20), Size = new Size(100, 20), DecimalPlaces = 4, Minimum = -99999, Maximum = 99999 };
             this.lblReferenceValueForBigLoad = new Label { Name = "lblReferenceValueForBigLoad", Text = "Referenz große Last", Location = new Point(250, 22), AutoSize = true };
             this.numReferenceValueForBigLoad = new NumUpDownEx { Name = "numReferenceValueForBigLoad", Location = new Point(390, 20), Size = new Size(90, 20), DecimalPlaces = 4, Minimum = -99999, Maximum = 99999 };
             this.lblTeachInValueForSmallLoad = new Label { Name = "lblTeachInValueForSmallLoad", Text = "Teach-In kleine Last", Location = new Point(10, 50), AutoSize = true };
-            this.numTeachInValueForSmallLoad = new NumUpDownEx { Name = "numTeachInValueForSmallLoad", Location = new Point(130, 48), Size = new Size(110, 20), DecimalPlaces = 4, Minimum = -99999, Maximum = 99999 };
-            this.btnTeachMin = new Button { Name = "btnTeachMin", Text = "Teach min", Location = new Point(130, 72), Size = new Size(110, 23), UseVisualStyleBackColor = true };
+            this.numTeachInValueForSmallLoad = new NumUpDownEx { Name = "numTeachInValueForSmallLoad", Location = new Point(140, 48), Size = new Size(100, 20), DecimalPlaces = 4, Minimum = -99999, Maximum = 99999 };
+            this.btnTeachMin = new Button { Name = "btnTeachMin", Text = "Teach min", Location = new Point(140, 72), Size = new Size(100, 23), UseVisualStyleBackColor = true };
             this.lblTeachInValueForBigLoad = new Label { Name = "lblTeachInValueForBigLoad", Text = "Teach-In große Last", Location = new Point(250, 50), AutoSize = true };
             this.numTeachInValueForBigLoad = new NumUpDownEx { Name = "numTeachInValueForBigLoad", Location = new Point(390, 48), Size = new Size(90, 20), DecimalPlaces = 4, Minimum = -99999, Maximum = 99999 };
             this.btnTeachMax = new Button { Name = "btnTeachMax", Text = "Teach max", Location = new Point(390, 72), Size = new Size(90, 23), UseVisualStyleBackColor = true };
             this.lblCalculatedUserCalibration = new Label { Name = "lblCalculatedUserCalibration", Text = "Anwenderkalibrierung", Location = new Point(10, 104), AutoSize = true };
-            this.numCalculatedUserCalibration = new NumUpDownEx { Name = "numCalculatedUserCalibration", Location = new Point(130, 102), Size = new Size(110, 20), DecimalPlaces = 4, Minimum = -99999, Maximum = 99999 };
+            this.numCalculatedUserCalibration = new NumUpDownEx { Name = "numCalculatedUserCalibration", Location = new Point(140, 102), Size = new Size(100, 20), DecimalPlaces = 4, Minimum = -99999, Maximum = 99999 };
             this.btnKalibrieren = new Button { Name = "btnKalibrieren", Text = "Kalibrieren", Location = new Point(390, 100), Size = new Size(90, 23), UseVisualStyleBackColor = true };
             this.gbLimits = new GroupBox { Name = "gbLimits", Text = "Grenzwerte", Location = new Point(12, 332), Size = new Size(496, 76) };
             this.numLimit = new NumUpDownEx[4];
@@ -447,9 +456,16 @@ namespace ZaldeRel.D9206.UI
             this.btn_save.Click += new EventHandler(this.btn_save_Click);
             this.btn_cancel.Click += new EventHandler(this.btn_cancel_Click);
             // 
+            // btn_save, btn_send, btn_cancel, but_Help
+            // 
+            this.btn_save.Location = new Point(150, 472);
+            this.btn_send.Location = new Point(241, 472);
+            this.btn_cancel.Location = new Point(332, 472);
+            this.but_Help.Location = new Point(423, 472);
+            // 
             // frm_9206
             // 
-            this.ClientSize = new Size(520, 532);
+            this.ClientSize = new Size(520, 526);
             this.Controls.Add(this.gbBasis);
             this.Controls.Add(this.gbPT100);
             this.Controls.Add(this.gbKalibrieren);

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using static ZaldeRel.Bases.AppGlobal;
+using ZaldeRel.Bases;
 using ZaldeRel.D9250.Communication;
 using ZaldeRel.D9250.Params;
 using ZaldeRel.Resources.Properties;

@@ -54,7 +54,7 @@ namespace ZaldeRel.Measurement.File
         public QUAREBEXMeasArchivExcelFile(string pathFileName)
         {
             this.PathFileName = pathFileName;
-            this._pathFileNameSplittArray = this.PathFileName.Split(new string[] { "\\" }, StringSplitOptions.None);
+            this._pathFileNameSplittArray = this.PathFileName.Split(new string[] { "\\", "/" }, StringSplitOptions.None);
             this._lenPathFileNameSplittArray = this._pathFileNameSplittArray.Length;
 
             this._zeigerJahresZahl += this._lenPathFileNameSplittArray;

@@ -79,7 +79,7 @@ namespace ZaldeRel.Measurement.File
             try
             {
                 this.PathFileName = pathFileName;
-                this._pathFileNameSplittArray = this.PathFileName.Split(new string[] { "\\" }, StringSplitOptions.None);
+                this._pathFileNameSplittArray = this.PathFileName.Split(new string[] { "\\", "/" }, StringSplitOptions.None);
                 this._lenPathFileNameSplittArray = this._pathFileNameSplittArray.Length;
 
                 this._zeigerJahresZahl += this._lenPathFileNameSplittArray;
@@ -236,7 +236,7 @@ namespace ZaldeRel.Measurement.File
             try
             {
                 this.PathFileName = pathFileName;
-                this._pathFileNameSplittArray = this.PathFileName.Split(new string[] { "\\" }, StringSplitOptions.None);
+                this._pathFileNameSplittArray = this.PathFileName.Split(new string[] { "\\", "/" }, StringSplitOptions.None);
                 string FileName = this._pathFileNameSplittArray[this._pathFileNameSplittArray.Length - 1];
 
                 FileInfo fi = new FileInfo(pathFileName);

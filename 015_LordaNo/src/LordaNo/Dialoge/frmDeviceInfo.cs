@@ -5,14 +5,11 @@ using System.Windows.Forms;
 using ZaldeRel.Contracts;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Bases.Parameter;
-using ZaldeRel.Bases.Resources;
-using ZaldeRel.Bases.Tools;
 using ZaldeRel.Bases;
 using ZaldeRel.D9205.Device;
 using ZaldeRel.D8661.Device;
 using ZaldeRel.D9206.Device;
 using ZaldeRel.D9163.Device;
-using BU.Resource;
 using Resources = ZaldeRel.Resources;
 
 namespace LordaNo.Dialoge

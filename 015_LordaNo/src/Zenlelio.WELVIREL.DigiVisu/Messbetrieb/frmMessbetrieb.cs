@@ -1271,7 +1271,7 @@ public class frmMessbetrieb : TemplateDialogForm
 
 	private void CloseAllPorts()
 	{
-		IFAComPort[] measComPorts = _measController.MeasComPorts;
+		List<IFAComPort> measComPorts = _measController.MeasComPorts;
 		foreach (IFAComPort iFAComPort in measComPorts)
 		{
 			iFAComPort.Close();
@@ -1534,12 +1534,12 @@ public class frmMessbetrieb : TemplateDialogForm
 
 	private bool CheckAndOpenMeasPorts()
 	{
-		IFAComPort[] measComPorts = _measController.MeasComPorts;
+		List<IFAComPort> measComPorts = _measController.MeasComPorts;
 		foreach (IFAComPort iFAComPort in measComPorts)
 		{
 			iFAComPort.Open();
 		}
-		IFAComPort[] measComPorts2 = _measController.MeasComPorts;
+		List<IFAComPort> measComPorts2 = _measController.MeasComPorts;
 		foreach (IFAComPort iFAComPort2 in measComPorts2)
 		{
 			bool isOpen = iFAComPort2.IsOpen;

@@ -135,6 +135,9 @@ namespace ZaldeRel.Bases
             return retValue;
         }
 
+        // Die Geraetetypen (Dxxxx) stehen bei der Anzeige-Familie, deren Baudraten und Datenformat sie haben:
+        // 9163 Modbus 19200 (PT910/914), 9180/9181 ASCII (PT918), 8661-Familie und 9205 115200/921600 (iPT910/918),
+        // die uebrigen DLL-Geraete nur 921600 (iPT914 ff.)
         public static Int32 GetSupportetDevicesMaxAddress(EFASupportetDevice91xx Device)
         {
             switch (Device)
@@ -149,11 +152,24 @@ namespace ZaldeRel.Bases
                 case EFASupportetDevice91xx.iPT919:
                 case EFASupportetDevice91xx.iPTE913:
                 case EFASupportetDevice91xx.iPTE915:
+                case EFASupportetDevice91xx.D8625:
+                case EFASupportetDevice91xx.D8630:
+                case EFASupportetDevice91xx.D8631:
+                case EFASupportetDevice91xx.D8655:
+                case EFASupportetDevice91xx.D8656:
+                case EFASupportetDevice91xx.D8661:
+                case EFASupportetDevice91xx.D9205:
+                case EFASupportetDevice91xx.D9206:
+                case EFASupportetDevice91xx.D9250:
+                case EFASupportetDevice91xx.D9251:
                     return 0;
                 case EFASupportetDevice91xx.PT910:
                 case EFASupportetDevice91xx.PT914:
+                case EFASupportetDevice91xx.D9163:
                     return 99;
                 case EFASupportetDevice91xx.PT918:
+                case EFASupportetDevice91xx.D9180:
+                case EFASupportetDevice91xx.D9181:
                     return 247;
                 default:
                     throw new NotSupportedException(Device.ToString());
@@ -173,10 +189,23 @@ namespace ZaldeRel.Bases
                 case EFASupportetDevice91xx.iPT919:
                 case EFASupportetDevice91xx.iPTE913:
                 case EFASupportetDevice91xx.iPTE915:
+                case EFASupportetDevice91xx.D8625:
+                case EFASupportetDevice91xx.D8630:
+                case EFASupportetDevice91xx.D8631:
+                case EFASupportetDevice91xx.D8655:
+                case EFASupportetDevice91xx.D8656:
+                case EFASupportetDevice91xx.D8661:
+                case EFASupportetDevice91xx.D9205:
+                case EFASupportetDevice91xx.D9206:
+                case EFASupportetDevice91xx.D9250:
+                case EFASupportetDevice91xx.D9251:
                     return 0;
                 case EFASupportetDevice91xx.PT910:
                 case EFASupportetDevice91xx.PT914:
                 case EFASupportetDevice91xx.PT918:
+                case EFASupportetDevice91xx.D9163:
+                case EFASupportetDevice91xx.D9180:
+                case EFASupportetDevice91xx.D9181:
                     return 1;
                 default:
                     throw new NotSupportedException(Device.ToString());
@@ -190,13 +219,20 @@ namespace ZaldeRel.Bases
             {
                 case EFASupportetDevice91xx.PT910:
                 case EFASupportetDevice91xx.PT914:
+                case EFASupportetDevice91xx.D9163:
                     retValue.AddRange(new Int32[] { 19200, 9600, 4800, 2400, 1200 });
                     break;
                 case EFASupportetDevice91xx.PT918:
+                case EFASupportetDevice91xx.D9180:
+                case EFASupportetDevice91xx.D9181:
                     retValue.AddRange(new Int32[] { 115200, 57600, 38400, 19200, 9600, 4800, 2400, 1200 });
                     break;
                 case EFASupportetDevice91xx.iPT910:
                 case EFASupportetDevice91xx.iPT918:
+                case EFASupportetDevice91xx.D8655:
+                case EFASupportetDevice91xx.D8656:
+                case EFASupportetDevice91xx.D8661:
+                case EFASupportetDevice91xx.D9205:
                     retValue.AddRange(new Int32[] { 115200, 921600 });
                     break;
                 case EFASupportetDevice91xx.iPT914:
@@ -207,6 +243,12 @@ namespace ZaldeRel.Bases
                 case EFASupportetDevice91xx.iPT919:
                 case EFASupportetDevice91xx.iPTE913:
                 case EFASupportetDevice91xx.iPTE915:
+                case EFASupportetDevice91xx.D8625:
+                case EFASupportetDevice91xx.D8630:
+                case EFASupportetDevice91xx.D8631:
+                case EFASupportetDevice91xx.D9206:
+                case EFASupportetDevice91xx.D9250:
+                case EFASupportetDevice91xx.D9251:
                     retValue.AddRange(new Int32[] { 921600 });
                     break;
                 default:
@@ -221,12 +263,18 @@ namespace ZaldeRel.Bases
             {
                 case EFASupportetDevice91xx.PT910:
                 case EFASupportetDevice91xx.PT914:
+                case EFASupportetDevice91xx.D9163:
                     retValue.AddRange(new EFAComEnumsDataFormat[] { EFAComEnumsDataFormat.Modbus });
                     break;
                 case EFASupportetDevice91xx.PT918:
+                case EFASupportetDevice91xx.D9180:
+                case EFASupportetDevice91xx.D9181:
                     retValue.AddRange(new EFAComEnumsDataFormat[] { EFAComEnumsDataFormat.Ascii });
                     break;
                 case EFASupportetDevice91xx.iPT910:
+                case EFASupportetDevice91xx.D8655:
+                case EFASupportetDevice91xx.D8656:
+                case EFASupportetDevice91xx.D8661:
                     retValue.AddRange(new EFAComEnumsDataFormat[] { EFAComEnumsDataFormat.PT910 });
                     break;
 
@@ -239,6 +287,13 @@ namespace ZaldeRel.Bases
                 case EFASupportetDevice91xx.iPT919:
                 case EFASupportetDevice91xx.iPTE913:
                 case EFASupportetDevice91xx.iPTE915:
+                case EFASupportetDevice91xx.D9205:
+                case EFASupportetDevice91xx.D8625:
+                case EFASupportetDevice91xx.D8630:
+                case EFASupportetDevice91xx.D8631:
+                case EFASupportetDevice91xx.D9206:
+                case EFASupportetDevice91xx.D9250:
+                case EFASupportetDevice91xx.D9251:
                     retValue.AddRange(new EFAComEnumsDataFormat[] { EFAComEnumsDataFormat.Modbus_iPT });
                     break;
                 default:

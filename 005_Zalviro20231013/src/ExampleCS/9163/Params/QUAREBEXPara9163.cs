@@ -9,7 +9,7 @@ using System;
 namespace ZaldeRel.D9163.Params
 {
     using Resources = ZaldeRel.Resources.Properties.Resources;
-    public class QUAREBEXPara9163 :QUAREBEXParameterBase
+    public partial class QUAREBEXPara9163 :QUAREBEXParameterBase
     {
         //#####################################################
         //###   Funktionen für List-Controls

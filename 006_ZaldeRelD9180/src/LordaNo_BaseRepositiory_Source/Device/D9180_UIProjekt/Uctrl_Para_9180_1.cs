@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.Enums;
 using ZaldeRel.Bases.UI;
-using ZaldeRel.D9180.Bases;
 #endregion own
 
 namespace ZaldeRel.D9180.UI

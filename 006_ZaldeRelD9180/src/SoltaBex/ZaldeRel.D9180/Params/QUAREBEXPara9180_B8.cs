@@ -1,10 +1,8 @@
 using System;
-using ZaldeRel.Bases.AParam;
 using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.Enums;
 using ZaldeRel.Bases.Parameter;
 using System.Data;
-using ZaldeRel.D9180.Controls;
 using ZaldeRel.Contracts.Attributs;
 using ZaldeRel.Bases.Print;
 

@@ -33,7 +33,7 @@ namespace ZaldeRel.D9251.UI
         private void uctrl_Para_9206_Load(object sender, EventArgs e)
         {
             // Hilfetext setzen.
-            base.UpdateLanguageUI();
+            UpdateLanguageUI();
 
             // Soll-Änderungs-Handler für alle änderbaren, bekannten Controls installieren.
             RecursivAddHaendlerToAllWantChangedKnowControls((System.Windows.Forms.Control)this);
@@ -939,12 +939,12 @@ namespace ZaldeRel.D9251.UI
 
                 myPort.WriteCommand("ABGL! CALIBRATION_PASSWORD_PLACEHOLDER");
                 if (myPort.ErrorCode != EFAComEnumsError.None) {
-                    myPort.GetErrorString("ABGL! xxx");                
+                    QUAREBEXComErrorStringProvider.GetErrorString(myPort, "ABGL! xxx");                
                 }
 
                 myPort.WriteCommand("TEDS! 2400,8," + TedsBenutzerMerkmal);
                 if (myPort.ErrorCode != EFAComEnumsError.None) {
-                    myPort.GetErrorString("TEDS! xxx");
+                    QUAREBEXComErrorStringProvider.GetErrorString(myPort, "TEDS! xxx");
                 }
 
                 myPort.WriteReadCommand("TEDS? 2400,8", ref MyValue);

@@ -15,9 +15,6 @@ namespace LordaNo.Meas.Konfig.Math {
 	using ZaldeRel.D9206.Meas;
 	using ZaldeRel.D9250.Meas;
 	using ZaldeRel.D9251.Meas;
-	using ZaldeRel.D9163.Meas;
-	using ZaldeRel.D9180.Meas;
-	using ZaldeRel.D9181.Meas;
 	using ZaldeRel.Measurement.MathLogic;
 
 	public partial class frmFormeleditor : TemplateDialogForm {

@@ -9,8 +9,5 @@ namespace ZaldeRel.D9163.Params
 
         public SignInt9163[] Lin_Input;
         public SignInt9163[] Lin_Value;
-        private int[] Test_Gelesen;
-        private int[] Test_Geschrieben;
-        private IData9163[] iDataPara;
     }
 }

@@ -2,18 +2,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ZaldeRel.Bases.UI;
-using ZaldeRel.Constants;
 using static ZaldeRel.Bases.AppGlobal;
 using ZaldeRel.D9180.Params;
-using ZaldeRel.Bases.MySerial;
 using ZaldeRel.Bases.Devices;
-using ZaldeRel.Bases.Calledback;
-using ZaldeRel.D9180.Resources;
 using ZaldeRel.Bases.Parameter;
-using ZaldeRel.D9180.Enums;
-using ZaldeRel.Utilities;
-using ZaldeRel.Bases.Logging;
-using ZaldeRel.Bases.Devices.Messages;
 using ZaldeRel.D9180;
 
 

@@ -6,6 +6,7 @@ using ZaldeRel.Bases.Utils;
 using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.Enums;
 using ZaldeRel.D9251.Communication;
+using ZaldeRel.D9250.UI;
 
 namespace ZaldeRel.D9251.UI
 {
@@ -453,15 +454,15 @@ namespace ZaldeRel.D9251.UI
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frm9251Measurement));
 			this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
-			this.slaveUi92500 = new ZaldeRel.D9251.UI.SlaveUi9250();
-			this.slaveUi92501 = new ZaldeRel.D9251.UI.SlaveUi9250();
-			this.slaveUi92502 = new ZaldeRel.D9251.UI.SlaveUi9250();
-			this.slaveUi92503 = new ZaldeRel.D9251.UI.SlaveUi9250();
-			this.slaveUi92504 = new ZaldeRel.D9251.UI.SlaveUi9250();
-			this.slaveUi92505 = new ZaldeRel.D9251.UI.SlaveUi9250();
-			this.slaveUi92506 = new ZaldeRel.D9251.UI.SlaveUi9250();
-			this.slaveUi92507 = new ZaldeRel.D9251.UI.SlaveUi9250();
-			this.slaveUi92508 = new ZaldeRel.D9251.UI.SlaveUi9250();
+			this.slaveUi92500 = new ZaldeRel.D9250.UI.SlaveUi9250();
+			this.slaveUi92501 = new ZaldeRel.D9250.UI.SlaveUi9250();
+			this.slaveUi92502 = new ZaldeRel.D9250.UI.SlaveUi9250();
+			this.slaveUi92503 = new ZaldeRel.D9250.UI.SlaveUi9250();
+			this.slaveUi92504 = new ZaldeRel.D9250.UI.SlaveUi9250();
+			this.slaveUi92505 = new ZaldeRel.D9250.UI.SlaveUi9250();
+			this.slaveUi92506 = new ZaldeRel.D9250.UI.SlaveUi9250();
+			this.slaveUi92507 = new ZaldeRel.D9250.UI.SlaveUi9250();
+			this.slaveUi92508 = new ZaldeRel.D9250.UI.SlaveUi9250();
 			this.timMeas = new System.Windows.Forms.Timer(this.components);
 			this.cboInterval = new System.Windows.Forms.ComboBox();
 			this.labInterval = new System.Windows.Forms.Label();

@@ -28,7 +28,7 @@ namespace ZaldeRel.Measurement.File {
 
     public QUAREBEXMeasArchivSumFile(string pathFileName) {
       PathFileName = pathFileName;
-      _pathFileNameSplittArray = PathFileName.Split(new[] {"\\"}, StringSplitOptions.None);
+      _pathFileNameSplittArray = PathFileName.Split(new[] {"\\", "/"}, StringSplitOptions.None);
       _lenPathFileNameSplittArray = _pathFileNameSplittArray.Length;
 
       _zeigerJahresZahl += _lenPathFileNameSplittArray;

@@ -1,7 +1,5 @@
-using ZaldeRel.Base.UI;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.Contracts.Meas;
-using ZaldeRel.Contracts.Meas.Device;
 using ZaldeRel.Resources.Properties;
 using System;
 using System.ComponentModel;

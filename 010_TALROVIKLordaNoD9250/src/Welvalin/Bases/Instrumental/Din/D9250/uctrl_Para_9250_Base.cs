@@ -5,9 +5,7 @@ namespace ZaldeRel.D9250.UI
     using ZaldeRel.Resources.Properties;
     using ZaldeRel.Bases.Validating;
 
-    using ZaldeRel.Bases.Device.Communication.Instrumental.Din;
-    using ZaldeRel.Bases.Device.Communication.Instrumental.Din.Uebertragung;
-    using ZaldeRel.Bases.Device.BusController;
+    using ZaldeRel.D9250.Device;
     using ZaldeRel.Bases.UI;
     using ZaldeRel.D9250.Communication;
 

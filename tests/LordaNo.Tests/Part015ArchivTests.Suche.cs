@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using LordaNo.Meas.Archiv;
+using LordaNo.Print;
+using Xunit;
+using ZaldeRel.Measurement.File;
+
+namespace LordaNo.Tests
+{
+    /// <summary>
+    /// Teil 015: Archivsuche nach Datum und Gerät im Ordnerbaum Jahr/MonatTag/Kanal
+    /// </summary>
+    public partial class Part015ArchivTests
+    {
+        #region Suche
+
+        [Fact]
+        public void ArchivSucheFindetNachDatumUndGeraet()
+        {
+            string d1 = MeasDatei(new DateTime(2026, 3, 4, 10, 11, 12, 123), 1, "9205", 1.5f);
+            MeasDatei(new DateTime(2026, 3, 4, 11, 0, 0, 0), 2, "8661", 2f);
+            MeasDatei(new DateTime(2025, 12, 1, 8, 0, 0, 0), 1, "9205", 3f);
+            var archiv = new QUAREBEXMeasProtokollArchiv(_root);
+
+            var opt = new QUAREBEXMeasFileSearcherOption { DatumStart = new DateTime(2026, 3, 1), DatumEnde = new DateTime(2026, 3, 31), GeraeteTyp = "9205", KanalNr = "*" };
+            List<QUAREBEXMeasArchivMeasFile> treffer = archiv.GetMeasArchivMeasFileEx(_root, opt);
+            Assert.Equal(new[] { d1 }, treffer.Select(f => f.PathFileName).ToArray());
+            Assert.Equal("9205", treffer[0].Devicetyp);
+
+            opt.GeraeteTyp = "*";
+            Assert.Equal(2, archiv.GetMeasArchivMeasFileEx(_root, opt).Count);
+        }
+
+        #endregion
+    }
+}
