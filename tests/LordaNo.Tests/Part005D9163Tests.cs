@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using Xunit;
 using ZaldeRel.Bases;
 using ZaldeRel.Bases.Communication;
+using ZaldeRel.Bases.Meas;
 using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.DataTyps;
 using ZaldeRel.Contracts.Enums;
@@ -170,7 +171,7 @@ namespace LordaNo.Tests
                 {
                     form.Show();
                     var uc = Weiterleitung.Finde<uctrl_Para_9163>(form, "uctrl_Para_91631");
-                    Assert.True(uc.IsOnline);
+                    Assert.Equal(ZaldeRel.Resources.Properties.Resources.PARA_DEVICE_Online, Weiterleitung.Finde<StatusStrip>(form, "ssStatus").Items[0].Text);
                     var kanal1 = Feld<uctrl_Para_9163_Kanal_1_2>(uc, "Input_Chanel_uc_1");
                     kanal1.Kanal_1_2_nud_DigiFilter.Value = 12.5m;
                     kanal1.Input_Decimal = 2;
@@ -260,7 +261,7 @@ namespace LordaNo.Tests
                 var mappings = new List<QUAREBEXMeasDeviceChanelMapping>();
                 for (int k = 1; k <= 6; k++)
                 {
-                    g.Device.MeasGraphChanelsMapping.Add(new QUAREBEXMeasDeviceInputOutputChanels(k, k, false));
+                    g.Device.MeasGraphChanelsMapping.Add(new QUAREBEXMeasDeviceInputOutputChanels(k - 1, k, false));
                     mappings.Add(new QUAREBEXMeasDeviceChanelMapping(g.Device, g.Device.MeasGraphChanelsMapping[k - 1]));
                 }
                 var job = new QUAREBEXMeasReadFreeRunThread9163(g.Port, 0, mappings);

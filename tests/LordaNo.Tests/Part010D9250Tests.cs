@@ -102,6 +102,43 @@ namespace LordaNo.Tests
         }
 
         [Fact]
+        public void Parameter_drucken_Tabelle()
+        {
+            var para = (QUAREBEXPara9250)_plugin.GetNewParameterObject();
+            para.MeasurementInput = 3;
+            para.Unit = "kNm";
+            var zellen = para.GetDataTableForPrint().Rows.Cast<System.Data.DataRow>().SelectMany(r => r.ItemArray).Select(o => o.ToString()).ToList();
+            Assert.Contains(QUAREBEXPara9250_PrintDataListFactory.EingWithIncrementalTtl()[3].Text, zellen);
+            Assert.Contains(zellen, z => z.Contains("kNm"));
+        }
+
+        [Fact]
+        public void Panel_Einlernen_und_Tara()
+        {
+            QUAREBEXDevice9250 geraet;
+            QUAREBEXPort9250 port = Suchen(59, out geraet);
+            var para = (QUAREBEXPara9250)_plugin.GetNewParameterObject(geraet, port);
+            Assert.True(para.ReadFromDevice());
+            using (TemplateParameterEditForm form = _plugin.GetNewParameterForm(para))
+            {
+                form.Show();
+                var panel = Weiterleitung.Finde<uctrl_Para_9250>(form, "uctrl_Para_9250");
+                Action<string> klick = name => typeof(uctrl_Para_9250).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { null, EventArgs.Empty });
+                // Tara steht im Service-Reiter (nur im Service-Modus sichtbar)
+                Func<string, NumUpDownEx> feld = name => (NumUpDownEx)typeof(uctrl_Para_9250).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
+                List<string> titel = Meldungen(() => klick("btn_TeachMax_Click"));
+                Assert.Equal(new[] { Resources.DLG_TeachIn_9206_Titel }, titel);
+                Assert.InRange(feld("numTeih").ValueAsFloat, 0.1f, 1.9f);
+                Assert.NotEqual(1f, feld("numTeih").ValueAsFloat);
+
+                klick("cmdMeasTara_Click");
+                Assert.InRange(feld("numTareUserUnit").ValueAsFloat, 10f, 190f);
+                klick("cmdResetTara_Click");
+                Assert.Equal(0f, feld("numTareUserUnit").ValueAsFloat);
+            }
+        }
+
+        [Fact]
         public void Parameter_speichern_und_laden()
         {
             var para = (QUAREBEXPara9250)_plugin.GetNewParameterObject();
@@ -153,6 +190,9 @@ namespace LordaNo.Tests
         {
             QUAREBEXDevice9250 geraet;
             QUAREBEXPort9250 port = Suchen(55, out geraet);
+            Assert.True(geraet.InitMeasData());
+            Assert.Equal("N", geraet.MeasOnlineUnit[0]);
+            Assert.Equal(3, geraet.MeasOnlineDecimalplace[0]);
             List<SFAMeasData> werte = Weiterleitung.Messen(_plugin, port, geraet);
             Assert.True(werte.Count >= 3, "Werte: " + werte.Count);
             Assert.True(werte.Select(w => w.Value).Distinct().Count() > 1);
@@ -193,6 +233,75 @@ namespace LordaNo.Tests
             }
             Assert.True(port.Open());
             Assert.NotEqual(0f, port.GetTare[0]);
+            port.Close();
+        }
+
+        /// <summary>
+        /// Führt aktion aus und schließt dabei jede Meldung (MessageBox); liefert deren Titel
+        /// </summary>
+        internal static List<string> Meldungen(Action aktion)
+        {
+            var titel = new List<string>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        titel.Add(f.Text);
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                aktion();
+            }
+            return titel;
+        }
+
+        [Fact]
+        public void Geraeteversion_einrichten_schreibt_Typ_und_Freischaltungen()
+        {
+            QUAREBEXDevice9250 geraet;
+            QUAREBEXPort9250 port = Suchen(57, out geraet);
+            using (var form = new frm9250SetupDeviceVersion(geraet))
+            {
+                form.Show();
+                Assert.Equal("9250", Weiterleitung.Finde<TextBox>(form, "txtDeviceNumber").Text);
+                Assert.True(Weiterleitung.Finde<CheckBox>(form, "chkDeviceFunctionDigitalIO").Checked);
+                Weiterleitung.Finde<TextBox>(form, "txtVersion").Text = "010010";
+                Assert.True(Weiterleitung.Finde<CheckBox>(form, "chkDeviceFunctionIncrementalTtl").Checked);
+                Assert.False(Weiterleitung.Finde<CheckBox>(form, "chkDeviceFunctionDigitalIO").Checked);
+                List<string> titel = Meldungen(() => form.GetType().GetMethod("cmdOk_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }));
+                Assert.Equal(new[] { Resources.TitleSetNewDeviceType }, titel);
+            }
+            string antwort = "";
+            Assert.True(port.Open());
+            Assert.True(port.WriteReadCommand("TYPE?", ref antwort));
+            Assert.Equal("9250-V010010", antwort);
+            Assert.True(port.WriteReadCommand("FREI?", ref antwort));
+            Assert.StartsWith("0,0,1,1", antwort);
+            port.Close();
+        }
+
+        [Fact]
+        public void Versionsupgrade_ohne_gueltigen_Schluessel_abgelehnt()
+        {
+            QUAREBEXDevice9250 geraet;
+            QUAREBEXPort9250 port = Suchen(58, out geraet);
+            using (var form = new frm9250VersionUpgrade(geraet))
+            {
+                form.Show();
+                for (int i = 1; i <= 6; i++)
+                    Weiterleitung.Finde<TextBox>(form, "txt_Key_" + i).Text = "ABCDE";
+                bool ok = true;
+                List<string> titel = Meldungen(() => ok = (bool)form.GetType().GetMethod("CheckLicenceKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null));
+                Assert.False(ok);
+                Assert.Equal(new[] { Resources.TitleInvalidActivationCode }, titel);
+            }
+            string antwort = "";
+            Assert.True(port.Open());
+            Assert.True(port.WriteReadCommand("TYPE?", ref antwort));
+            Assert.Equal("9250-V01", antwort);
             port.Close();
         }
     }

@@ -122,6 +122,18 @@ namespace LordaNo.Tests
         }
 
         [Fact]
+        public void Parameter_drucken_Tabelle()
+        {
+            var para = (QUAREBEXPara9251)_plugin.GetNewParameterObject();
+            para.SpecialSoftwareOptions2 = 1;
+            para.MeasurementInput = 3;
+            para.Unit = "kNm";
+            var zellen = para.GetDataTableForPrint().Rows.Cast<System.Data.DataRow>().SelectMany(r => r.ItemArray).Select(o => o.ToString()).ToList();
+            Assert.Contains(QUAREBEXPara9251_PrintDataListFactory.EingPotiDms()[3].Text, zellen);
+            Assert.Contains(zellen, z => z.Contains("kNm"));
+        }
+
+        [Fact]
         public void Parameter_speichern_und_laden()
         {
             var para = (QUAREBEXPara9251)_plugin.GetNewParameterObject();
@@ -150,6 +162,9 @@ namespace LordaNo.Tests
         {
             QUAREBEXDevice9251 geraet;
             QUAREBEXPort9251 port = Suchen(65, out geraet);
+            Assert.True(geraet.InitMeasData());
+            Assert.Equal("N", geraet.MeasOnlineUnit[0]);
+            Assert.Equal(3, geraet.MeasOnlineDecimalplace[0]);
             List<SFAMeasData> werte = Weiterleitung.Messen(_plugin, port, geraet);
             Assert.True(werte.Count >= 3, "Werte: " + werte.Count);
             Assert.True(werte.Select(w => w.Value).Distinct().Count() > 1);
@@ -189,6 +204,28 @@ namespace LordaNo.Tests
                 Assert.False(koppler.chkTare.Checked);
                 form.Close();
             }
+        }
+
+        [Fact]
+        public void Geraeteversion_einrichten_schreibt_Typ_und_Normsignal()
+        {
+            QUAREBEXDevice9251 geraet;
+            QUAREBEXPort9251 port = Suchen(67, out geraet);
+            using (var form = new frm9251SetupDeviceVersion(geraet))
+            {
+                form.Show();
+                Weiterleitung.Finde<TextBox>(form, "txtVersion").Text = "11";
+                Assert.True(Weiterleitung.Finde<CheckBox>(form, "chkDeviceFunctionNormsignal10V").Checked);
+                List<string> titel = Part010D9250Tests.Meldungen(() => form.GetType().GetMethod("cmdOk_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }));
+                Assert.Equal(new[] { Resources.TitleSetNewDeviceType }, titel);
+            }
+            string antwort = "";
+            Assert.True(port.Open());
+            Assert.True(port.WriteReadCommand("TYPE?", ref antwort));
+            Assert.Equal("9251-V11", antwort);
+            Assert.True(port.WriteReadCommand("FREI?", ref antwort));
+            Assert.StartsWith("1,0", antwort);
+            port.Close();
         }
     }
 }

@@ -264,8 +264,8 @@ namespace LordaNo.Tests
                 Stationsname = "Waage";
                 MeasSampleRate = 20;
                 // Gerätekanal 1 auf Graphkanal 1 und auf den MathLogic-Eingang I1
-                MeasGlobalChanelsMapping.Add(new QUAREBEXMeasDeviceInputOutputChanels(0, 0, false));
-                MeasGlobalChanelsMapping.Add(new QUAREBEXMeasDeviceInputOutputChanels(0, 0, true));
+                MeasGraphChanelsMapping.Add(new QUAREBEXMeasDeviceInputOutputChanels(0, 0, false));
+                MeasMathChanelsMapping.Add(new QUAREBEXMeasDeviceInputOutputChanels(0, 0, true));
             }
         }
 

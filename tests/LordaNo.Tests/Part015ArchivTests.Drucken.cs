@@ -45,6 +45,38 @@ namespace LordaNo.Tests
             Assert.Contains(string.Format("9205 | Station 1 | {0} | {1}", (-2.0).ToString("f2"), 1.5.ToString("f2")), pdf);
         }
 
+        /// <summary>Ein Gruppenprotokoll wie CreateSumeProtokoll es schreibt: Datenordner\JJJJ\MMTT\__SUM_PROT__\HH_mm_ss_fff.sum</summary>
+        private string SummenDatei(DateTime start, params string[] measDateien)
+        {
+            string ordner = Path.Combine(_root, start.ToString("yyyy"), start.ToString("MMdd"), "__SUM_PROT__");
+            Directory.CreateDirectory(ordner);
+            var zeilen = new List<string> { "[INFO]", "IDENT=sum", "TIME=" + start.ToString("dd.MM.yyyy HH:mm:ss"), "CHANELCOUNT=" + measDateien.Length };
+            for (int i = 0; i < measDateien.Length; i++)
+                zeilen.AddRange(new[] { string.Format("[CHANEL{0:00}]", i + 1),
+                    string.Format("PATH=..\\{0}\\{1}", Path.GetFileName(Path.GetDirectoryName(measDateien[i])), Path.GetFileName(measDateien[i])) });
+            string datei = Path.Combine(ordner, start.ToString("HH_mm_ss_fff") + ".sum");
+            File.WriteAllLines(datei, zeilen);
+            return datei;
+        }
+
+        [Fact]
+        public void ListenDruckDerGruppeSchreibtJedenKanalInsPdf()
+        {
+            ProgrammEinstellungen();
+            DateTime start = new DateTime(2026, 3, 4, 10, 11, 12, 123);
+            SummenDatei(start, MeasDatei(start, 1, "9205", 1.5f, -2f), MeasDatei(start, 2, "8661", 7.25f));
+            // wie frmMeasArchivSearch: Gruppenprotokolle suchen, laden, als Liste drucken
+            var opt = new QUAREBEXMeasFileSearcherOption { DatumStart = new DateTime(2026, 3, 1), DatumEnde = new DateTime(2026, 3, 31) };
+            List<QUAREBEXMeasArchivSumFile> gruppen = QUAREBEXMeasProtokollArchiv.LoadSumProtocolDataFiles(
+                new QUAREBEXMeasProtokollArchiv(_root).GetMeasArchivSumFileEx(_root, opt));
+
+            string pdf = DruckenAlsPdf(f => new CPrintMeasProtocol_List(f, gruppen, new PrintOptions()), "MeasProtocolList.pdf");
+
+            Assert.StartsWith("%PDF", pdf);
+            Assert.Contains(string.Format("01 | 9205 | Station 1 |  |  |  | {0}", (-2.0).ToString("f2")), pdf);
+            Assert.Contains(string.Format("02 | 8661 | Station 2 |  |  |  | {0}", 7.25.ToString("f2")), pdf);
+        }
+
         [Fact]
         public void GeraeteparameterDruckSchreibtDieParameterInsPdf()
         {

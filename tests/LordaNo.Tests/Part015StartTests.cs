@@ -4,11 +4,13 @@ using System.Windows.Forms;
 using Xunit;
 using ZaldeRel.Bases;
 using ZaldeRel.Bases.Ini;
+using ZaldeRel.Bases.Communication;
 using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.DataTyps;
 using ZaldeRel.Contracts.Enums;
 using ZaldeRel.Contracts.License;
 using LordaNo;
+using LordaNo.Devices;
 using LordaNo.Settings;
 
 namespace LordaNo.Tests
@@ -123,6 +125,49 @@ namespace LordaNo.Tests
             Assert.False(AppSettings.App.Licens.IsValid);
             Assert.Equal(EFALicensState.No, AppSettings.App.Licens.GetLicens(EFASupportetDevice91xx.D9163).License);
             Assert.Equal(EFALicensState.Limit_9205_1_200, AppSettings.App.Licens.GetLicens(EFASupportetDevice91xx.D9205).License);
+
+            // ein im Lizenzdialog eingegebener Schlüssel (Voll- und Demoschlüssel) ebenso
+            using (frmLizenz frm = new frmLizenz(false))
+            {
+                frm.Show();
+                foreach (string key in new[] { "ABCDE-FGHIJ-KLMNO-PQRST", "ABCDE-FGHIJ-KLMNO-PQRST-UVW" })
+                {
+                    frm.Controls.Find("txtKey", true)[0].Text = key;
+                    bool meldung;
+                    MitMeldung(() => { ((Button)frm.Controls.Find("cmd_License_activate", true)[0]).PerformClick(); return 0; }, out meldung);
+                    Assert.True(meldung);
+                }
+                Assert.False(frm.IsLicensChanged);
+            }
+            Assert.False(AppSettings.App.Licens.IsValid);
+        }
+
+        [Fact]
+        public void GeraetelisteGespeichertUndBeimStartZurueck()
+        {
+            AppSettings.Init(_dir);
+            AppGlobal.DeviceFactory = new QUAREBEXDeviceFactory();
+            DeviceList liste = AppSettings.GeraeteListe;
+            IFAComPort port = liste.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(19200, 0, "/dev/ttyS7", 0), false);
+            IFADevice geraet = AppGlobal.DeviceFactory.GetNewDeviceObject(EFASupportetDevice91xx.D9205);
+            geraet.DeviceAdress = 3;
+            geraet.Stationsname = "Presse 2";
+            geraet.MeasGraphChanelsMapping.Add(new QUAREBEXMeasDeviceInputOutputChanels(1, 4, false));
+            port.DeviceAdd(geraet);
+            liste.MeasChanel_All_Doku.Bauteil = "Welle";
+            liste.MeasChanelSetpoints[1][2].Value = 12.5f;
+            Assert.True(liste.Save(AppSettings.App.AppDeviceListFileName));
+
+            AppSettings.Init(_dir);
+            Assert.True(AppSettings.GeraeteListe.Load(AppSettings.App.AppDeviceListFileName));
+            IFAComPort geladen = AppSettings.GeraeteListe.PortDeviceListe.GetPort("/dev/ttyS7");
+            IFADevice zurueck = Assert.Single(geladen.DevicesOnPortList);
+            Assert.Equal(EFASupportetDevice91xx.D9205, zurueck.DeviceTyp);
+            Assert.Equal(3, zurueck.DeviceAdress);
+            Assert.Equal("Presse 2", zurueck.Stationsname);
+            Assert.Equal(4, Assert.Single(zurueck.MeasGraphChanelsMapping).OutputChanel);
+            Assert.Equal("Welle", AppSettings.GeraeteListe.MeasChanel_All_Doku.Bauteil);
+            Assert.Equal(12.5f, AppSettings.GeraeteListe.MeasChanelSetpoints[1][2].Value);
         }
 
         [Fact]

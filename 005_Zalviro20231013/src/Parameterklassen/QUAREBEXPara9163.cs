@@ -196,7 +196,7 @@ namespace ZaldeRel.D9163.Params
 			}
 
 			List<SignInt9163> lstReadObjects = new List<SignInt9163>(new SignInt9163[] { FinA_Decimalplace, FinA_ScaleMax, FinA_ScaleMin, 
-																						 FinB_Decimalplace, FinA_ScaleMax, FinA_ScaleMin });
+																						 FinB_Decimalplace, FinB_ScaleMax, FinB_ScaleMin });
 			foreach(SignInt9163 aktParamReadObject in lstReadObjects)
 			{
 				if (aktParamReadObject.Typ == 5)

@@ -186,9 +186,9 @@ namespace LordaNo
 		public string AppCommonApplicationData { get { return _settingsDirectory; } }
 
 		/// <summary>
-		/// Bilder der Geräte
+		/// Ordner der Gerätesymbole (Typ.ico) unter AppPath: der Programmordner selbst
 		/// </summary>
-		public string AppDeviceIconPath { get { return AppPath; } }
+		public string AppDeviceIconPath { get { return string.Empty; } }
 
 		/// <summary>
 		/// Ini-Datei der Geräteliste (Ports und Geräte)

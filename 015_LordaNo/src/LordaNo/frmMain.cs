@@ -18,7 +18,6 @@ using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.Enums;
 using LordaNo.Dialoge;
 using LordaNo.Meas;
-using LordaNo.Meas.Archiv;
 using LordaNo.Settings;
 using LordaNo.Steuerungskommunikation;
 using LordaNo.Terminal;
@@ -46,7 +45,6 @@ namespace LordaNo
 
 		private MenuStrip mnuMain;
 		private ToolStripMenuItem mnuMessbetrieb;
-		private ToolStripMenuItem mnuArchiv;
 		private ToolStripMenuItem mnuParameter;
 		private ToolStripMenuItem mnuDeviceInfo;
 		private ToolStripMenuItem mnuDeviceCheck;
@@ -77,7 +75,6 @@ namespace LordaNo
 		{
 			Text = string.Format("{0} - {1}", Resources.AppName, AppSettings.App.UserCurrent.Username);
 			mnuMessbetrieb.Text = Resources.MEAS_Betrieb_frmMessbetrieb;
-			mnuArchiv.Text = Resources.ARCHIV_SEARCHER_frmMeasArchivSearch;
 			mnuParameter.Text = string.Format(Resources.ParameterDialog_Text, "");
 			mnuDeviceInfo.Text = Resources.DeviceInfo_Ident_tp;
 			mnuDeviceCheck.Text = Resources.CHECK_DLG_Titel;
@@ -189,14 +186,6 @@ namespace LordaNo
 			SaveDeviceList();
 		}
 
-		private void mnuArchiv_Click(object sender, EventArgs e)
-		{
-			using (frmMeasArchivSearch frm = new frmMeasArchivSearch())
-			{
-				frm.ShowDialog(this);
-			}
-		}
-
 		private void mnuParameter_Click(object sender, EventArgs e)
 		{
 			if (uctrDeviceList.SelectDevice != null)
@@ -211,7 +200,7 @@ namespace LordaNo
 			{
 				if (frm.ShowDialog(this) == DialogResult.OK)
 				{
-					uctrDeviceList.UpdateList();
+					GeraetelisteAktualisieren();
 					SaveDeviceList();
 				}
 			}
@@ -347,6 +336,17 @@ namespace LordaNo
 				if (device != null)
 					port.DeviceAdd(device);
 			}
+			GeraetelisteAktualisieren();
+		}
+
+		/// <summary>
+		/// Die Anzeige der Ports an ihre Geräte angleichen (der Port meldet neue Geräte nicht selbst)
+		/// </summary>
+		private void GeraetelisteAktualisieren()
+		{
+			foreach (QUAREBEXGuiDeviceListPort guiPort in uctrDeviceList.PortsGuiList)
+				guiPort.UpdateSettings();
+			uctrDeviceList.UpdateList();
 		}
 
 		/// <summary>
@@ -370,7 +370,6 @@ namespace LordaNo
 		{
 			mnuMain = new MenuStrip();
 			mnuMessbetrieb = new ToolStripMenuItem();
-			mnuArchiv = new ToolStripMenuItem();
 			mnuParameter = new ToolStripMenuItem();
 			mnuDeviceInfo = new ToolStripMenuItem();
 			mnuDeviceCheck = new ToolStripMenuItem();
@@ -384,13 +383,11 @@ namespace LordaNo
 			// 
 			// mnuMain
 			// 
-			mnuMain.Items.AddRange(new ToolStripItem[] { mnuMessbetrieb, mnuArchiv, mnuParameter, mnuDeviceInfo, mnuDeviceCheck, mnuSetup, mnuTerminal, mnuLizenz, mnuQuit });
+			mnuMain.Items.AddRange(new ToolStripItem[] { mnuMessbetrieb, mnuParameter, mnuDeviceInfo, mnuDeviceCheck, mnuSetup, mnuTerminal, mnuLizenz, mnuQuit });
 			mnuMain.LayoutStyle = ToolStripLayoutStyle.Flow;
 			mnuMain.Name = "mnuMain";
 			mnuMessbetrieb.Name = "mnuMessbetrieb";
 			mnuMessbetrieb.Click += new EventHandler(mnuMessbetrieb_Click);
-			mnuArchiv.Name = "mnuArchiv";
-			mnuArchiv.Click += new EventHandler(mnuArchiv_Click);
 			mnuParameter.Name = "mnuParameter";
 			mnuParameter.Click += new EventHandler(mnuParameter_Click);
 			mnuDeviceInfo.Name = "mnuDeviceInfo";

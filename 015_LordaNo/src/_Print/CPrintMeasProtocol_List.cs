@@ -312,7 +312,7 @@ namespace LordaNo.Print
          if (SetPoints == null || SetPoints.Length == 0) return false;
          foreach (QUAREBEXChanelSetPoint item in SetPoints)
          {
-            if (item.Modi != EFAChanelSetPointModis.allwaysInactive)
+            if (item.Modi != EFAChanelSetPointsModi.Off)
                return true;
          }
          return false;

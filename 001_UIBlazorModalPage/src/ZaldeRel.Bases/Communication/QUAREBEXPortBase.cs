@@ -38,7 +38,7 @@ namespace ZaldeRel.Bases.Communication
 
         #region Eigenschaften
 
-        public EFAComEnumsTyp Typ { get; protected set; }
+        public EFAComEnumsTyp Typ { get; set; }
 
         public EFAComEnumsMode Mode { get; set; }
 
@@ -59,10 +59,7 @@ namespace ZaldeRel.Bases.Communication
         /// </summary>
         public StreamWriter ComLogger { get; set; }
 
-        public virtual bool IsMultipleDevicePort
-        {
-            get { return false; }
-        }
+        public virtual bool IsMultipleDevicePort { get; set; }
 
         public List<IFADevice> DevicesOnPortList
         {

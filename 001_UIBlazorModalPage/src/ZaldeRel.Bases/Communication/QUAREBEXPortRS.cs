@@ -144,7 +144,8 @@ namespace ZaldeRel.Bases.Communication
         /// </summary>
         public override bool IsMultipleDevicePort
         {
-            get { return this.Typ == EFAComEnumsTyp.RS485; }
+            get { return base.IsMultipleDevicePort || this.Typ == EFAComEnumsTyp.RS485; }
+            set { base.IsMultipleDevicePort = value; }
         }
 
         #endregion

@@ -21,6 +21,14 @@ namespace ZaldeRel.Bases.Devices
             this.DeviceIcon = File.Exists(file) ? new Icon(file) : null;
         }
 
+        /// <summary>
+        /// Symbol des Gerätes als Bild (z.B. für die Geräteauswahl), null ohne Symbol
+        /// </summary>
+        public Image GetIcon()
+        {
+            return this.DeviceIcon != null ? this.DeviceIcon.ToBitmap() : null;
+        }
+
         #endregion
     }
 }

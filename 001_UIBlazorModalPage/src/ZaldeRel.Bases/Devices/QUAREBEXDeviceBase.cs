@@ -134,19 +134,49 @@ namespace ZaldeRel.Bases.Devices
 
         public List<QUAREBEXMeasDeviceInputOutputChanels> MeasMathChanelsMapping { get; set; }
 
-        public List<QUAREBEXMeasDeviceInputOutputChanels> MeasGlobalChanelsMapping { get; set; }
+        /// <summary>
+        /// Alle Zuordnungen des Gerätes im Messbetrieb: die Grafik- und die Mathematikkanäle
+        /// </summary>
+        public List<QUAREBEXMeasDeviceInputOutputChanels> MeasGlobalChanelsMapping
+        {
+            get
+            {
+                List<QUAREBEXMeasDeviceInputOutputChanels> alle = new List<QUAREBEXMeasDeviceInputOutputChanels>(this.MeasGraphChanelsMapping);
+                alle.AddRange(this.MeasMathChanelsMapping);
+                return alle;
+            }
+            set
+            {
+                this.MeasGraphChanelsMapping = value.FindAll(m => !m.IsMathMap);
+                this.MeasMathChanelsMapping = value.FindAll(m => m.IsMathMap);
+            }
+        }
 
         /// <summary>
         /// Die belegten Grafikkanäle in der Reihenfolge der Zuordnung
+        /// </summary>
+        private int[] _MeasGrafChanel_Nr;
+        private int _MeasGrafChanel_NrZuordnungen = -1;
+
+        /// <summary>
+        /// Je Gerätekanal (Index = InputChanel der Zuordnung) der Grafikkanal (1-basiert), 0 = nicht belegt. Ein hier auf 0 gesetzter Kanal
+        /// (Messung ohne Lizenz) bleibt es, bis sich die Zuordnung ändert.
         /// </summary>
         public int[] MeasGrafChanel_Nr
         {
             get
             {
-                int[] kanaele = new int[this.MeasGraphChanelsMapping.Count];
-                for (int i = 0; i < kanaele.Length; i++)
-                    kanaele[i] = this.MeasGraphChanelsMapping[i].OutputChanel;
-                return kanaele;
+                if (this._MeasGrafChanel_Nr == null || this._MeasGrafChanel_Nr.Length != this.DeviceChanelsCount
+                    || this._MeasGrafChanel_NrZuordnungen != this.MeasGraphChanelsMapping.Count)
+                {
+                    int[] kanaele = new int[Math.Max(this.DeviceChanelsCount, 0)];
+                    foreach (QUAREBEXMeasDeviceInputOutputChanels zuordnung in this.MeasGraphChanelsMapping)
+                        if (zuordnung.InputChanel >= 0 && zuordnung.InputChanel < kanaele.Length)
+                            kanaele[zuordnung.InputChanel] = zuordnung.OutputChanel;
+                    this._MeasGrafChanel_Nr = kanaele;
+                    this._MeasGrafChanel_NrZuordnungen = this.MeasGraphChanelsMapping.Count;
+                }
+                return this._MeasGrafChanel_Nr;
             }
         }
 

@@ -41,7 +41,7 @@ namespace ZaldeRel.D9163.Communication
 
 		#region Felder
 
-		private int _AnzahlRegister;
+		private int _MessKanal;
 		private float[] _MeasValues;
 
 		#endregion
@@ -113,7 +113,6 @@ namespace ZaldeRel.D9163.Communication
 		public bool CreateCommand(short adress, RTUCommands command, int numReg, int value = 0)
 		{
 			CurrentCommand = command;
-			_AnzahlRegister = numReg;
 			BytesListSend = new List<byte>(16);
 			BytesListSend.Add(DeviceAddress);
 			BytesListSend.Add((byte)command);
@@ -157,7 +156,8 @@ namespace ZaldeRel.D9163.Communication
 		public override bool CreateMeasTeachCommand(byte deviceAdress, int chanel)
 		{
 			DeviceAddress = deviceAdress;
-			return CreateCommand((short)(MEASREGISTER + (chanel - 1) * 2), RTUCommands.READ_N_WORDS, 2);
+			_MessKanal = chanel - 1;
+			return CreateCommand((short)(MEASREGISTER + _MessKanal * 2), RTUCommands.READ_N_WORDS, 2);
 		}
 
 		public override bool CreateSearchCommand(byte deviceAdress)
@@ -220,7 +220,7 @@ namespace ZaldeRel.D9163.Communication
 				ResponseData1 = GetInt32(0);
 
 			if (anzahl == 2)
-				MeasValue = Skalieren(ResponseData1, 0);
+				MeasValue = Skalieren(ResponseData1, _MessKanal);
 			if (anzahl >= MEASCHANELS * 2)
 			{
 				_MeasValues = new float[MEASCHANELS];

@@ -60,12 +60,9 @@ namespace ZaldeRel.D9163.UI
 			Output_uc_2 = new uctrl_Para_9163_Out();
 			Output_uc_3 = new uctrl_Para_9163_Out();
 			Output_uc_4 = new uctrl_Para_9163_Out();
-			Setze(Output_tp, Output_uc_1, 8, 8);
-			Setze(Output_tp, Output_uc_2, 8 + Output_uc_1.Width, 8);
-			Setze(Output_tp, Output_uc_3, 8, 8 + Output_uc_1.Height);
-			Setze(Output_tp, Output_uc_4, 8 + Output_uc_1.Width, 8 + Output_uc_1.Height);
+			Untereinander(Output_tp, 8, Output_uc_1, Output_uc_2, Output_uc_3, Output_uc_4);
 			Output_gb_Analog = new GroupBox();
-			Output_gb_Analog.SetBounds(8, 16 + 2 * Output_uc_1.Height, 500, 200);
+			Output_gb_Analog.SetBounds(8, 8 + 4 * (Output_uc_1.Height + 4), 500, 200);
 			Output_tp.Controls.Add(Output_gb_Analog);
 			Output_Analog_lbl_BezugOutW = new Label();
 			Output_Analog_lst_BezugOutW = new QUAREBEXCombobox { DropDownStyle = ComboBoxStyle.DropDownList };
@@ -258,6 +255,11 @@ namespace ZaldeRel.D9163.UI
 			Test_tp.Controls.Add(lv_Test);
 			#endregion
 
+			// kleiner Dialog: jede Seite rollt
+			foreach (TabControl tab in new[] { tab_9163, Input_tab, Alarm_tab, Hard_tab_1, Hard_tab_2 })
+				foreach (TabPage seite in tab.TabPages)
+					seite.AutoScroll = true;
+
 			Name = "uctrl_Para_9163";
 			Size = new Size(800, 620);
 			ResumeLayout(false);
@@ -278,17 +280,12 @@ namespace ZaldeRel.D9163.UI
 			parent.Controls.Add(ctrl);
 		}
 
-		private static void Setze(Control parent, Control ctrl, int x, int y)
-		{
-			ctrl.Location = new Point(x, y);
-			parent.Controls.Add(ctrl);
-		}
-
 		private static void Untereinander(Control parent, int y, params Control[] ctrls)
 		{
 			foreach (Control ctrl in ctrls)
 			{
-				Setze(parent, ctrl, 8, y);
+				ctrl.Location = new Point(8, y);
+				parent.Controls.Add(ctrl);
 				y += ctrl.Height + 4;
 			}
 		}

@@ -293,7 +293,7 @@ namespace ZaldeRel.D9180.UI
             _Parameter.Info_Description = uctrlDeviceAllgemein1.EigenschaftenBeschreibung;
             _Parameter.Disp_Decimalpoint.Value = Display_Konfig_lst_DezimalPoints.SelectedIndex;
             _Parameter.Input_Type.Value = Prop_Input_Type;
-            _Parameter.Input_Process.Value = Input_rb_Typ_Process_Input_Amper.Checked;
+            _Parameter.Input_Process.Value = Input_rb_Typ_Process_Input_Volt.Checked;
             _Parameter.Input_Excitation.Value = Input_rb_Typ_Process_Supply_10.Checked;
             _Parameter.Input_TC.Value = Prop_Input_TC;
             if (Input_rb_Typ_Thermo.Checked)

@@ -10,7 +10,7 @@ namespace ZaldeRel.D9180.UI
     /// Aufbau der 9180-Parameterpanels (B8, B9, BM, MP_Sensoren), deren Designer-Code (InitializeComponent) verloren ist:
     /// erzeugt die deklarierten Controls, setzt sie nach ihren Namen ineinander
     /// (Bereich_art_Rest: "Input_rb_Typ_Load" liegt in "Input_gb_Typ", das in "Input_tp"; "Setpoints_uc_1" in "SETPOINTS_tp_1"),
-    /// ordnet sie spaltenweise an und hängt die Handler "Feld_Ereignis" an ihre Ereignisse.
+    /// ordnet sie spaltenweise an, füllt die festen Auswahllisten und hängt die Handler an ihre Controls.
     /// </summary>
     internal static class FormularAufbau9180
     {
@@ -54,7 +54,11 @@ namespace ZaldeRel.D9180.UI
                 else if (Element is NumericUpDown)
                     Element.Width = 110;
                 else if (Element is DataGridView)
+                {
+                    // die Zeilen der Stützpunkte legt das Panel an
                     Element.Size = new System.Drawing.Size(240, 260);
+                    ((DataGridView)Element).AllowUserToAddRows = false;
+                }
             }
             foreach (Control Element in Elemente.Where(e => e.Parent == Besitzer))
             {
@@ -138,24 +142,68 @@ namespace ZaldeRel.D9180.UI
         }
         #endregion
 
-        #region Ereignisse
+        #region Auswahllisten und Ereignisse
+        private static readonly string[] DEZIMALPUNKTE = { "0", "0.0", "0.00", "0.000", "0.0000" };
+
         /// <summary>
-        /// Hängt Methoden "Feldname_Ereignis(object, ...EventArgs)" an das Ereignis des Feldes
+        /// Feste Einträge der Auswahllisten (Index = Gerätewert), die nicht aus den Ressourcen gefüllt werden
         /// </summary>
+        private static readonly Dictionary<string, string[]> AUSWAHL = new Dictionary<string, string[]>
+        {
+            { "Display_Konfig_lst_LinPoints", Enumerable.Range(2, 29).Select(i => i.ToString()).ToArray() },
+            { "Display_Konfig_lst_DezimalPoints", DEZIMALPUNKTE },
+            { "Display_Konfig_lst_Round", new[] { "001", "002", "005", "010", "020", "050", "100" } },
+            { "Display_Konfig_lst_Filter_E", Enumerable.Range(0, 10).Select(i => i.ToString()).ToArray() },
+            { "Display_Konfig_lst_filterp", Enumerable.Range(0, 10).Select(i => i.ToString()).ToArray() },
+            { "Display_Volumen_lst_DezimalPoint", DEZIMALPUNKTE },
+            { "Display_Integrator_lst_FactorDecPoint", DEZIMALPUNKTE },
+            { "Display_Integrator_lst_TotalisatorDecPoint", DEZIMALPUNKTE },
+            { "Com_lst_BaudRate", new[] { "1200", "2400", "4800", "9600", "19200" } },
+            { "Com_lst_RS485Delay", new[] { "30 ms", "60 ms", "100 ms", "300 ms" } },
+        };
+
+        /// <summary>
+        /// Handler der Panels: Methode, Ereignis, Controls (nur die, die das Panel hat)
+        /// </summary>
+        private static readonly string[][] HANDLER =
+        {
+            new[] { "DISP_list_CountLinPoints_SelectedIndexChanged", "SelectedIndexChanged", "Display_Konfig_lst_LinPoints" },
+            new[] { "DISP_list_Dezimal_SelectedIndexChanged", "SelectedIndexChanged", "Display_Konfig_lst_DezimalPoints" },
+            new[] { "Vol_list_Dezimal_SelectedIndexChanged", "SelectedIndexChanged", "Display_Volumen_lst_DezimalPoint" },
+            new[] { "Display_Integrator_lst_FactorDecPoint_SelectedIndexChanged", "SelectedIndexChanged", "Display_Integrator_lst_FactorDecPoint" },
+            new[] { "Vol_rb_Shape_NoForm_CheckedChanged", "CheckedChanged", "Display_Volumen_rb_Shape_NoForm", "Display_Volumen_rb_Shape_Sphera", "Display_Volumen_rb_Shape_Cylinder", "Display_Volumen_rb_Shape_Ovoid", "Display_Volumen_rb_Shape_Tank" },
+            new[] { "Integrator_rb_On_CheckedChanged", "CheckedChanged", "Display_Integrator_rb_On", "Display_Integrator_rb_Off" },
+            new[] { "Input_Radiobuttons_Typ_CheckedChanged", "CheckedChanged", "Input_rb_Typ_Process", "Input_rb_Typ_Load", "Input_rb_Typ_PT100", "Input_rb_Typ_Thermo", "Input_rb_Typ_Pot" },
+            new[] { "Input_Radiobuttons_Engang_CheckedChanged", "CheckedChanged", "Input_rb_Typ_Process_Input_Amper", "Input_rb_Typ_Process_Input_Volt" },
+            new[] { "Input_Radiobuttons_Typ_XXX_Resolution_CheckedChanged", "CheckedChanged", "Input_rb_Typ_PT100_Resolution_1", "Input_rb_Typ_PT100_Resolution_01", "Input_rd_Typ_Thermo_Resolution_1", "Input_rd_Typ_Thermo_Resolution_01" },
+            new[] { "Input_rb_Typ_Process_Range_XXX_CheckedChanged", "CheckedChanged", "Input_rb_Typ_Process_Range_1", "Input_rb_Typ_Process_Range_10" },
+            new[] { "Input_rb_Typ_Load_xxx_CheckedChanged", "CheckedChanged", "Input_rb_Typ_Load_15", "Input_rb_Typ_Load_30", "Input_rb_Typ_Load_60", "Input_rb_Typ_Load_300" },
+            new[] { "Display_Integrator_gb_EinAus_EnabledChanged", "EnabledChanged", "Display_Integrator_gb_EinAus" },
+            new[] { "Display_Volumen_gb_Shape_EnabledChanged", "EnabledChanged", "Display_Volumen_gb_Shape" },
+            new[] { "Lock_btn_OK_Click", "Click", "Lock_btn_Check_Pwd" },
+            new[] { "Lock_text_pass_KeyDown", "KeyDown", "Lock_txt_Pwd" },
+            new[] { "Lock_chk_All_CheckedChanged", "CheckedChanged", "Lock_chk_All" },
+            new[] { "Com_tp_Click", "Click", "Com_tp" },
+            new[] { "Com_gb_DataTransfer_Enter", "Enter", "Com_gb_DataTransfer" },
+        };
+
         private static void EreignisseAnhaengen(Control Besitzer, List<Control> Elemente)
         {
-            foreach (MethodInfo Methode in Besitzer.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+            foreach (Control Element in Elemente)
             {
-                if (Methode.GetParameters().Length != 2)
+                string[] Eintraege;
+                if (Element is ComboBox && AUSWAHL.TryGetValue(Element.Name, out Eintraege))
+                    ((ComboBox)Element).Items.AddRange(Eintraege);
+            }
+            foreach (string[] Handler in HANDLER)
+            {
+                MethodInfo Methode = Besitzer.GetType().GetMethod(Handler[0], BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (Methode == null)
                     continue;
-                foreach (Control Element in Elemente.Where(e => Methode.Name.StartsWith(e.Name + "_")))
+                foreach (Control Element in Elemente.Where(e => Handler.Skip(2).Contains(e.Name)))
                 {
-                    EventInfo Ereignis = Element.GetType().GetEvent(Methode.Name.Substring(Element.Name.Length + 1));
-                    if (Ereignis == null)
-                        continue;
-                    Delegate Handler = Delegate.CreateDelegate(Ereignis.EventHandlerType, Besitzer, Methode, false);
-                    if (Handler != null)
-                        Ereignis.AddEventHandler(Element, Handler);
+                    EventInfo Ereignis = Element.GetType().GetEvent(Handler[1]);
+                    Ereignis.AddEventHandler(Element, Delegate.CreateDelegate(Ereignis.EventHandlerType, Besitzer, Methode));
                 }
             }
         }

@@ -32,6 +32,7 @@ namespace ZaldeRel.D9180.UI
         protected TableLayoutPanel Setpoints_tlp;
         private Label Setpoints_lbl_Track;
         private Label Setpoints_lbl_DelayPeak;
+        private readonly System.Collections.Generic.Dictionary<Control, Label> Beschriftungen = new System.Collections.Generic.Dictionary<Control, Label>();
         #endregion
 
         #region Konstruktor
@@ -74,6 +75,7 @@ namespace ZaldeRel.D9180.UI
             Label Beschriftung = new Label { Text = Text, AutoSize = true, Anchor = AnchorStyles.Left };
             Setpoints_tlp.Controls.Add(Beschriftung);
             Setpoints_tlp.Controls.Add(Eingabe);
+            Beschriftungen[Eingabe] = Beschriftung;
             return Beschriftung;
         }
 
@@ -211,6 +213,15 @@ namespace ZaldeRel.D9180.UI
             Setpoints_nud_DelHys_Value.Value = Math.Min(Setpoints_nud_DelHys_Value.Maximum, Math.Max(0, Geraetewert / Faktor));
         }
 
+        /// <summary>
+        /// Blendet eine Zeile (Beschriftung und Eingabe) aus, die eine Variante nicht hat
+        /// </summary>
+        protected void ZeileAusblenden(Control Eingabe)
+        {
+            Eingabe.Visible = false;
+            Beschriftungen[Eingabe].Visible = false;
+        }
+
         private static int Auswahl(ComboBox Box, int Wert)
         {
             return (Wert >= 0 && Wert < Box.Items.Count) ? Wert : 0;
@@ -252,11 +263,9 @@ namespace ZaldeRel.D9180.UI
     {
         public uctrl_Para_9180_B8_Grenzen()
         {
-            foreach (Control Eingabe in new Control[] { Setpoints_cb_Comp, Setpoints_cb_Latch, Setpoints_cb_Blink })
-            {
-                Eingabe.Visible = false;
-                Setpoints_tlp.GetControlFromPosition(0, Setpoints_tlp.GetRow(Eingabe)).Visible = false;
-            }
+            ZeileAusblenden(Setpoints_cb_Comp);
+            ZeileAusblenden(Setpoints_cb_Latch);
+            ZeileAusblenden(Setpoints_cb_Blink);
         }
     }
 

@@ -349,7 +349,7 @@ namespace LordaNo.Print
 
             foreach (QUAREBEXChanelSetPoint SP in SetPoints)
             {
-                if (SP.Modi != EFASetPointModi.None) return true;
+                if (SP.Modi != EFAChanelSetPointsModi.Off) return true;
             }
             return false;
         }

@@ -23,7 +23,6 @@ using ZaldeRel.D8661;
 using ZaldeRel.D9163.Device;
 
 using ZaldeRel.Measurement.MathLogic;
-using ZaldeRel.Measurement.MathLogic.DataTyps;
 using ZaldeRel.Contracts.Enums;
 
 using D9163 = ZaldeRel.D9163;
@@ -531,7 +530,7 @@ namespace LordaNo.Devices
 
 
                
-                    if (sampleMode == D9180.Device.EFASampelModi918X.SV_Streaming)
+                    if (sampleMode == D9180.Device.EFASampelModi918X.Streaming)
                     {
                         return new D9180.Meas.QUAREBEXMeasReadFreeRunThread918XStreaming(port, jobNo, measDeviceMappings);
                     }

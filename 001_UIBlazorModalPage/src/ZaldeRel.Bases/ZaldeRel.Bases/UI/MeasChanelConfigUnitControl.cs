@@ -10,7 +10,7 @@ namespace ZaldeRel.Bases.UI
     /// Einheit eines Messkanals: Auswahl aus der globalen Einheitenliste oder freie Eingabe,
     /// bei Geräten, die ihre Einheit liefern, wahlweise "vom Gerät lesen".
     /// </summary>
-    public class MeasChanelConfigUnitControl : UserControl
+    public class MeasChanelConfigUnitControl : UserControl, ISupportInitialize
     {
         #region Fields
         private Label lblUnit;
@@ -24,6 +24,12 @@ namespace ZaldeRel.Bases.UI
         {
             InitializeComponent();
         }
+        #endregion
+
+        #region ISupportInitialize
+        // der Designer der Geräteinfo-Seiten klammert die Einstellungen mit BeginInit/EndInit
+        public void BeginInit() { }
+        public void EndInit() { }
         #endregion
 
         #region Properties

@@ -216,19 +216,19 @@ namespace LordaNo.Print
             EFAMeasModes modeTmp;
 
             //-----Zusammenfassung Erste Seite: Messwert--
-            int t = _logger.GetLoggerDecimaplaceMax();
+            int t = QUAREBEXMeasArchivLogger.GetLoggerDecimaplaceMax(_logger);
             var strFormat = string.Format("f{0}", t);
 
             AddRow(1, 1, "Zusammenfassung Seite 1", Resources.PROTOCOL_Multi_ProtocolCount, _logger.Length.ToString());
 
             AddRow(1, 1, "Zusammenfassung Werte", Resources.PROTOCOL_Multi_MIN_Wert,
-                   _logger.GetLoggerMinY().ToString(strFormat));
+                   QUAREBEXMeasArchivLogger.GetLoggerMinY(_logger).ToString(strFormat));
             AddRow(1, 1, "Zusammenfassung Werte", Resources.PROTOCOL_Multi_MAX_Wert,
-                   _logger.GetLoggerMaxY().ToString(strFormat));
+                   QUAREBEXMeasArchivLogger.GetLoggerMaxY(_logger).ToString(strFormat));
             AddRow(1, 1, "Zusammenfassung Werte", Resources.PROTOCOL_Multi_Spitze_Spitze_Wert,
-                   (_logger.GetLoggerPeakToPeak()).ToString(strFormat));
+                   (QUAREBEXMeasArchivLogger.GetLoggerPeakToPeak(_logger)).ToString(strFormat));
             AddRow(1, 1, "Zusammenfassung Werte", Resources.PROTOCOL_Multi_ValueCount,
-                   _logger.GetLoggerMeasCount().ToString());
+                   QUAREBEXMeasArchivLogger.GetLoggerMeasCount(_logger).ToString());
 
             //-----Zusammenfassung Erste Seite: Messwert--
 

@@ -497,6 +497,12 @@ namespace LordaNo.Meas.Grafen
         /// </summary>
         public void GuiUpdate()
         {
+            // die neuen Messwerte aus dem Puffer in die Logger (Kurve, Min/Max, Datei)
+            if (!IsArchiv)
+            {
+                foreach (QUAREBEXMeasDataLogger logger in LoggerOhneNull)
+                    logger.ConsumBuffer();
+            }
             UpdateCurves();
             UpdateValues();
         }
@@ -519,7 +525,7 @@ namespace LordaNo.Meas.Grafen
                 for (int i = 0; i < _logger.Length; i++)
                 {
                     if (_logger[i] == null || _logger[i].ChartPoints == null) continue;
-                    string legende = _legenden != null && _legenden.Length > i ? _legenden[i] : _logger[i].DokuDeviceStatioName;
+                    string legende = (_legenden != null && _legenden.Length > i ? _legenden[i] : _logger[i].DokuDeviceStatioName) ?? "";
                     LineItem kurve = pane.AddCurve(legende, _logger[i].ChartPoints, GetKurvenFarbe(i));
                     kurve.IsY2Axis = _logger[i].IsY2Axis;
                     isY2 |= kurve.IsY2Axis;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Windows.Forms;
 using ZaldeRel.Bases.Ini;
 using ZaldeRel.Bases.Meas;
@@ -12,7 +13,7 @@ namespace LordaNo.Meas.Archiv
     /// <summary>
     /// Protokolldaten einer Messdatei im Archiv-Viewer: Allgemein, Messwerte und Gerätefehler
     /// </summary>
-    public class uctrlArchivProtokollDaten : UserControl
+    public class uctrlArchivProtokollDaten : UserControl, ISupportInitialize
     {
         #region Declarations
 
@@ -141,6 +142,21 @@ namespace LordaNo.Meas.Archiv
         }
 
         #endregion Functions
+
+        #region ISupportInitialize
+
+        /// <summary>
+        /// Der Designer des Viewers klammert die Initialisierung ein; es gibt nichts aufzuschieben
+        /// </summary>
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
+        #endregion ISupportInitialize
 
         #region Event handlers
 

@@ -1940,6 +1940,8 @@ namespace ZaldeRel.D9181.Params
             {
                 String d = new String('0', len);
                 valueArray = value.ToString(d).ToCharArray();
+                // im Konfigurationsstring steht die niederwertigste Stelle vorn (wie GetIntFromDeviceChars liest)
+                Array.Reverse(valueArray);
             }
             else
             {
