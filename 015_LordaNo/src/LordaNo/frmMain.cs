@@ -127,6 +127,8 @@ namespace LordaNo
 				_controlServer = new ControlServer(AppSettings.App.ControlTCPPortSettings, AppSettings.App.ControlUseSuffix, suffix);
 			else if (AppSettings.App.ControlPortTyp == EFAComEnumsTyp.Port)
 				_controlServer = new ControlServer(AppSettings.App.ControlSerialPortSettings.Name, AppSettings.App.ControlSerialPortSettings.BaudRate, AppSettings.App.ControlUseSuffix, suffix);
+			if (_controlServer != null)
+				AppGlobal.ServerLogic.StartServer();
 		}
 
 		#endregion

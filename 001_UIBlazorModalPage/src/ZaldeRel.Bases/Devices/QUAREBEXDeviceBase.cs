@@ -23,7 +23,7 @@ namespace ZaldeRel.Bases.Devices
             this.Stationsname = "";
             this.Seriennummer = "";
             this.SoftwareVersion = "";
-            this.GeraeteVersion = "";
+            this.GeraeteVersion = "0"; // "0" = noch nicht vom Gerät gelesen (QUAREBEXDevice9180.InitMeasData)
             this.KommunikationsOptionen = "";
             this.DeviceAdress = 1;
             this.DeviceAddressMin = 0;

@@ -1,0 +1,89 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Xunit;
+using ZaldeRel.Bases;
+using ZaldeRel.Contracts.Enums;
+using LordaNo;
+using LordaNo.Steuerungskommunikation;
+
+namespace LordaNo.Tests
+{
+    /// <summary>
+    /// Steuerung (SPS) über TCP: ein Client auf 127.0.0.1 fragt den Modus ab, setzt und liest eine Kanal-Bemerkung
+    /// </summary>
+    [Collection("AppSettings")]
+    public class Part015ControlServerTests : IDisposable
+    {
+        private readonly string _dir = Path.Combine(Path.GetTempPath(), "LordaNoTest015Cs_" + Guid.NewGuid().ToString("N"));
+
+        public void Dispose()
+        {
+            Directory.Delete(_dir, true);
+        }
+
+        /// <summary>
+        /// Sendet eine Anweisung mit CR LF und liest die Antwort bis CR LF (höchstens 3 s)
+        /// </summary>
+        private static string Sende(NetworkStream stream, string anweisung)
+        {
+            byte[] buf = Encoding.ASCII.GetBytes(anweisung + "\r\n");
+            stream.Write(buf, 0, buf.Length);
+            StringBuilder antwort = new StringBuilder();
+            byte[] lese = new byte[256];
+            while (!antwort.ToString().EndsWith("\r\n"))
+            {
+                int n = stream.Read(lese, 0, lese.Length);   // ReadTimeout wirft IOException
+                if (n == 0) break;
+                antwort.Append(Encoding.ASCII.GetString(lese, 0, n));
+            }
+            return antwort.ToString().TrimEnd('\r', '\n');
+        }
+
+        [Fact]
+        public void ClientSetztUndLiestDokuUndUnbekannteAnweisungGibtFehler()
+        {
+            AppSettings.Init(_dir);
+            AppSettings.GeraeteListe.MeasChanelDokuConfig = EFAChanelDokuConfigModi.Individual;
+
+            TcpListener frei = new TcpListener(IPAddress.Loopback, 0);
+            frei.Start();
+            int port = ((IPEndPoint)frei.LocalEndpoint).Port;
+            frei.Stop();
+
+            // wie frmMain.StartControlServer
+            new ControlServer(port, true, new byte[] { 13, 10 });
+            AppGlobal.ServerLogic.StartServer();
+            try
+            {
+                using (TcpClient client = new TcpClient())
+                {
+                    DateTime ende = DateTime.Now.AddSeconds(5);
+                    while (true)
+                    {
+                        try { client.Connect(IPAddress.Loopback, port); break; }
+                        catch (SocketException) { if (DateTime.Now > ende) throw; Thread.Sleep(50); }
+                    }
+                    NetworkStream stream = client.GetStream();
+                    stream.ReadTimeout = 3000;
+                    stream.WriteTimeout = 3000;
+
+                    Assert.Equal(":1 -1", Sende(stream, "GM"));             // keine Messung aktiv
+                    Assert.Equal(":0", Sende(stream, "XY 1"));              // unbekannte Anweisung
+                    Assert.Equal(":1", Sende(stream, "SR 1 Bauteil ohne Befund"));
+                    Assert.Equal(":1 Bauteil ohne Befund", Sende(stream, "GR 1"));
+                    Assert.Equal("Bauteil ohne Befund", AppSettings.GeraeteListe.MeasChanelDoku[0].BauteilBemerkung);
+                }
+            }
+            finally
+            {
+                Assert.True(Task.Run(() => AppGlobal.ServerLogic.StopServer()).Wait(5000));
+                AppGlobal.ServerLogic = null;
+            }
+        }
+    }
+}
