@@ -306,7 +306,7 @@ namespace LordaNo.Tests
                     dev.Meas8625SampleRateSave = 20;
                 }
                 Assert.Equal(modus, dev.Meas8625Modi);
-                var kanal = new QUAREBEXMeasDeviceInputOutputChanels(0, 1, false);
+                var kanal = new QUAREBEXMeasDeviceInputOutputChanels(0, 0, false);
                 dev.MeasGraphChanelsMapping.Add(kanal);
                 var mapping = new QUAREBEXMeasDeviceChanelMapping(dev, kanal);
                 var job = (QUAREBEXMeasReadFreeRunThreadBase)new QUAREBEXDevicePlugin8625().GetNewMeasCollectorJob(port, false, 1, new List<QUAREBEXMeasDeviceChanelMapping> { mapping });

@@ -207,7 +207,7 @@ namespace LordaNo.Tests
                 if (modus == SampelModi8661.SPOMSH)
                     dev.Meas8661Modi = modus;
                 Assert.Equal(modus, dev.Meas8661Modi);
-                var kanal = new QUAREBEXMeasDeviceInputOutputChanels(0, 1, false);
+                var kanal = new QUAREBEXMeasDeviceInputOutputChanels(0, 0, false);
                 dev.MeasGraphChanelsMapping.Add(kanal);
                 var mapping = new QUAREBEXMeasDeviceChanelMapping(dev, kanal);
                 var job = (QUAREBEXMeasReadFreeRunThreadBase)new QUAREBEXDevicePlugin8661().GetNewMeasCollectorJob(port, false, 1, new List<QUAREBEXMeasDeviceChanelMapping> { mapping });

@@ -261,7 +261,7 @@ namespace LordaNo.Tests
                 var mappings = new List<QUAREBEXMeasDeviceChanelMapping>();
                 for (int k = 1; k <= 6; k++)
                 {
-                    g.Device.MeasGraphChanelsMapping.Add(new QUAREBEXMeasDeviceInputOutputChanels(k - 1, k, false));
+                    g.Device.MeasGraphChanelsMapping.Add(new QUAREBEXMeasDeviceInputOutputChanels(k - 1, k - 1, false));
                     mappings.Add(new QUAREBEXMeasDeviceChanelMapping(g.Device, g.Device.MeasGraphChanelsMapping[k - 1]));
                 }
                 var job = new QUAREBEXMeasReadFreeRunThread9163(g.Port, 0, mappings);

@@ -104,7 +104,7 @@ namespace LordaNo.Tests
             using (Geraet918X g = new Geraet918X("M"))
             {
                 QUAREBEXDevice9181 dev = g.Geraet(new QUAREBEXDevice9181());
-                var kanal = new QUAREBEXMeasDeviceInputOutputChanels(0, 1, false);
+                var kanal = new QUAREBEXMeasDeviceInputOutputChanels(0, 0, false);
                 dev.MeasGraphChanelsMapping.Add(kanal);
                 var task = new QUAREBEXMeasReadSyncTask918X(g.Port, new List<QUAREBEXMeasDeviceChanelMapping> { new QUAREBEXMeasDeviceChanelMapping(dev, kanal) });
                 g.Port.Open();

@@ -53,8 +53,31 @@ namespace LordaNo.Tests
             Assert.Equal("Station 1", geladen[0].Logger.DokuDeviceStatioName);
         }
 
+        [Fact]
+        public void ViewerZeigtDieWerteDerGeoeffnetenMessdatei()
+        {
+            ProgrammEinstellungen();
+            string d1 = MeasDatei(new DateTime(2026, 3, 4, 10, 11, 12, 123), 1, "9205", 1.5f, -2f);
+            // wie frmMeasArchivSearch.cmdOk_Click: Dateien laden, Viewer öffnen
+            var geladen = QUAREBEXMeasProtokollArchiv.LoadProtocolDataFiles(new List<QUAREBEXMeasArchivMeasFile> { new QUAREBEXMeasArchivMeasFile(d1) });
 
-
+            using (var viewer = new frmMeasArchivViewer(geladen))
+            {
+                viewer.Show();
+                var daten = new List<uctrlArchivData>();
+                var offen = new Stack<Control>(new Control[] { viewer });
+                while (offen.Count > 0)
+                    foreach (Control c in offen.Pop().Controls)
+                    {
+                        offen.Push(c);
+                        if (c is uctrlArchivData && c.Text != "") daten.Add((uctrlArchivData)c);
+                    }
+                // Zusammenfassung und Protokolldaten: Min, Max, Anzahl der Messwerte
+                Assert.Equal(2, daten.Count(d => d.Text == ZaldeRel.Resources.Properties.Resources.ARCHIV_VIEWER_YMin && d.Value == (-2.0).ToString("f2")));
+                Assert.Equal(2, daten.Count(d => d.Text == ZaldeRel.Resources.Properties.Resources.ARCHIV_VIEWER_YMax && d.Value == 1.5.ToString("f2")));
+                Assert.Contains(daten, d => d.Text == ZaldeRel.Resources.Properties.Resources.ARCHIV_VIEWER_Anzahl && d.Value == "2");
+            }
+        }
 
         #endregion
     }

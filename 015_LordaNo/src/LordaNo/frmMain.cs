@@ -18,6 +18,7 @@ using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.Enums;
 using LordaNo.Dialoge;
 using LordaNo.Meas;
+using LordaNo.Meas.Archiv;
 using LordaNo.Settings;
 using LordaNo.Steuerungskommunikation;
 using LordaNo.Terminal;
@@ -45,6 +46,7 @@ namespace LordaNo
 
 		private MenuStrip mnuMain;
 		private ToolStripMenuItem mnuMessbetrieb;
+		private ToolStripMenuItem mnuArchiv;
 		private ToolStripMenuItem mnuParameter;
 		private ToolStripMenuItem mnuDeviceInfo;
 		private ToolStripMenuItem mnuDeviceCheck;
@@ -75,6 +77,7 @@ namespace LordaNo
 		{
 			Text = string.Format("{0} - {1}", Resources.AppName, AppSettings.App.UserCurrent.Username);
 			mnuMessbetrieb.Text = Resources.MEAS_Betrieb_frmMessbetrieb;
+			mnuArchiv.Text = Resources.ARCHIV_SEARCHER_frmMeasArchivSearch;
 			mnuParameter.Text = string.Format(Resources.ParameterDialog_Text, "");
 			mnuDeviceInfo.Text = Resources.DeviceInfo_Ident_tp;
 			mnuDeviceCheck.Text = Resources.CHECK_DLG_Titel;
@@ -170,6 +173,14 @@ namespace LordaNo
 		private void mnuMessbetrieb_Click(object sender, EventArgs e)
 		{
 			MessbetriebStarten();
+		}
+
+		private void mnuArchiv_Click(object sender, EventArgs e)
+		{
+			using (frmMeasArchivSearch frm = new frmMeasArchivSearch())
+			{
+				frm.ShowDialog(this);
+			}
 		}
 
 		/// <summary>
@@ -372,6 +383,7 @@ namespace LordaNo
 		{
 			mnuMain = new MenuStrip();
 			mnuMessbetrieb = new ToolStripMenuItem();
+			mnuArchiv = new ToolStripMenuItem();
 			mnuParameter = new ToolStripMenuItem();
 			mnuDeviceInfo = new ToolStripMenuItem();
 			mnuDeviceCheck = new ToolStripMenuItem();
@@ -385,11 +397,13 @@ namespace LordaNo
 			// 
 			// mnuMain
 			// 
-			mnuMain.Items.AddRange(new ToolStripItem[] { mnuMessbetrieb, mnuParameter, mnuDeviceInfo, mnuDeviceCheck, mnuSetup, mnuTerminal, mnuLizenz, mnuQuit });
+			mnuMain.Items.AddRange(new ToolStripItem[] { mnuMessbetrieb, mnuArchiv, mnuParameter, mnuDeviceInfo, mnuDeviceCheck, mnuSetup, mnuTerminal, mnuLizenz, mnuQuit });
 			mnuMain.LayoutStyle = ToolStripLayoutStyle.Flow;
 			mnuMain.Name = "mnuMain";
 			mnuMessbetrieb.Name = "mnuMessbetrieb";
 			mnuMessbetrieb.Click += new EventHandler(mnuMessbetrieb_Click);
+			mnuArchiv.Name = "mnuArchiv";
+			mnuArchiv.Click += new EventHandler(mnuArchiv_Click);
 			mnuParameter.Name = "mnuParameter";
 			mnuParameter.Click += new EventHandler(mnuParameter_Click);
 			mnuDeviceInfo.Name = "mnuDeviceInfo";

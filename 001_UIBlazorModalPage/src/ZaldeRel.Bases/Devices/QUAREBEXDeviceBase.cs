@@ -33,6 +33,7 @@ namespace ZaldeRel.Bases.Devices
             this.MeasGraphChanelsMapping = new List<QUAREBEXMeasDeviceInputOutputChanels>();
             this.MeasMathChanelsMapping = new List<QUAREBEXMeasDeviceInputOutputChanels>();
             this.MeasGlobalChanelsMapping = new List<QUAREBEXMeasDeviceInputOutputChanels>();
+            this.MeasAvailable = true;
             this.MeasDataChanel01_Unit = new QUAREBEXChartUnits();
             this.MeasDataChanel02_Unit = new QUAREBEXChartUnits();
             this.MeasDataChanel03_Unit = new QUAREBEXChartUnits();
@@ -152,14 +153,11 @@ namespace ZaldeRel.Bases.Devices
             }
         }
 
-        /// <summary>
-        /// Die belegten Grafikkanäle in der Reihenfolge der Zuordnung
-        /// </summary>
         private int[] _MeasGrafChanel_Nr;
         private int _MeasGrafChanel_NrZuordnungen = -1;
 
         /// <summary>
-        /// Je Gerätekanal (Index = InputChanel der Zuordnung) der Grafikkanal (1-basiert), 0 = nicht belegt. Ein hier auf 0 gesetzter Kanal
+        /// Je Gerätekanal (Index = InputChanel der Zuordnung) der Grafikkanal (OutputChanel + 1), 0 = nicht belegt. Ein hier auf 0 gesetzter Kanal
         /// (Messung ohne Lizenz) bleibt es, bis sich die Zuordnung ändert.
         /// </summary>
         public int[] MeasGrafChanel_Nr
@@ -172,7 +170,7 @@ namespace ZaldeRel.Bases.Devices
                     int[] kanaele = new int[Math.Max(this.DeviceChanelsCount, 0)];
                     foreach (QUAREBEXMeasDeviceInputOutputChanels zuordnung in this.MeasGraphChanelsMapping)
                         if (zuordnung.InputChanel >= 0 && zuordnung.InputChanel < kanaele.Length)
-                            kanaele[zuordnung.InputChanel] = zuordnung.OutputChanel;
+                            kanaele[zuordnung.InputChanel] = zuordnung.OutputChanel + 1;
                     this._MeasGrafChanel_Nr = kanaele;
                     this._MeasGrafChanel_NrZuordnungen = this.MeasGraphChanelsMapping.Count;
                 }

@@ -571,9 +571,9 @@ namespace LordaNo.Meas.Grafen.Controls
             this.uctSetPoints4 = new LordaNo.Meas.Kanaele.uctrlGraphValuesSetPoints();
             this.uctSetPoints1 = new LordaNo.Meas.Kanaele.uctrlGraphValuesSetPoints();
             this.uctSetPoints2 = new LordaNo.Meas.Kanaele.uctrlGraphValuesSetPoints();
-            this.uctMax = new LordaNo.Meas.Grafen.Controls.uctrlGraphValuesFunctions();
-            this.uctMin = new LordaNo.Meas.Grafen.Controls.uctrlGraphValuesFunctions();
-            this.uctTara = new LordaNo.Meas.Grafen.Controls.uctrlGraphValuesFunctions();
+            this.uctMax = new LordaNo.Meas.Grafen.uctrlGraphValuesFunctions();
+            this.uctMin = new LordaNo.Meas.Grafen.uctrlGraphValuesFunctions();
+            this.uctTara = new LordaNo.Meas.Grafen.uctrlGraphValuesFunctions();
             this.SuspendLayout();
             // 
             // lblMesswert

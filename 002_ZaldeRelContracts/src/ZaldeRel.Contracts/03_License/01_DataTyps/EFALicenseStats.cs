@@ -39,11 +39,11 @@ namespace ZaldeRel.Contracts.License
         Limit_865X_866X_1_200 = 7,
 
         NotInitalized = 8,
-        UNEXPECTED = 9,
 
         #region Namen, unter denen die Teile diese Werte setzen und lesen
         NoLicens = No,
         NoLicense = No,
+        UNEXPECTED = No,
         Licens9205_1_200 = Limit_9205_1_200,
         ProdukLicens1 = Limit_9205_1_200,
         Licens9206_1_200 = Limit_9206_1_200,

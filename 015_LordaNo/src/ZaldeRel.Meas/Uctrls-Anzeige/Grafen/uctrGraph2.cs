@@ -38,6 +38,10 @@ namespace LordaNo.Meas.Grafen
         private Color[] _updateLineColor;
         private ChartModi _chartModi = ChartModi.KurvenSchar;
         private SFAMeasData? _refPoint;
+        private PointPair _refA;
+        private PointPair _refB;
+        private int _indexRefA = -1;
+        private int _indexRefB = -1;
         private bool _isVisible = true;
 
         public ZedGraphControl zGraph;
@@ -109,6 +113,7 @@ namespace LordaNo.Meas.Grafen
             this.zGraph.Dock = DockStyle.Fill;
             this.zGraph.Name = "zGraph";
             this.zGraph.MouseMove += new MouseEventHandler(this.zGraph_MouseMove);
+            this.zGraph.MouseClick += new MouseEventHandler(this.zGraph_MouseClick);
             // 
             // flpWerte: Aktueller Wert, Min, Max, Tara
             // 
@@ -679,21 +684,104 @@ namespace LordaNo.Meas.Grafen
             return zGraph.GraphPane.XAxis.Type == AxisType.Date ? DateTime.FromOADate(x).ToString() : x.ToString("f2");
         }
 
+        /// <summary>
+        /// Der Kurvenpunkt, dessen X dem Wert am nächsten liegt, auf der Kurve mit dem nächsten Y
+        /// </summary>
+        private PointPair GetNaechsterPunkt(double x, double y, out int index)
+        {
+            PointPair naechster = null;
+            index = -1;
+            for (int i = 0; _logger != null && i < _logger.Length; i++)
+            {
+                if (_logger[i] == null || _logger[i].ChartPoints == null) continue;
+                IPointList punkte = _logger[i].ChartPoints;
+                PointPair kurvenPunkt = null;
+                for (int p = 0; p < punkte.Count; p++)
+                {
+                    if (kurvenPunkt == null || Math.Abs(punkte[p].X - x) < Math.Abs(kurvenPunkt.X - x))
+                        kurvenPunkt = punkte[p];
+                }
+                if (kurvenPunkt != null && (naechster == null || Math.Abs(kurvenPunkt.Y - y) < Math.Abs(naechster.Y - y)))
+                {
+                    naechster = kurvenPunkt;
+                    index = i;
+                }
+            }
+            return naechster;
+        }
+
+        /// <summary>
+        /// Linksklick setzt den Referenzpunkt A, Rechtsklick den Referenzpunkt B
+        /// </summary>
+        private void zGraph_MouseClick(object sender, MouseEventArgs e)
+        {
+            double x, y;
+            zGraph.GraphPane.ReverseTransform(new PointF(e.X, e.Y), out x, out y);
+            if (e.Button == MouseButtons.Left)
+                _refA = GetNaechsterPunkt(x, y, out _indexRefA);
+            else if (e.Button == MouseButtons.Right)
+                _refB = GetNaechsterPunkt(x, y, out _indexRefB);
+            zGraph_MouseMove(sender, e);
+        }
+
         private void zGraph_MouseMove(object sender, MouseEventArgs e)
         {
             if (OnChartMausMove == null) return;
+            string format = "f" + GetLoggerDecimaplaceMax();
             double x, y;
             zGraph.GraphPane.ReverseTransform(new PointF(e.X, e.Y), out x, out y);
             GrafMausMoveEventEventArgs args = new GrafMausMoveEventEventArgs();
             args.x = FormatX(x);
-            args.y = y.ToString("f" + GetLoggerDecimaplaceMax());
+            args.y = y.ToString(format);
             if (_refPoint.HasValue)
             {
                 double refX = zGraph.GraphPane.XAxis.Type == AxisType.Date ? _refPoint.Value.Date.ToOADate() : _refPoint.Value.Sec;
                 args.xRefVal = FormatX(refX);
-                args.yRefVal = _refPoint.Value.Value.ToString("f" + GetLoggerDecimaplaceMax());
-                args.deltaX = (x - refX).ToString("f2");
-                args.deltaY = (y - _refPoint.Value.Value).ToString("f" + GetLoggerDecimaplaceMax());
+                args.yRefVal = _refPoint.Value.Value.ToString(format);
+            }
+            if (_refA != null)
+            {
+                args.xRefA = FormatX(_refA.X);
+                args.yRefA = _refA.Y.ToString(format);
+                args.indexRefA = _indexRefA;
+            }
+            if (_refB != null)
+            {
+                args.xRefB = FormatX(_refB.X);
+                args.yRefB = _refB.Y.ToString(format);
+                args.indexRefB = _indexRefB;
+            }
+            if (_refA != null && _refB != null)
+            {
+                args.deltaX = (_refB.X - _refA.X).ToString("f2");
+                args.deltaY = (_refB.Y - _refA.Y).ToString(format);
+            }
+            // kleinster und größter Wert aller Kurven
+            PointPair min = null, max = null;
+            for (int i = 0; _logger != null && i < _logger.Length; i++)
+            {
+                if (_logger[i] == null || _logger[i].ChartPoints == null) continue;
+                IPointList punkte = _logger[i].ChartPoints;
+                for (int p = 0; p < punkte.Count; p++)
+                {
+                    if (min == null || punkte[p].Y < min.Y)
+                    {
+                        min = punkte[p];
+                        args.indexMin = i;
+                    }
+                    if (max == null || punkte[p].Y > max.Y)
+                    {
+                        max = punkte[p];
+                        args.indexMax = i;
+                    }
+                }
+            }
+            if (min != null)
+            {
+                args.yminX = FormatX(min.X);
+                args.yminY = min.Y.ToString(format);
+                args.ymaxX = FormatX(max.X);
+                args.ymaxY = max.Y.ToString(format);
             }
             OnChartMausMove(this, args);
         }

@@ -3,7 +3,8 @@ using System;
 namespace LordaNo.Meas.Grafen
 {
     /// <summary>
-    /// Werte unter dem Mauszeiger der Grafik: Cursor, Referenzpunkte, Delta und Minimum (als Text)
+    /// Werte unter dem Mauszeiger der Grafik: Cursor, Referenzpunkte, Delta, Minimum und Maximum (als Text);
+    /// die Indizes nennen die Kurve des Punktes (-1: keiner)
     /// </summary>
     public class GrafMausMoveEventEventArgs : EventArgs
     {
@@ -19,5 +20,11 @@ namespace LordaNo.Meas.Grafen
         public string deltaY = "";
         public string yminX = "";
         public string yminY = "";
+        public string ymaxX = "";
+        public string ymaxY = "";
+        public int indexRefA = -1;
+        public int indexRefB = -1;
+        public int indexMin = -1;
+        public int indexMax = -1;
     }
 }

@@ -1,0 +1,302 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using ZaldeRel.Bases;
+using ZaldeRel.Bases.Communication;
+using ZaldeRel.Contracts;
+using ZaldeRel.Contracts.DataTyps;
+using ZaldeRel.Contracts.Enums;
+using ZaldeRel.Contracts.Meas;
+using LordaNo.Devices;
+using LordaNo.Meas;
+using LordaNo.Meas.Grafen;
+using LordaNo.Meas.Konfig;
+using LordaNo.Meas.Konfig.Math;
+using LordaNo.Settings;
+using Resources = ZaldeRel.Resources.Properties.Resources;
+
+namespace LordaNo.Tests
+{
+    /// <summary>
+    /// Der Messbetrieb: Formeleditor, Kanalzuordnung, Messung mit zwei Geräten an ihren Stand-ins, Demo-Ende
+    /// </summary>
+    [Collection("AppSettings")]
+    public class Part015MessbetriebTests : IDisposable
+    {
+        private readonly string _dir = Path.Combine(Path.GetTempPath(), "LordaNoMess_" + Guid.NewGuid().ToString("N"));
+
+        public Part015MessbetriebTests()
+        {
+            // wie Program.Main
+            AppSettings.Init(_dir);
+            AppGlobal.DeviceFactory = new QUAREBEXDeviceFactory();
+            AppGlobal.LicensManager = AppSettings.App.Licens;
+            AppGlobal.AppProgSettings = AppSettings.App;
+            AppGlobal.AppUserSettings = AppSettings.User;
+            AppGlobal.DeviceList = AppSettings.GeraeteListe;
+            AppGlobal.PortDeviceListe = AppSettings.GeraeteListe.PortDeviceListe;
+        }
+
+        public void Dispose()
+        {
+            try { Directory.Delete(_dir, true); } catch (IOException) { }
+        }
+
+        private static T Finde<T>(Control control, string name) where T : Control
+        {
+            return (T)control.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// Läuft die Nachrichtenschleife, bis die Bedingung gilt (höchstens sekunden)
+        /// </summary>
+        private static bool Warten(Func<bool> bedingung, int sekunden)
+        {
+            Stopwatch uhr = Stopwatch.StartNew();
+            while (!bedingung() && uhr.Elapsed.TotalSeconds < sekunden)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return bedingung();
+        }
+
+        /// <summary>
+        /// Schließt jede modale Meldung, die während des Aufrufs erscheint, und zählt sie
+        /// </summary>
+        private static int MitMeldungen(Action aufruf)
+        {
+            string texte;
+            return MitMeldungen(aufruf, out texte);
+        }
+
+        private static int MitMeldungen(Action aufruf, out string texte)
+        {
+            int meldungen = 0;
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            using (Timer timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        meldungen++;
+                        sb.Append(f.Text).Append(": ");
+                        foreach (Control c in f.Controls) sb.Append(c.Text).Append(" ");
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                aufruf();
+            }
+            texte = sb.ToString();
+            return meldungen;
+        }
+
+        /// <summary>
+        /// 9205 an seinem Stand-in (COM22) auf Grafikkanal 1, 9206 (COM41) auf Grafikkanal 2,
+        /// zugeordnet wie im Optionendialog über den QUAREBEXMeasSettingsEditController
+        /// </summary>
+        private void ZweiGeraeteZuordnen()
+        {
+            IFADeviceFactory fabrik = AppGlobal.DeviceFactory;
+            IFAComPort port9205 = AppGlobal.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(115200, 0, "COM22", (int)EFAComEnumsTyp.RS_232), false);
+            IFADevice geraet9205 = fabrik.GetNewDeviceObject(Resources.DialogNewDeviceTyp9205_V001);
+            port9205.DeviceAdd(geraet9205);
+            IFAComPort port9206 = AppGlobal.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(921600, 0, "COM41", (int)EFAComEnumsTyp.Ctbeusb), false);
+            IFADevice geraet9206 = fabrik.GetNewDeviceObject(Resources.DialogNewDeviceTyp9206PT100);
+            port9206.DeviceAdd(geraet9206);
+            fabrik.SetSampleRate(geraet9205, "10");
+            ((ZaldeRel.D9206.Device.QUAREBEXDevice9206)geraet9206).Meas9206SampleRateSave = 10;    // wie in der Geräteinfo eingestellt
+
+            QUAREBEXMeasSettingsEditController settings = new QUAREBEXMeasSettingsEditController();
+            settings.GraphAssignment[0].InPutNo = 0;
+            settings.GraphAssignment[0].Device = geraet9205;
+            settings.GraphAssignment[1].InPutNo = 0;
+            settings.GraphAssignment[1].Device = geraet9206;
+            settings.TakeOverMathSettings();
+            AppSettings.GeraeteListe.MeasChanelMultiMode = EFAMeasMultiChanelMode.MultiGraf2_1;
+        }
+
+        [Fact]
+        public void Formeleditor_lehntFalscheFormelAb_nimmtRichtigeAn()
+        {
+            QUAREBEXMeasSettingsEditController settings = new QUAREBEXMeasSettingsEditController();
+            IFAMathLogicOutputSettings ausgang = settings.MathOutputSetting[1];
+            using (frmFormeleditor editor = new frmFormeleditor { SettingsController = settings, MathOutputSettings = ausgang })
+            {
+                editor.Show();
+                TextBox formel = Finde<TextBox>(editor, "tbOutputFormular");
+                Label pruefung = Finde<Label>(editor, "lblOutPutValidText");
+                Button ok = Finde<Button>(editor, "cmdOk");
+
+                formel.Text = "(2 * 3 +";
+                Assert.NotEqual("Ok", pruefung.Text);
+                Assert.Equal(1, MitMeldungen(() => ok.PerformClick()));
+                Assert.NotEqual(DialogResult.OK, editor.DialogResult);
+
+                formel.Text = "I1 * 2";          // I1 ist keinem Gerät zugeordnet
+                Assert.NotEqual("Ok", pruefung.Text);
+
+                formel.Text = "(2 * 3) + 1";
+                Assert.Equal("Ok", pruefung.Text);
+                Assert.Equal(0, MitMeldungen(() => ok.PerformClick()));
+                Assert.Equal(DialogResult.OK, editor.DialogResult);
+                Assert.Equal("(2 * 3) + 1", editor.FormelText);
+            }
+        }
+
+        [Fact]
+        public void Messung_zweiGeraete_Werte_Tara_Reset_MeasUndSumDateien()
+        {
+            ZweiGeraeteZuordnen();
+            using (frmMessbetrieb messbetrieb = new frmMessbetrieb())
+            try
+            {
+                messbetrieb.Show();
+                Assert.True(messbetrieb.IsMeasInit);
+                uctrlMeasKanalMehrkanal mehrkanal = Finde<uctrlMeasKanalMehrkanal>(messbetrieb, "uctMeasMulti");
+                uctrGraph2[] grafen = mehrkanal.Chanel_Grafs;
+                Assert.Equal(2, grafen.Length);
+                Assert.StartsWith("9205", grafen[0].Chanel_Titel);
+                Assert.StartsWith("9206", grafen[1].Chanel_Titel);
+
+                string texte;
+                Assert.True(0 == MitMeldungen(() => Finde<Button>(messbetrieb, "cmd_MeasStart").PerformClick(), out texte), texte);     // F5: mit Aufzeichnung
+                Assert.True(messbetrieb.IsMeasRunning());
+                grafen = mehrkanal.Chanel_Grafs;
+                Assert.True(Warten(() => grafen.All(g => g.Logger[0].Count > 5 && g.zGraph.GraphPane.CurveList[0].Points.Count > 5), 10));
+
+                // Wertanzeigen: aktueller Wert, Minimum und Maximum des Loggers
+                grafen[0].GuiUpdate();
+                Assert.StartsWith(grafen[0].Logger[0].Current, Finde<Label>(grafen[0], "lblAktuell").Text);
+                Assert.Equal(grafen[0].Logger[0].Min, Finde<uctrlGraphValuesFunctions>(grafen[0], "uctMin").FAWert);
+                Assert.Equal(grafen[0].Logger[0].Max, Finde<uctrlGraphValuesFunctions>(grafen[0], "uctMax").FAWert);
+
+                // Tara auf dem 9206-Kanal: der aktuelle Wert wird ab jetzt abgezogen
+                uctrlGraphValuesFunctions tara = Finde<uctrlGraphValuesFunctions>(grafen[1], "uctTara");
+                float vorher = grafen[1].Logger[0].ValueCurrentY;
+                tara.PerformTara();
+                Assert.True(grafen[1].Logger[0].Tara.IsActiv);
+                Assert.Equal(vorher, grafen[1].Logger[0].Tara.Value);
+                tara.ReleaseTara();
+                Assert.False(grafen[1].Logger[0].Tara.IsActiv);
+
+                // F6 alle Min/Max zurück: danach stehen nur noch neue Werte darin
+                grafen[0].Logger[0].ValueMax = 1e9f;
+                Finde<Button>(messbetrieb, "cmdResetAll").PerformClick();
+                Assert.NotEqual(1e9f, grafen[0].Logger[0].ValueMax);
+
+                MitMeldungen(() => Finde<Button>(messbetrieb, "cmdMeasStopp").PerformClick());      // F8
+                Assert.False(messbetrieb.IsMeasRunning());
+            }
+            finally
+            {
+                MitMeldungen(() => messbetrieb.Close());
+            }
+            // je Kanal eine Messdatei (.meas9205, .meas9206) und die Zusammenfassung (.sum) unter dem Datenordner
+            string[] meas = Directory.GetFiles(_dir, "*.meas*", SearchOption.AllDirectories);
+            string[] sum = Directory.GetFiles(_dir, "*.sum*", SearchOption.AllDirectories);
+            Assert.Equal(2, meas.Length);
+            Assert.Single(sum);
+            Assert.True(new FileInfo(meas[0]).Length > 0);
+        }
+
+        [Fact]
+        public void Demomessung_endetNachDerMesszeit()
+        {
+            ZweiGeraeteZuordnen();
+            using (frmMessbetrieb messbetrieb = new frmMessbetrieb())
+            try
+            {
+                messbetrieb.Show();
+                // 3-Minuten-Test mit nur noch 2 Sekunden Restzeit
+                messbetrieb.DemoMode = messbetrieb.CreateNew3MinuteTest();
+                for (int i = 0; i < 178; i++)
+                    messbetrieb.DemoMode.DemoPeriodAddSeconds();
+                int meldungen = MitMeldungen(() =>
+                {
+                    Finde<Button>(messbetrieb, "cmdMeasStartOhneAufzeichnung").PerformClick();   // F4
+                    Assert.True(messbetrieb.IsMeasRunning());
+                    Assert.True(Warten(() => !messbetrieb.IsMeasRunning(), 10));
+                });
+                Assert.Equal(1, meldungen);        // "Demo-Messzeit erreicht"
+                Assert.False(messbetrieb.DemoMode.CheckDemo());
+
+                // ein neuer Start wird abgelehnt
+                Assert.Equal(1, MitMeldungen(() => Finde<Button>(messbetrieb, "cmd_MeasStart").PerformClick()));
+                Assert.False(messbetrieb.IsMeasRunning());
+            }
+            finally
+            {
+                MitMeldungen(() => messbetrieb.Close());
+            }
+        }
+
+        [Fact]
+        public void Optionen_KanalZuordnungLoeschen_undGrenzwertSpeichern()
+        {
+            ZweiGeraeteZuordnen();
+            IFADevice geraet9205 = AppGlobal.PortDeviceListe.GetGlobalDeviceList().First(d => d.DeviceTypeName == "9205");
+            using (frmMessbetriebOptionen optionen = new frmMessbetriebOptionen())
+            {
+                optionen.Show();
+                MeasChanelConfigControl[] kanaele = optionen.Controls.Find("tab_Kanaele", true)[0].Controls.Cast<TabPage>()
+                    .Select(t => (MeasChanelConfigControl)t.Controls[0]).ToArray();
+                Assert.Equal(AppSettings.App.MeasChanels, kanaele.Length);
+
+                // Kanal 1: das 9205 wieder lösen
+                Finde<Button>(kanaele[0], "cmd_DeviceClear").PerformClick();
+                // Kanal 2: erster Grenzwert
+                QUAREBEXChanelSetPoint[] grenzwerte = kanaele[1].ChanelSetPoints;
+                grenzwerte[0].Modi = EFAChanelSetPointsModi.GroesserGleich;
+                grenzwerte[0].Value = 12.5f;
+                kanaele[1].ChanelSetPoints = grenzwerte;
+
+                Assert.Equal(0, MitMeldungen(() => Finde<Button>(optionen, "cmdOk").PerformClick()));
+                Assert.Equal(DialogResult.OK, optionen.DialogResult);
+            }
+            Assert.Empty(geraet9205.MeasGraphChanelsMapping);
+            Assert.Equal(12.5f, AppSettings.GeraeteListe.MeasChanelSetpoints[1][0].Value);
+            Assert.Equal(EFAChanelSetPointsModi.GroesserGleich, AppSettings.GeraeteListe.MeasChanelSetpoints[1][0].Modi);
+        }
+
+        [Fact]
+        public void OhneLizenz_wirdDerDreiMinutenTestAngeboten()
+        {
+            ZweiGeraeteZuordnen();
+            // ein 9163 ohne Lizenz auf Grafikkanal 3
+            IFAComPort port9163 = AppGlobal.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(9600, 0, "COM5", (int)EFAComEnumsTyp.RS_232), false);
+            IFADevice geraet9163 = AppGlobal.DeviceFactory.GetNewDeviceObject(Resources.DialogNewDeviceTyp9163K1);
+            port9163.DeviceAdd(geraet9163);
+            QUAREBEXMeasSettingsEditController settings = new QUAREBEXMeasSettingsEditController();
+            settings.GraphAssignment[2].InPutNo = 0;
+            settings.GraphAssignment[2].Device = geraet9163;
+            settings.TakeOverMathSettings();
+
+            using (frmMessbetrieb messbetrieb = new frmMessbetrieb())
+            {
+                bool lizenzDialog = false;
+                using (Timer timer = new Timer { Interval = 200 })
+                {
+                    timer.Tick += delegate
+                    {
+                        frmLizenz lizenz = Application.OpenForms.OfType<frmLizenz>().FirstOrDefault();
+                        if (lizenz == null) return;
+                        lizenzDialog = true;
+                        Finde<Button>(lizenz, "cmd_MeasTest3Minuten").PerformClick();
+                    };
+                    timer.Start();
+                    messbetrieb.Show();
+                }
+                Assert.True(lizenzDialog);
+                Assert.False(messbetrieb.IsLicens);
+                Assert.Equal(3, messbetrieb.DemoMode.PeriodMinutes);
+                messbetrieb.Close();
+            }
+        }
+    }
+}
