@@ -565,6 +565,10 @@ namespace LordaNo.Devices
         /// <param name="selectedText">hier wird die Datenraten Vorgabe des Gerätes reingeschrieben</param>
         public List<object> GetSampleRates(IFADevice device, ref string selectedText)
         {
+            if (_devicePlugins.ContainsKey(device.DeviceTyp))
+            {
+                return _devicePlugins[device.DeviceTyp].GetSampleRates(device, ref selectedText);
+            }
             object[] supportedDataRates;
             supportedDataRates = AppGlobal.DeviceFunctions.GetMeasDefSampleRate(device.DeviceTyp);
 
@@ -605,6 +609,11 @@ namespace LordaNo.Devices
 
         public void SetSampleRate(IFADevice device, string sampleRate)
         {
+            if (_devicePlugins.ContainsKey(device.DeviceTyp))
+            {
+                _devicePlugins[device.DeviceTyp].SetSampleRate(device, sampleRate);
+                return;
+            }
             float rate = QUAREBEXFormat.GetSingle(sampleRate);
             if (device is D9180.Device.QUAREBEXDevice9180)
                 ((D9180.Device.QUAREBEXDevice9180)device).MeasSampleRate = rate;
