@@ -1,79 +1,25 @@
-using System.Collections.Generic;
-using System.Drawing;
-using System.Windows.Forms;
 using ZaldeRel.Bases.Parameter;
-using ZaldeRel.Bases.UI;
-using ZaldeRel.Bases.Utils;
 using ZaldeRel.D8661.Device;
-using static ZaldeRel.Bases.AppGlobal;
 
 namespace ZaldeRel.D8661.UI
 {
     /// <summary>
     /// Control zur Anzeige der 8661-Specs (Abtastrate, daraus folgt die Erfassungsart, und Einheit) im Geräte-Info-Dialog.
     /// </summary>
-    public class uctrlDeviceInfoSpecs8661 : QUAREBEXDeviceSpecsUserControl
+    public class uctrlDeviceInfoSpecs8661 : QUAREBEXDeviceSpecsRateUnitControl
     {
-        private readonly QUAREBEXDevice8661 _device;
-        private GroupBox grpDeviceSpezifisches;
-        private Label lblSampleRate;
-        private RestrictedNumericComboBox cboSampleRate;
-        private MeasChanelConfigUnitControl uctMeasUnit01;
+        private readonly QUAREBEXDevice8661 _Geraet;
 
         public uctrlDeviceInfoSpecs8661(QUAREBEXDevice8661 device)
+            : base(device, "8661 Optionen")
         {
-            InitializeComponent();
-            UpdateLanguageUI();
-            _device = device;
-        }
-
-        public override bool ValuesSetToDialog()
-        {
-            // die Sample Rate Items
-            cboSampleRate.Items.Clear();
-            string selectText = _device.Meas8661DataRate.ToString();
-            List<object> sampleRates = DeviceFactory.GetSampleRates(_device, ref selectText);
-            cboSampleRate.Items.AddRange(sampleRates.ToArray());
-            cboSampleRate.Text = selectText;
-            float max = float.MinValue;
-            foreach (object rate in sampleRates)
-                max = System.Math.Max(max, QUAREBEXFormat.GetSingle(rate.ToString()));
-            cboSampleRate.SetMinMax(0, max);
-
-            uctMeasUnit01.Device = _device;
-            uctMeasUnit01.Unit = _device.MeasDataChanel01_Unit;
-            return true;
-        }
-
-        public override bool ValuesSetToDeviceObject()
-        {
-            // die Erfassungsart (SPOM/Normal) folgt aus der Rate
-            DeviceFactory.SetSampleRate(_device, cboSampleRate.Text);
-            _device.MeasDataChanel01_Unit = uctMeasUnit01.Unit;
-            AppProgSettings.Einheiten.Add(uctMeasUnit01.Unit.Unit);
-            return true;
-        }
-
-        protected override bool UpdateLanguageUI()
-        {
-            uctMeasUnit01.Text = ZaldeRel.Resources.Properties.Resources.MEAS_Konfig_Unit_lblText;
-            return true;
-        }
-
-        private void InitializeComponent()
-        {
-            grpDeviceSpezifisches = new GroupBox { Name = "grpDeviceSpezifisches", Text = "8661 Optionen", Dock = DockStyle.Fill };
-            lblSampleRate = new Label { Name = "lblSampleRate", Text = "Abtastrate [Hz]", Location = new Point(9, 24), AutoSize = true };
-            cboSampleRate = new RestrictedNumericComboBox { Name = "cboSampleRate", Location = new Point(130, 20), Size = new Size(121, 21) };
-            uctMeasUnit01 = new MeasChanelConfigUnitControl { Name = "uctMeasUnit01", Location = new Point(9, 50), Size = new Size(440, 30) };
-            SuspendLayout();
-            grpDeviceSpezifisches.Controls.Add(lblSampleRate);
-            grpDeviceSpezifisches.Controls.Add(cboSampleRate);
-            grpDeviceSpezifisches.Controls.Add(uctMeasUnit01);
-            Controls.Add(grpDeviceSpezifisches);
+            _Geraet = device;
             Name = "uctrlDeviceInfoSpecs8661";
-            Size = new Size(465, 193);
-            ResumeLayout(false);
+        }
+
+        protected override string AktuelleRate
+        {
+            get { return _Geraet.Meas8661DataRate.ToString(); }
         }
     }
 }
