@@ -450,24 +450,33 @@ namespace ZaldeRel.Bases.Ini
                 fi.SetValue(klasse, datenObjekt);
         }
 
+        /// <summary>
+        /// Defaultwert aus dem Code-Attribut; verschlüsselte Vorgaben werden nicht entschlüsselt (Platzhalter)
+        /// </summary>
+        private static string Vorgabe(FAParamAttribSettingsField attrib)
+        {
+            return attrib.IsCrypt ? QUAREBEXIniCryptDefault.Platzhalter() : attrib.DefValue ?? "";
+        }
+
         public void InitFromIni(object klasse, string section)
         {
             List<string> zeilen = Lesen(this._FileName);
             foreach (KeyValuePair<FieldInfo, FAParamAttribSettingsField> feld in AttributFelder(klasse))
             {
                 string text = HoleWert(zeilen, SectionName(section, feld.Value), feld.Value.Key);
+                bool crypt = feld.Value.IsCrypt && text != null;
                 if (text == null)
-                    text = feld.Value.DefValue ?? "";
+                    text = Vorgabe(feld.Value);
                 try
                 {
-                    this.SetzeFeldwert(feld.Key, klasse, text, feld.Value.IsCrypt);
+                    this.SetzeFeldwert(feld.Key, klasse, text, crypt);
                 }
                 catch (Exception)
                 {
                     // unlesbarer Wert: Defaultwert übernehmen
                     try
                     {
-                        this.SetzeFeldwert(feld.Key, klasse, feld.Value.DefValue ?? "", feld.Value.IsCrypt);
+                        this.SetzeFeldwert(feld.Key, klasse, Vorgabe(feld.Value), false);
                     }
                     catch (Exception)
                     {
@@ -485,7 +494,7 @@ namespace ZaldeRel.Bases.Ini
             {
                 try
                 {
-                    this.SetzeFeldwert(feld.Key, klasse, feld.Value.DefValue ?? "", feld.Value.IsCrypt);
+                    this.SetzeFeldwert(feld.Key, klasse, Vorgabe(feld.Value), false);
                 }
                 catch (Exception)
                 {
