@@ -6,16 +6,21 @@
  * Monos System.IO.Ports.SerialPort setzt beim Öffnen DTR und RTS und bricht dann ab.
  * Mit LD_PRELOAD=.../libptyioctl.so beantwortet diese Bibliothek genau diese vier Aufrufe, wenn das echte
  * ioctl sie ablehnt, und merkt sich die Leitungen je Dateideskriptor; alles andere geht an das echte ioctl.
+ * Paritaet und Datenbits kann ein Pseudo-Terminal auch nicht: der Kernel setzt PARENB zurueck und CS8, und tcsetattr
+ * meldet EINVAL, wenn sich sonst nichts aendert (etwa beim zweiten Oeffnen mit E81). Weichen danach nur diese ab,
+ * gilt der Aufruf hier als gelungen.
  */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>
 #include <stdarg.h>
 #include <sys/ioctl.h>
+#include <termios.h>
 
 #define MAX_FD 4096
 
 typedef int (*ioctl_fn)(int, unsigned long, ...);
+typedef int (*tcsetattr_fn)(int, int, const struct termios *);
 
 static ioctl_fn echtes_ioctl;
 static int leitungen[MAX_FD];
@@ -55,6 +60,24 @@ int ioctl(int fd, unsigned long request, ...)
     default:
         return r;
     }
+    errno = 0;
+    return 0;
+}
+
+int tcsetattr(int fd, int optional_actions, const struct termios *t)
+{
+    static tcsetattr_fn echtes_tcsetattr;
+    struct termios jetzt;
+    int r;
+
+    if (!echtes_tcsetattr)
+        echtes_tcsetattr = (tcsetattr_fn)dlsym(RTLD_NEXT, "tcsetattr");
+    r = echtes_tcsetattr(fd, optional_actions, t);
+    if (r != -1 || errno != EINVAL || tcgetattr(fd, &jetzt) != 0)
+        return r;
+    if (((jetzt.c_cflag ^ t->c_cflag) & ~(CSIZE | PARENB)) != 0 || jetzt.c_iflag != t->c_iflag
+        || jetzt.c_oflag != t->c_oflag || jetzt.c_lflag != t->c_lflag)
+        return r;
     errno = 0;
     return 0;
 }

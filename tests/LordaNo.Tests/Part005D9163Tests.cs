@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -226,6 +227,10 @@ namespace LordaNo.Tests
                 var para = new QUAREBEXPara9163(null, null);
                 var tel = new QUAREBEXTelegramm9163 { DeviceAddress = 1 };
                 Assert.True(g.Port.Open());
+                // der 9163 spricht E81: gerade Parität, 8 Datenbits, 1 Stoppbit; so steht es auch in der Portzeile
+                Assert.Equal(Parity.Even, g.Port.CommPort.Parity);
+                Assert.Equal(StopBits.One, g.Port.CommPort.StopBits);
+                Assert.EndsWith(" 19200 E81", g.Port.SettingsGui());
                 tel.CreateCommand(para.Inp_2_PV_Displ.Adress, QUAREBEXTelegramm9163.RTUCommands.WRITE_N_WORDS, 1, 3);
                 Assert.True(g.Port.ReadWrite(tel));
                 tel.CreateCommand(para.Inp_2_Decimal.Adress, QUAREBEXTelegramm9163.RTUCommands.WRITE_N_WORDS, 1, 1);

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using Xunit;
 using ZaldeRel.Bases;
@@ -113,6 +115,32 @@ namespace LordaNo.Tests
                 SFAMeasReadAsyncResult zweiter = task.GetValues();
                 Assert.False(zweiter.IsError);
                 Assert.NotEqual(erster, zweiter.ReadValue[0]);
+            }
+        }
+
+        [Fact]
+        public void ParameterDialogHatSeineButtonsImFensterNebenDemPanel()
+        {
+            IFALordaNoAppProgSettings alt = AppGlobal.AppProgSettings;
+            AppGlobal.AppProgSettings = Einstellungen.Fuer<IFALordaNoAppProgSettings>(new Dictionary<string, object>());
+            try
+            {
+                using (frm_9181 form = new frm_9181(new QUAREBEXPara9181(null, null)))
+                {
+                    // Abbrechen und Hilfe setzt frm_9181 nicht selbst: sie stehen, wo die Vorlage sie hat
+                    Rectangle panel = form.Controls.Find("uctrl_Para_91811", false)[0].Bounds;
+                    List<Rectangle> buttons = new[] { "btn_send", "btn_save", "btn_cancel", "but_Help" }.Select(n => form.Controls.Find(n, false)[0].Bounds).ToList();
+                    foreach (Rectangle b in buttons)
+                    {
+                        Assert.True(form.ClientRectangle.Contains(b), b + " " + form.ClientRectangle);
+                        Assert.False(b.IntersectsWith(panel), b + " " + panel);
+                        Assert.Single(buttons, x => x.IntersectsWith(b));
+                    }
+                }
+            }
+            finally
+            {
+                AppGlobal.AppProgSettings = alt;
             }
         }
 

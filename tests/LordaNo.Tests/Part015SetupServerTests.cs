@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -107,6 +108,16 @@ namespace LordaNo.Tests
                 // zu kurz und ungleich wurden abgelehnt, erst das dritte Paar gilt
                 Assert.Null(vorher[2]);
                 Assert.Equal("geheim1", dlg.NewPassword);
+
+                // die Beschriftungen haben Platz für ihren Text, die Buttonzeile liegt unter der Wiederholung
+                foreach (string name in new[] { "lblPassword", "lblPasswordRepeat" })
+                    Assert.True(Finde<Label>(dlg, name).Height >= Finde<Label>(dlg, name).PreferredHeight, name);
+                Rectangle wiederholung = Finde<TextBox>(dlg, "txtPasswordRepeat").Bounds;
+                foreach (string name in new[] { "cmdOk", "cmdCancel", "cmdHelp" })
+                {
+                    Assert.False(Finde<Button>(dlg, name).Bounds.IntersectsWith(wiederholung), name);
+                    Assert.True(dlg.ClientRectangle.Contains(Finde<Button>(dlg, name).Bounds), name);
+                }
             }
         }
         #endregion

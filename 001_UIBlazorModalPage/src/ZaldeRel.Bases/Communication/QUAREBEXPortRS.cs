@@ -92,6 +92,11 @@ namespace ZaldeRel.Bases.Communication
                         this.CommParity = Parity.None;
                         this.CommStopBits = StopBits.One;
                         break;
+                    case EFAComEnumsDataFormat.e_8_1:
+                        this.CommDataBits = 8;
+                        this.CommParity = Parity.Even;
+                        this.CommStopBits = StopBits.One;
+                        break;
                     default:
                         this.CommDataBits = 8;
                         this.CommParity = Parity.None;

@@ -109,14 +109,18 @@ namespace LordaNo.Dialoge
             this.txtPasswordRepeat = new TextBox();
             this.SuspendLayout();
             // 
-            // cmdOk / cmdHelp
+            // cmdOk / cmdCancel / cmdHelp unter der Passwort-Wiederholung
             // 
             this.cmdOk.DialogResult = DialogResult.None;
+            this.cmdOk.Location = new System.Drawing.Point(150, 97);
             this.cmdOk.Click += new EventHandler(this.cmdOk_Click);
+            this.cmdCancel.Location = new System.Drawing.Point(246, 97);
+            this.cmdHelp.Location = new System.Drawing.Point(342, 97);
             this.cmdHelp.Click += new EventHandler(this.cmdHelp_Click);
             // 
             // Benutzername (nur bei neuem Benutzer)
             // 
+            this.lblUsername.AutoSize = true;
             this.lblUsername.Location = new System.Drawing.Point(12, 15);
             this.lblUsername.Name = "lblUsername";
             this.lblUsername.Size = new System.Drawing.Size(150, 13);
@@ -129,6 +133,7 @@ namespace LordaNo.Dialoge
             // 
             // Passwort und Wiederholung
             // 
+            this.lblPassword.AutoSize = true;
             this.lblPassword.Location = new System.Drawing.Point(12, 41);
             this.lblPassword.Name = "lblPassword";
             this.lblPassword.Size = new System.Drawing.Size(150, 13);
@@ -137,6 +142,7 @@ namespace LordaNo.Dialoge
             this.txtPassword.Size = new System.Drawing.Size(250, 20);
             this.txtPassword.TabIndex = 1;
             this.txtPassword.UseSystemPasswordChar = true;
+            this.lblPasswordRepeat.AutoSize = true;
             this.lblPasswordRepeat.Location = new System.Drawing.Point(12, 67);
             this.lblPasswordRepeat.Name = "lblPasswordRepeat";
             this.lblPasswordRepeat.Size = new System.Drawing.Size(150, 13);

@@ -6,6 +6,8 @@ namespace ZaldeRel.Bases.UI
     /// <summary>
     /// Vorlage aller Dialoge: OK (DialogResult.OK), Abbrechen (DialogResult.Cancel) und Hilfe unten rechts.
     /// Die abgeleiteten Dialoge hängen ihre eigenen Click-Handler an und überschreiben die Values-Methoden.
+    /// AutoScaleDimensions setzt erst der abgeleitete Dialog: so wird alles einmal skaliert
+    /// (Mono skalierte die Buttons der Vorlage sonst ein zweites Mal).
     /// </summary>
     public class TemplateDialogForm : Form, ISupportInitialize
     {
@@ -118,7 +120,6 @@ namespace ZaldeRel.Bases.UI
             // TemplateDialogForm
             // 
             this.AcceptButton = this.cmdOk;
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.cmdCancel;
             this.ClientSize = new System.Drawing.Size(436, 97);

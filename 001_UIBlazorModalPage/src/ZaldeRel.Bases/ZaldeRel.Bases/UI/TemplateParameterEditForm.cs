@@ -6,7 +6,10 @@ namespace ZaldeRel.Bases.UI
     /// <summary>
     /// Vorlage der Parameter-Dialoge der Geräte: Senden, Speichern, Abbrechen und Hilfe unten rechts,
     /// darunter die Statuszeile (Online, Parameterherkunft, Änderungsstatus).
-    /// Die abgeleiteten Dialoge hängen ihre Click-Handler an die Buttons.
+    /// Die abgeleiteten Dialoge hängen ihre Click-Handler an die Buttons und setzen die Lage der Buttons,
+    /// die sie verschieben; die übrigen bleiben, wo die Vorlage sie hat (frm_9181: Abbrechen und Hilfe).
+    /// AutoScaleDimensions setzt erst der abgeleitete Dialog: so wird alles einmal skaliert
+    /// (Mono skalierte die Buttons der Vorlage sonst ein zweites Mal).
     /// </summary>
     public class TemplateParameterEditForm : Form
     {
@@ -81,9 +84,9 @@ namespace ZaldeRel.Bases.UI
             // btn_save
             // 
             this.btn_save.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_save.Location = new System.Drawing.Point(150, 210);
+            this.btn_save.Location = new System.Drawing.Point(220, 434);
             this.btn_save.Name = "btn_save";
-            this.btn_save.Size = new System.Drawing.Size(85, 23);
+            this.btn_save.Size = new System.Drawing.Size(75, 23);
             this.btn_save.TabIndex = 1;
             this.btn_save.Text = "speichern";
             this.btn_save.UseVisualStyleBackColor = true;
@@ -91,9 +94,9 @@ namespace ZaldeRel.Bases.UI
             // btn_send
             // 
             this.btn_send.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_send.Location = new System.Drawing.Point(241, 210);
+            this.btn_send.Location = new System.Drawing.Point(310, 434);
             this.btn_send.Name = "btn_send";
-            this.btn_send.Size = new System.Drawing.Size(85, 23);
+            this.btn_send.Size = new System.Drawing.Size(75, 23);
             this.btn_send.TabIndex = 2;
             this.btn_send.Text = "übertragen";
             this.btn_send.UseVisualStyleBackColor = true;
@@ -101,9 +104,9 @@ namespace ZaldeRel.Bases.UI
             // btn_cancel
             // 
             this.btn_cancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_cancel.Location = new System.Drawing.Point(332, 210);
+            this.btn_cancel.Location = new System.Drawing.Point(400, 434);
             this.btn_cancel.Name = "btn_cancel";
-            this.btn_cancel.Size = new System.Drawing.Size(85, 23);
+            this.btn_cancel.Size = new System.Drawing.Size(75, 23);
             this.btn_cancel.TabIndex = 3;
             this.btn_cancel.Text = "abbrechen";
             this.btn_cancel.UseVisualStyleBackColor = true;
@@ -111,9 +114,9 @@ namespace ZaldeRel.Bases.UI
             // but_Help
             // 
             this.but_Help.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.but_Help.Location = new System.Drawing.Point(423, 210);
+            this.but_Help.Location = new System.Drawing.Point(490, 434);
             this.but_Help.Name = "but_Help";
-            this.but_Help.Size = new System.Drawing.Size(85, 23);
+            this.but_Help.Size = new System.Drawing.Size(50, 23);
             this.but_Help.TabIndex = 4;
             this.but_Help.Text = "Hilfe";
             this.but_Help.UseVisualStyleBackColor = true;
@@ -145,9 +148,8 @@ namespace ZaldeRel.Bases.UI
             // 
             // TemplateParameterEditForm
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(520, 262);
+            this.ClientSize = new System.Drawing.Size(545, 491);
             this.Controls.Add(this.btn_save);
             this.Controls.Add(this.btn_send);
             this.Controls.Add(this.btn_cancel);
