@@ -163,6 +163,7 @@ namespace LordaNo.Settings
 					device.Seriennummer = ini.ReadValueEx(device.Seriennummer ?? "", sec, key + "SNR");
 					device.MeasGraphChanelsMapping = ReadMapping(ini.ReadValueEx("", sec, key + "GRAPH"), false);
 					device.MeasMathChanelsMapping = ReadMapping(ini.ReadValueEx("", sec, key + "MATH"), true);
+					ini.InitFromIni(device, sec + "_DEVICE" + d);
 					port.DeviceAdd(device);
 				}
 			}
@@ -227,6 +228,7 @@ namespace LordaNo.Settings
 					ini.WriteValueEx(sec, key + "SNR", device.Seriennummer ?? "", false);
 					ini.WriteValueEx(sec, key + "GRAPH", WriteMapping(device.MeasGraphChanelsMapping), false);
 					ini.WriteValueEx(sec, key + "MATH", WriteMapping(device.MeasMathChanelsMapping), false);
+					ini.PersistiereToIni(device, sec + "_DEVICE" + d);
 				}
 			}
 

@@ -144,8 +144,8 @@ namespace LordaNo.Meas
                 kanal.SettingsController = _settingsController;
                 kanal.GraphAssignment = _settingsController.GraphAssignment[i];
                 kanal.Zoom = AppSettings.GeraeteListe.MeasGraphChanelZoom[i];
-                kanal.ChanelSetPoints = AppSettings.GeraeteListe.MeasChanelSetpoints[i];
                 kanal.ChanelSetPointModi = AppSettings.GeraeteListe.MeasChanelSetpointsModi[i];
+                kanal.ChanelSetPoints = AppSettings.GeraeteListe.MeasChanelSetpoints[i];
                 kanal.LineStyle = AppSettings.App.MeasGraphChanelLineStyles[i];
                 kanal.SymbolStyle = AppSettings.App.MeasGraphChanelSymbolStyles[i];
                 kanal.VisuMode = AppSettings.GeraeteListe.MeasChanelVisuMode[i];
