@@ -265,6 +265,65 @@ namespace LordaNo.Tests
         }
 
         [Fact]
+        public void Neustart_AbtastratenUndManuelleGrenzwerteBleiben()
+        {
+            // 8661 (COM20) auf Grafikkanal 1, 9206 (COM21) auf Grafikkanal 2; Abtastraten wie in der Geräteinfo
+            IFADeviceFactory fabrik = AppGlobal.DeviceFactory;
+            IFADevice geraet8661 = fabrik.GetNewDeviceObject(EFASupportetDevice91xx.D8661);
+            AppGlobal.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(115200, 0, "COM20", (int)EFAComEnumsTyp.TYP8661), false).DeviceAdd(geraet8661);
+            IFADevice geraet9206 = fabrik.GetNewDeviceObject(EFASupportetDevice91xx.D9206);
+            AppGlobal.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(921600, 0, "COM21", (int)EFAComEnumsTyp.TYP9206), false).DeviceAdd(geraet9206);
+            fabrik.SetSampleRate(geraet8661, "50");
+            fabrik.SetSampleRate(geraet9206, "5");
+            QUAREBEXMeasSettingsEditController settings = new QUAREBEXMeasSettingsEditController();
+            settings.GraphAssignment[0].Device = geraet8661;
+            settings.GraphAssignment[1].Device = geraet9206;
+            settings.TakeOverMathSettings();
+
+            // die Optionen öffnet der Messbetrieb, der vorher die Gerätedaten liest
+            Action<Action<frmMessbetriebOptionen, MeasChanelConfigControl>> optionenKanal1 = aktion =>
+            {
+                using (frmMessbetrieb messbetrieb = new frmMessbetrieb())
+                try
+                {
+                    messbetrieb.Show();
+                    using (frmMessbetriebOptionen optionen = new frmMessbetriebOptionen())
+                    {
+                        optionen.Show();
+                        aktion(optionen, (MeasChanelConfigControl)optionen.Controls.Find("tab_Kanaele", true)[0].Controls[0].Controls[0]);
+                    }
+                }
+                finally
+                {
+                    MitMeldungen(() => messbetrieb.Close());
+                }
+            };
+            // Grenzwert 3,5 von Hand; OK speichert die Geräteliste
+            optionenKanal1((optionen, kanal) =>
+            {
+                Finde<RadioButton>(kanal, "rbSetPointsManuel").Checked = true;
+                QUAREBEXChanelSetPoint[] grenzwerte = kanal.ChanelSetPoints;
+                grenzwerte[0].Value = 3.5f;
+                kanal.ChanelSetPoints = grenzwerte;
+                Assert.Equal(0, MitMeldungen(() => Finde<Button>(optionen, "cmdOk").PerformClick()));
+            });
+
+            // Neustart wie Program.Main
+            AppSettings.Init(_dir);
+            AppGlobal.DeviceList = AppSettings.GeraeteListe;
+            AppGlobal.PortDeviceListe = AppSettings.GeraeteListe.PortDeviceListe;
+            Assert.True(AppSettings.GeraeteListe.Load(AppSettings.App.AppDeviceListFileName));
+            IFADevice[] geladen = AppGlobal.PortDeviceListe.GetGlobalDeviceList().ToArray();
+            Assert.Equal(50f, geladen.OfType<ZaldeRel.D8661.Device.QUAREBEXDevice8661>().Single().Meas8661SampleRateSave);
+            Assert.Equal(5f, geladen.OfType<ZaldeRel.D9206.Device.QUAREBEXDevice9206>().Single().Meas9206SampleRateSave);
+            optionenKanal1((optionen, kanal) =>
+            {
+                Assert.Equal(EFAChanelSetPointModi.MANUEL, kanal.ChanelSetPointModi.Modi);
+                Assert.Equal(3.5f, kanal.ChanelSetPoints[0].Value);
+            });
+        }
+
+        [Fact]
         public void OhneLizenz_wirdDerDreiMinutenTestAngeboten()
         {
             ZweiGeraeteZuordnen();
