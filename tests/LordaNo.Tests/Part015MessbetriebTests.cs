@@ -21,7 +21,7 @@ using Resources = ZaldeRel.Resources.Properties.Resources;
 namespace LordaNo.Tests
 {
     /// <summary>
-    /// Der Messbetrieb: Formeleditor, Kanalzuordnung, Messung mit zwei Geräten an ihren Stand-ins, Demo-Ende
+    /// Der Messbetrieb: Formeleditor, Kanalzuordnung, Messung mit zwei Geräten an ihren Stand-ins, Demo-Ende, Trigger und Dokumentation
     /// </summary>
     [Collection("AppSettings")]
     public class Part015MessbetriebTests : IDisposable
@@ -30,7 +30,14 @@ namespace LordaNo.Tests
 
         public Part015MessbetriebTests()
         {
-            // wie Program.Main
+            Starten();
+        }
+
+        /// <summary>
+        /// Einstellungen und Geräteliste wie Program.Main (ohne das Laden der Geräteliste)
+        /// </summary>
+        private void Starten()
+        {
             AppSettings.Init(_dir);
             AppGlobal.DeviceFactory = new QUAREBEXDeviceFactory();
             AppGlobal.LicensManager = AppSettings.App.Licens;
@@ -262,6 +269,119 @@ namespace LordaNo.Tests
             Assert.Empty(geraet9205.MeasGraphChanelsMapping);
             Assert.Equal(12.5f, AppSettings.GeraeteListe.MeasChanelSetpoints[1][0].Value);
             Assert.Equal(EFAChanelSetPointsModi.GroesserGleich, AppSettings.GeraeteListe.MeasChanelSetpoints[1][0].Modi);
+        }
+
+        /// <summary>
+        /// Die Messdaten einer Messdatei: "Nr=Sekunde;Wert" zwischen [MEAS] und MIN=
+        /// </summary>
+        private static string[][] Messwerte(string datei)
+        {
+            return File.ReadAllLines(datei).SkipWhile(z => z != "[MEAS]").Skip(1).TakeWhile(z => !z.StartsWith("MIN="))
+                .Where(z => z.Contains("=")).Select(z => z.Substring(z.IndexOf('=') + 1).Split(';')).ToArray();
+        }
+
+        /// <summary>
+        /// Öffnet die Optionen aus dem Messbetrieb, stellt sie ein und bestätigt sie
+        /// </summary>
+        private static void Optionen(frmMessbetrieb messbetrieb, Action<frmMessbetriebOptionen> einstellen)
+        {
+            using (Timer timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += delegate
+                {
+                    frmMessbetriebOptionen optionen = Application.OpenForms.OfType<frmMessbetriebOptionen>().FirstOrDefault();
+                    if (optionen == null) return;
+                    timer.Stop();
+                    einstellen(optionen);
+                    Finde<Button>(optionen, "cmdOk").PerformClick();
+                };
+                timer.Start();
+                Finde<Button>(messbetrieb, "cmdOk").PerformClick();
+            }
+        }
+
+        [Fact]
+        public void Optionen_TriggerUndDoku_haltenDieAufzeichnungZurueck_beenden_wiederholen_dokumentieren()
+        {
+            ZweiGeraeteZuordnen();
+            using (frmMessbetrieb messbetrieb = new frmMessbetrieb())
+            try
+            {
+                messbetrieb.Show();
+                // global: Start 2 s nach jetzt, Stop nach 5 Messwerten, Wiederholung nach 1 s; Dokumentation des Bauteils
+                Optionen(messbetrieb, optionen =>
+                {
+                    Finde<CheckBox>(optionen, "chkStartTriggerDatumZeit").Checked = true;
+                    Finde<DateTimePicker>(optionen, "dtpStartTriggerDatumZeit").Value = DateTime.Now.AddSeconds(2);
+                    Finde<CheckBox>(optionen, "chkStopTriggerAnzahlMesswerte").Checked = true;
+                    Finde<NumericUpDown>(optionen, "nudStopTriggerAnzahlMesswerte").Value = 5;
+                    Finde<CheckBox>(optionen, "chkMesswiederholung").Checked = true;
+                    Finde<NumericUpDown>(optionen, "nudMesswiederholung").Value = 1;
+                    Finde<CheckBox>(optionen, "cbDokuActive").Checked = true;
+                    Finde<TextBox>(optionen, "txtBauteil").Text = "Welle";
+                    Finde<TextBox>(optionen, "txtBauteilBemerkung").Text = "Probe A";
+                });
+                ToolStripItem triggerStatus = Finde<StatusStrip>(messbetrieb, "statusStrip1").Items["lblTriggerState"];
+                Assert.Equal(Resources.MEAS_Betrieb_TriggerSet, triggerStatus.Text);
+                string texte;
+                Assert.True(0 == MitMeldungen(() => Finde<Button>(messbetrieb, "cmd_MeasStart").PerformClick(), out texte), texte);
+                Assert.True(messbetrieb.IsMeasRunning());
+                // der Stoptrigger beendet die erste Messung, die Wiederholung startet die zweite
+                System.Collections.Generic.HashSet<string> zustaende = new System.Collections.Generic.HashSet<string>();
+                Assert.True(Warten(() => { zustaende.Add(triggerStatus.Text); return Directory.GetFiles(_dir, "*.sum", SearchOption.AllDirectories).Length >= 2; }, 15));
+                Assert.Contains(Resources.MEAS_Betrieb_TriggerEnde, zustaende);
+                MitMeldungen(() => Finde<Button>(messbetrieb, "cmdMeasStopp").PerformClick());
+                Assert.False(messbetrieb.IsMeasRunning());
+            }
+            finally
+            {
+                MitMeldungen(() => messbetrieb.Close());
+            }
+
+            string[] meas9205 = Directory.GetFiles(_dir, "*.meas9205", SearchOption.AllDirectories).OrderBy(d => d).ToArray();
+            Assert.True(meas9205.Length >= 2);
+            Assert.StartsWith("Welle#", Path.GetFileName(meas9205[0]));
+            Assert.Contains("COMPONENTREMARK=Probe A", File.ReadAllLines(meas9205[0]));
+            string[][] erste = Messwerte(meas9205[0]);
+            Assert.Equal(5, erste.Length);              // Stop nach 5 Messwerten
+            Assert.True(float.Parse(erste[0][0], System.Globalization.CultureInfo.InvariantCulture) > 1f);     // bis zur Startzeit zurückgehalten
+            Assert.Equal(5, Messwerte(meas9205[1]).Length);
+        }
+
+        [Fact]
+        public void Optionen_TriggerJeKanal_nachNeustartZurueck_leereSchwelleAbgewiesen()
+        {
+            using (frmMessbetriebOptionen optionen = new frmMessbetriebOptionen())
+            {
+                optionen.Show();
+                Finde<RadioButton>(optionen, "rbTriggerConfigSingle").Checked = true;
+                Control[] kanaele = optionen.Controls.Find("uctrMeasChanelConfigTrigger", true);
+                Assert.Equal(AppSettings.App.MeasChanels, kanaele.Length);
+                Finde<CheckBox>(kanaele[1], "chkStopTriggerSchwellwert").Checked = true;
+                NumericUpDown schwelle = Finde<NumericUpDown>(kanaele[1], "nudStopTriggerSchwellwert");
+                schwelle.Text = (-2.5m).ToString(System.Globalization.CultureInfo.CurrentCulture);       // wie eingetippt
+                Assert.Equal(-2.5m, schwelle.Value);
+                // ein leerer oder nicht numerischer Schwellwert wird nicht übernommen, der letzte Wert bleibt
+                schwelle.Text = "";
+                Assert.Equal(-2.5m, schwelle.Value);
+                Assert.NotEqual("", schwelle.Text);
+                schwelle.Text = "abc";
+                Assert.Equal(-2.5m, schwelle.Value);
+                Finde<NumericUpDown>(optionen, "nudMesswiederholung").Value = 7;
+                Assert.Equal(0, MitMeldungen(() => Finde<Button>(optionen, "cmdOk").PerformClick()));
+            }
+
+            Starten();
+            Assert.True(AppSettings.GeraeteListe.Load(AppSettings.App.AppDeviceListFileName));
+            using (frmMessbetriebOptionen optionen = new frmMessbetriebOptionen())
+            {
+                optionen.Show();
+                Assert.True(Finde<RadioButton>(optionen, "rbTriggerConfigSingle").Checked);
+                Control kanal2 = optionen.Controls.Find("uctrMeasChanelConfigTrigger", true)[1];
+                Assert.True(Finde<CheckBox>(kanal2, "chkStopTriggerSchwellwert").Checked);
+                Assert.Equal(-2.5m, Finde<NumericUpDown>(kanal2, "nudStopTriggerSchwellwert").Value);
+                Assert.Equal(7, Finde<NumericUpDown>(optionen, "nudMesswiederholung").Value);
+            }
         }
 
         [Fact]

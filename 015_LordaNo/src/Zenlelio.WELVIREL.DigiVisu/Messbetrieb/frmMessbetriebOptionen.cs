@@ -13,7 +13,7 @@ namespace LordaNo.Meas
     /// Optionen des Messbetriebs: Darstellungsart, je Grafikkanal das Gerät (Gerätekanal oder
     /// Mathematikausgang), Zoom, Grenzwerte, Linie/Symbol und Anzeige; Ein- und Ausgänge der Mathematiklogik
     /// </summary>
-    public class frmMessbetriebOptionen : TemplateDialogForm
+    public partial class frmMessbetriebOptionen : TemplateDialogForm
     {
         #region Felder
 
@@ -57,6 +57,7 @@ namespace LordaNo.Meas
             this.lblModus = new Label();
             this.cboModus = new ComboBox();
             this.flpMathematik = new FlowLayoutPanel();
+            this.InitializeTriggerDoku();
             this.SuspendLayout();
             // 
             // pnlModus
@@ -99,6 +100,8 @@ namespace LordaNo.Meas
             this.tab_Optionen.Size = new Size(700, 560);
             this.tab_Optionen.Name = "tab_Optionen";
             this.tab_Optionen.TabPages.Add(this.tp_Kanaele);
+            this.tab_Optionen.TabPages.Add(this.tp_Trigger);
+            this.tab_Optionen.TabPages.Add(this.tp_Doku);
             this.tab_Optionen.TabPages.Add(this.tp_Mathematik);
             // 
             // frmMessbetriebOptionen
@@ -124,6 +127,7 @@ namespace LordaNo.Meas
 
         protected override bool ValuesSetToDialog()
         {
+            TriggerDokuSetToDialog();
             foreach (EFAMeasMultiChanelMode modus in Modi)
                 cboModus.Items.Add(modus);
             cboModus.SelectedItem = AppSettings.GeraeteListe.MeasChanelMultiMode;
@@ -192,6 +196,7 @@ namespace LordaNo.Meas
                 AppSettings.App.MeasGraphChanelLineStyles[i] = kanal.LineStyle;
                 AppSettings.App.MeasGraphChanelSymbolStyles[i] = kanal.SymbolStyle;
             }
+            TriggerDokuSetToParameter();
             _settingsController.TakeOverMathSettings();
             return AppSettings.GeraeteListe.SaveMeasData();
         }

@@ -32,6 +32,19 @@ namespace ZaldeRel.Bases.UI
         }
         #endregion
 
+        #region Eingabe
+        /// <summary>
+        /// Wie unter .NET ist ChangingText nach dem Setzen des Textes wieder false, auch wenn der Text gleich blieb:
+        /// Mono lässt es sonst stehen und nimmt die nächste Eingabe (ein Zeichen, ein geleertes Feld) nicht als Eingabe,
+        /// so dass sie weder übernommen noch abgewiesen wird
+        /// </summary>
+        protected override void UpdateEditText()
+        {
+            base.UpdateEditText();
+            ChangingText = false;
+        }
+        #endregion
+
         #region Nachkommastellen
         /// <summary>
         /// Neue Nachkommastellen mit symmetrischem Bereich min..-min
