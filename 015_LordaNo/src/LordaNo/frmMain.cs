@@ -4,6 +4,7 @@
 
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 
 #endregion
@@ -75,6 +76,8 @@ namespace LordaNo
 
 		private void frmMain_Load(object sender, EventArgs e)
 		{
+			//Programmsprache wie in Setup gewählt (0 English, 1 Deutsch, 2 Deutsch Variante), bevor etwas Resources.Culture liest
+			uctrDeviceList.SetLang(new CultureInfo(AppSettings.App.ProgrammSprache == 0 ? "en" : "de"));
 			Text = string.Format("{0} - {1}", Resources.AppName, AppSettings.App.UserCurrent.Username);
 			mnuMessbetrieb.Text = Resources.MEAS_Betrieb_frmMessbetrieb;
 			mnuArchiv.Text = Resources.ARCHIV_SEARCHER_frmMeasArchivSearch;

@@ -1,0 +1,8 @@
+namespace LordaNo.Print
+{
+    public enum PrintFunktionAuswahl
+    {
+        Einzelseite,
+        Liste,
+    }
+}

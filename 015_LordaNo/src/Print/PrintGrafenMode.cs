@@ -1,0 +1,11 @@
+namespace LordaNo.Print
+{
+    public enum PrintGrafenMode
+    {
+        Kein,
+        AutoWithSetpoints,
+        AutoWithoutSetpoints,
+        Parameter,
+        Manuell
+    }
+}
