@@ -19,7 +19,7 @@ namespace LordaNo.Tests
         #region Druck
 
         /// <summary>Druck als PDF in den Ordner PrintPDFPath; braucht einen Drucker im System (CUPS)</summary>
-        private string DruckenAlsPdf(Func<Form, CPrintBase> druck, string pdfName)
+        private string DruckenAlsPdf(Action<Form> druck, string pdfName)
         {
             string[] drucker = System.Drawing.Printing.PrinterSettings.InstalledPrinters.Cast<string>().ToArray();
             Assert.NotEmpty(drucker);
@@ -27,7 +27,7 @@ namespace LordaNo.Tests
             LordaNo.AppSettings.User.PrintDestination = "PDF";
             LordaNo.AppSettings.User.PrintPDFPath = Path.Combine(_root, "pdf");
             using (var form = new Form())
-                Assert.True(druck(form).Print());
+                druck(form);
             string pdf = Path.Combine(_root, "pdf", pdfName);
             return System.Text.Encoding.GetEncoding(1252).GetString(File.ReadAllBytes(pdf));
         }
@@ -39,7 +39,7 @@ namespace LordaNo.Tests
             string d1 = MeasDatei(new DateTime(2026, 3, 4, 10, 11, 12, 123), 1, "9205", 1.5f, -2f);
             var dateien = QUAREBEXMeasProtokollArchiv.LoadProtocolDataFiles(new List<QUAREBEXMeasArchivMeasFile> { new QUAREBEXMeasArchivMeasFile(d1) });
 
-            string pdf = DruckenAlsPdf(f => new CPrintMeasProtocol_Page(f, dateien, new PrintOptions()), "MeasProtocolPage.pdf");
+            string pdf = DruckenAlsPdf(f => Assert.True(new CPrintMeasProtocol_Page(f, dateien, new PrintOptions()).Print()), "MeasProtocolPage.pdf");
 
             Assert.StartsWith("%PDF", pdf);
             Assert.Contains(string.Format("9205 | Station 1 | {0} | {1}", (-2.0).ToString("f2"), 1.5.ToString("f2")), pdf);
@@ -70,7 +70,7 @@ namespace LordaNo.Tests
             List<QUAREBEXMeasArchivSumFile> gruppen = QUAREBEXMeasProtokollArchiv.LoadSumProtocolDataFiles(
                 new QUAREBEXMeasProtokollArchiv(_root).GetMeasArchivSumFileEx(_root, opt));
 
-            string pdf = DruckenAlsPdf(f => new CPrintMeasProtocol_List(f, gruppen, new PrintOptions()), "MeasProtocolList.pdf");
+            string pdf = DruckenAlsPdf(f => Assert.True(new CPrintMeasProtocol_List(f, gruppen, new PrintOptions()).Print()), "MeasProtocolList.pdf");
 
             Assert.StartsWith("%PDF", pdf);
             Assert.Contains(string.Format("01 | 9205 | Station 1 |  |  |  | {0}", (-2.0).ToString("f2")), pdf);
@@ -78,14 +78,21 @@ namespace LordaNo.Tests
         }
 
         [Fact]
-        public void GeraeteparameterDruckSchreibtDieParameterInsPdf()
+        public void GeraeteparameterDruckAusDemGeraeteformularSchreibtDieParameterInsPdf()
         {
             ProgrammEinstellungen();
-            var para = new ZaldeRel.D8625.Params.QUAREBEXPara8625(null, null);
-            para.Info_Ident = "par8625";
-            para.Info_Name = "Presse 3";
+            var para = ZaldeRel.Bases.AppGlobal.DeviceFactory.GetNewParameterObject(ZaldeRel.Contracts.EFASupportetDevice91xx.D9206);
 
-            string pdf = DruckenAlsPdf(f => new CPrintDeviceParameter(f, para, new PrintOptions()), "DeviceParameter.pdf");
+            // wie im Formular des 9206: Beschreibung eingeben, "Parameter drucken"
+            string pdf = DruckenAlsPdf(f =>
+            {
+                using (Form formular = ZaldeRel.Bases.AppGlobal.DeviceFactory.GetNewParameterForm(para))
+                {
+                    formular.Show();
+                    Weiterleitung.Finde<TextBox>(formular, "txtDescription").Text = "Presse 3";
+                    Weiterleitung.Finde<Button>(formular, "cmdPrint").PerformClick();
+                }
+            }, "DeviceParameter.pdf");
 
             Assert.Contains("Presse 3", pdf);
         }

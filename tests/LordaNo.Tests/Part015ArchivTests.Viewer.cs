@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -18,12 +17,15 @@ namespace LordaNo.Tests
     {
         #region Suche, Viewer-Daten
 
-        /// <summary>Einstellungen wie beim Programmstart (Program.Main), Ini-Dateien im Testordner</summary>
+        /// <summary>Programmstart wie Program.Main, Ini-Dateien im Testordner; das Hauptfenster setzt beim Laden die Programmsprache</summary>
         private void ProgrammEinstellungen()
         {
             LordaNo.AppSettings.Init(Path.Combine(_root, "settings"));
             ZaldeRel.Bases.AppGlobal.AppProgSettings = LordaNo.AppSettings.App;
-            ZaldeRel.Resources.Properties.Resources.Culture = new CultureInfo("de");
+            ZaldeRel.Bases.AppGlobal.DeviceFactory = new LordaNo.Devices.QUAREBEXDeviceFactory();
+            ZaldeRel.Bases.AppGlobal.DeviceFunctions = new LordaNo.Devices.QUAREBEXDeviceFunctions();
+            using (var hauptfenster = new frmMain())
+                hauptfenster.Show();
         }
 
 

@@ -206,6 +206,53 @@ namespace LordaNo.Tests
         }
 
         [Fact]
+        public void Druck_ausDemMessfenster_schreibtDieMesswerteInsPdf()
+        {
+            ZweiGeraeteZuordnen();
+            uctrGraph2[] grafen;
+            // wie LordaNo: das Hauptfenster setzt beim Laden die Programmsprache und öffnet den Messbetrieb
+            using (frmMain hauptfenster = new frmMain())
+            using (frmMessbetrieb messbetrieb = new frmMessbetrieb(hauptfenster))
+            try
+            {
+                hauptfenster.Show();
+                messbetrieb.Show();
+                MitMeldungen(() => Finde<Button>(messbetrieb, "cmd_MeasStart").PerformClick());
+                grafen = Finde<uctrlMeasKanalMehrkanal>(messbetrieb, "uctMeasMulti").Chanel_Grafs;
+                Assert.True(Warten(() => grafen.All(g => g.Logger[0].Count > 5), 10));
+                MitMeldungen(() => Finde<Button>(messbetrieb, "cmdMeasStopp").PerformClick());
+
+                // ohne gewählten Drucker sagt das Programm es (eine Meldung) und druckt nicht
+                Assert.Equal(1, MitMeldungen(() => Finde<Button>(messbetrieb, "cmd_Drucken").PerformClick()));
+                // in Setup gewählter Drucker, Ausgabe als PDF
+                AppSettings.User.PrinterName = System.Drawing.Printing.PrinterSettings.InstalledPrinters.Cast<string>().First();
+                AppSettings.User.PrintDestination = "PDF";
+                AppSettings.User.PrintPDFPath = Path.Combine(_dir, "pdf");
+                // "Drucken": in den Druckeinstellungen Einzelseite, OK
+                using (Timer timer = new Timer { Interval = 200 })
+                {
+                    timer.Tick += delegate
+                    {
+                        LordaNo.Print.frmPrintSettingsMeasProtocol einstellungen = Application.OpenForms.OfType<LordaNo.Print.frmPrintSettingsMeasProtocol>().FirstOrDefault();
+                        if (einstellungen == null) return;
+                        Finde<RadioButton>(einstellungen, "rb_FunktionEinzelseite").Checked = true;
+                        Finde<Button>(einstellungen, "cmdOk").PerformClick();
+                    };
+                    timer.Start();
+                    Finde<Button>(messbetrieb, "cmd_Drucken").PerformClick();
+                }
+            }
+            finally
+            {
+                MitMeldungen(() => messbetrieb.Close());
+            }
+            string pdf = System.Text.Encoding.GetEncoding(1252).GetString(File.ReadAllBytes(Path.Combine(_dir, "pdf", "MeasProtocolPage.pdf")));
+            // je Kanal Gerät, Minimum und Maximum der Messung
+            Assert.Contains(string.Format("| 01 | 9205 |  | {0} | {1} |", grafen[0].Logger[0].Min, grafen[0].Logger[0].Max), pdf);
+            Assert.Contains(string.Format("| 02 | 9206 | 9206 | {0} | {1} |", grafen[1].Logger[0].Min, grafen[1].Logger[0].Max), pdf);
+        }
+
+        [Fact]
         public void Demomessung_endetNachDerMesszeit()
         {
             ZweiGeraeteZuordnen();
