@@ -328,7 +328,8 @@ namespace LordaNo.Tests
             AppGlobal.DeviceFactory = Antworten.Fuer<IFADeviceFactory>(new Dictionary<string, object>
             {
                 { "GetMeasPortsDevicesAndMappings", new List<QUAREBEXMeasPort> { port } },
-                { "GetNewMeasCollectorJob", (Func<object[], object>)(a => job = new TestLeseJob((List<QUAREBEXMeasDeviceChanelMapping>)a[4])) }
+                { "GetNewMeasCollectorJob", (Func<object[], object>)(a => job = new TestLeseJob((List<QUAREBEXMeasDeviceChanelMapping>)a[4])) },
+                { "GetSampleRates", new List<object>() }
             });
             try
             {

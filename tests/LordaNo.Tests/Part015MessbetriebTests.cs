@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -33,6 +34,7 @@ namespace LordaNo.Tests
             // wie Program.Main
             AppSettings.Init(_dir);
             AppGlobal.DeviceFactory = new QUAREBEXDeviceFactory();
+            AppGlobal.DeviceFunctions = new QUAREBEXDeviceFunctions();
             AppGlobal.LicensManager = AppSettings.App.Licens;
             AppGlobal.AppProgSettings = AppSettings.App;
             AppGlobal.AppUserSettings = AppSettings.User;
@@ -321,6 +323,49 @@ namespace LordaNo.Tests
                 Assert.Equal(EFAChanelSetPointModi.MANUEL, kanal.ChanelSetPointModi.Modi);
                 Assert.Equal(3.5f, kanal.ChanelSetPoints[0].Value);
             });
+        }
+
+        [Fact]
+        public void Messung_nieEingestellteAbtastrate_gibtDerGeraetecode()
+        {
+            // 8625, 8661, 9206 wie von "Suchen" gefunden, die Geräteinfo nie geöffnet: gespeicherte Rate 0
+            var geraete = new[]
+            {
+                new { Typ = EFASupportetDevice91xx.D8625, Port = EFAComEnumsTyp.TYP8625 },
+                new { Typ = EFASupportetDevice91xx.D8661, Port = EFAComEnumsTyp.TYP8661 },
+                new { Typ = EFASupportetDevice91xx.D9206, Port = EFAComEnumsTyp.TYP9206 },
+            };
+            QUAREBEXMeasSettingsEditController settings = new QUAREBEXMeasSettingsEditController();
+            for (int i = 0; i < geraete.Length; i++)
+            {
+                IFAComPort port = AppGlobal.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(115200, 0, "COM" + (61 + i), (int)geraete[i].Port), false);
+                IFADevice geraet = ((QUAREBEXDeviceFactory)AppGlobal.DeviceFactory).GetDevicePlugIn(geraete[i].Typ).SearchDeviceOnPort(ref port, new BackgroundWorker { WorkerReportsProgress = true });
+                port.DeviceAdd(geraet);
+                settings.GraphAssignment[i].Device = geraet;
+            }
+            settings.TakeOverMathSettings();
+            AppSettings.GeraeteListe.MeasChanelMultiMode = EFAMeasMultiChanelMode.MultiGraf3_2;
+
+            using (frmMessbetrieb messbetrieb = new frmMessbetrieb())
+            try
+            {
+                messbetrieb.Show();
+                // die Messthreads haben ihre Rate aus den Feldern genommen, die der Gerätecode gefüllt hat
+                foreach (IFADevice geraet in AppGlobal.PortDeviceListe.GetGlobalDeviceList())
+                    Assert.True(geraet.MeasSampleRate > 0, geraet.DeviceTypeName);
+
+                string texte;
+                Assert.True(0 == MitMeldungen(() => Finde<Button>(messbetrieb, "cmd_MeasStart").PerformClick(), out texte), texte);     // F5
+                uctrGraph2[] grafen = Finde<uctrlMeasKanalMehrkanal>(messbetrieb, "uctMeasMulti").Chanel_Grafs;
+                Assert.True(Warten(() => grafen.Take(geraete.Length).All(g => g.Logger[0].Count > 0), 10));
+                MitMeldungen(() => Finde<Button>(messbetrieb, "cmdMeasStopp").PerformClick());      // F8
+            }
+            finally
+            {
+                MitMeldungen(() => messbetrieb.Close());
+            }
+            foreach (string datei in Directory.GetFiles(_dir, "*.meas*", SearchOption.AllDirectories))
+                Assert.Matches(@"SAMPLERATE=(0[.,])?[1-9]", File.ReadAllText(datei));
         }
 
         [Fact]

@@ -54,6 +54,9 @@ namespace ZaldeRel.Measurement
                     {
                         measDevMap.Device.InitMeasData();
                     }
+                    // die Abtastrate des Gerätes prüfen, eine nie gesetzte füllt das Plug-in (aus der Datenrate des Gerätes)
+                    string sampleRate = measDevMap.Device.MeasDataRate.ToString();
+                    AppGlobal.DeviceFactory.GetSampleRates(measDevMap.Device, ref sampleRate);
                 }
             }
 
