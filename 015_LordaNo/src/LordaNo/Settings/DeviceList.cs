@@ -278,7 +278,7 @@ namespace LordaNo.Settings
 		/// </summary>
 		public void SetConfigToAllDevices(IFADevice device)
 		{
-			string sampleRate = string.Empty;
+			string sampleRate = device.MeasDataRate.ToString();
 			AppGlobal.DeviceFactory.GetSampleRates(device, ref sampleRate);
 			foreach (IFADevice other in PortDeviceListe.GetGlobalDeviceList())
 			{
