@@ -242,6 +242,39 @@ namespace LordaNo.Tests
             }
         }
 
+        [Fact]
+        public void LinearisierungstabelleNimmtWertImZahlenfeldAuf()
+        {
+            IFALordaNoAppProgSettings alt = AppGlobal.AppProgSettings;
+            AppGlobal.AppProgSettings = Einstellungen.Fuer<IFALordaNoAppProgSettings>(new Dictionary<string, object>());
+            try
+            {
+                QUAREBEXPara9180_BM par = (QUAREBEXPara9180_BM)ParameterFactory9180.GetNewParameterObject("BM", null, null);
+                ParameterControl panel = ParameterFactory9180.GetNewParameterGuiObject("BM");
+                using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+                {
+                    form.Controls.Add(panel);
+                    panel.Parameter = par;
+                    form.Show();
+                    var tabelle = (System.Windows.Forms.DataGridView)panel.Controls.Find("Display_Konfig_dgw_LinPoints", true)[0];
+                    tabelle.CurrentCell = tabelle.Rows[0].Cells[0];
+                    Assert.True(tabelle.BeginEdit(true));
+                    // der Editor der Spalte (EditType), eingerichtet mit deren Nachkommastellen
+                    var editor = Assert.IsType<QUAREBEXDataGridNumericUpDownEditingControl>(tabelle.EditingControl);
+                    int stellen = ((QUAREBEXDataGridNumericUpDownBoxColumn)tabelle.Columns[0]).DecimalPlaces;
+                    Assert.Equal(stellen, editor.DecimalPlaces);
+                    editor.Value = 1.5m;
+                    Assert.True(tabelle.EndEdit());
+                    Assert.True(panel.ValuesSetToParameter());
+                    Assert.Equal((int)(1.5m * (decimal)Math.Pow(10, stellen)), par.Disp_INP_P_01.Value);
+                }
+            }
+            finally
+            {
+                AppGlobal.AppProgSettings = alt;
+            }
+        }
+
         private static string Druckliste(QUAREBEXPara9180Base par)
         {
             return string.Join("|", par.GetDataTableForPrint().Rows.Cast<System.Data.DataRow>().Select(r => string.Join(";", r.ItemArray)));

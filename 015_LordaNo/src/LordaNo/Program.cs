@@ -29,6 +29,18 @@ namespace LordaNo
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
 
+			//wie .NET ohne eigene Behandlung: eine Ausnahme in einem Ereignis zeigt der ThreadExceptionDialog, weiter geht es
+			//mit "Weiter", "Beenden" beendet das Programm. Mono ruft sonst Application.Exit auf: alle Fenster schließen, und
+			//läuft dabei ein modaler Dialog, nimmt dessen Schleife das Quit, die des Hauptfensters läuft ohne Fenster weiter
+			Application.ThreadException += (sender, e) =>
+			{
+				if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort)
+				{
+					Application.Exit();
+					Environment.Exit(0);
+				}
+			};
+
 			//Einstellungen (Programm, Benutzer, Geräteliste) aus der Ini
 			AppSettings.Init(AppSettings.GetSettingsDirectory());
 

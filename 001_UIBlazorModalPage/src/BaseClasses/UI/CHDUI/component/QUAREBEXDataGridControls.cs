@@ -149,7 +149,10 @@ namespace ZaldeRel.Bases.UI
 
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono's DataGridViewTextBoxCell replaces the editing control of EditType with its own TextBox here;
+            // .NET only sets up a TextBox editing control. So the NumericUpDown editing control skips the base call.
+            if (!(DataGridView?.EditingControl is QUAREBEXDataGridNumericUpDownEditingControl))
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             QUAREBEXDataGridNumericUpDownEditingControl ctl = DataGridView.EditingControl as QUAREBEXDataGridNumericUpDownEditingControl;
             var actualCell = OwningColumn;
             if (actualCell is QUAREBEXDataGridNumericUpDownBoxColumn)
