@@ -7,8 +7,9 @@ B end of a pseudo-terminal pair (socat), the program's serial port being the A e
   answer    SOH a a STX <data> ETX BCC           BCC = XOR of the bytes after STX incl. ETX, +32 if < 32)
   or        a a ACK  /  a a NAK
 Commands: TT terminal type, NB installed cards, SC send the configuration string, RC<string> receive
-and keep it (same length only), 0D measured value, 0V/0P/0Y minimum/maximum/peak-to-peak since the
-last reset, 0v/0p reset minimum/maximum. The configuration starts as '0' characters in the length
+and keep it (same length only), SM<n> and RM<n><string> the same for sensor n (1-8) of the MP,
+0D measured value, 0V/0P/0Y minimum/maximum/peak-to-peak since the last reset, 0v/0p reset
+minimum/maximum. The configuration starts as '0' characters in the length
 that the parameter class of the terminal type expects. Measured values change (a slow sine).
 With --streaming the device sends its measured value continuously ("<value>\\r" every 10 ms) and
 answers no telegrams, like a 918X whose serial output is set to continuous transmission.
@@ -34,6 +35,8 @@ class Geraet:
         self.typ = typ
         self.adresse = adresse
         self.config = '0' * LAENGE[typ[:2] if typ[:2] in LAENGE else typ[:1]]
+        # die acht Sensoren des MP (SM<n>/RM<n>), je ein Konfigurationsstring
+        self.sensoren = [self.config] * 8
         self.start = time.time()
         self.reset()
 
@@ -58,6 +61,14 @@ class Geraet:
             if len(befehl) - 2 != len(self.config):
                 return adr + bytes([NAK])
             self.config = befehl[2:]
+            return adr + bytes([ACK])
+        elif befehl[:2] == 'SM' and befehl[2:] in ('1', '2', '3', '4', '5', '6', '7', '8'):
+            daten = self.sensoren[int(befehl[2:]) - 1]
+        elif befehl[:2] == 'RM' and befehl[2:3] in ('1', '2', '3', '4', '5', '6', '7', '8'):
+            n = int(befehl[2]) - 1
+            if len(befehl) - 3 != len(self.sensoren[n]):
+                return adr + bytes([NAK])
+            self.sensoren[n] = befehl[3:]
             return adr + bytes([ACK])
         elif befehl in ('0D', '0V', '0P', '0Y'):
             w = self.wert()

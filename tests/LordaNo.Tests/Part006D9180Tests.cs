@@ -243,6 +243,37 @@ namespace LordaNo.Tests
         }
 
         [Fact]
+        public void MpLiestUndSendetSeineAchtSensoren()
+        {
+            if (Geraet918X.InTestlaufMitPtyIoctl(GetType(), nameof(MpLiestUndSendetSeineAchtSensoren)))
+                return;
+            using (Geraet918X g = new Geraet918X("MP"))
+            using (System.Windows.Forms.Timer wache = new System.Windows.Forms.Timer { Interval = 500 })
+            {
+                // ein Fortschrittsdialog mit Fehlermeldung wartet auf den Benutzer: schließen, der Test scheitert dann
+                wache.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.OfType<ProgressDialogForm>().Where(f => f.IsErrorOccured()).ToList().ForEach(f => f.Close());
+                wache.Start();
+                QUAREBEXDevice9180 dev = g.Geraet(new QUAREBEXDevice9180 { SoftwareVersion = "MP" });
+                QUAREBEXPara9180Base par = ParameterFactory9180.GetNewParameterObject("MP", dev, g.Port);
+                Assert.True(par.ReadFromDevice());
+                string gelesen = Druckliste(par);
+
+                // Sensor 3 im Panel ändern, wie im Parameterformular
+                ParameterControl panel = ParameterFactory9180.GetNewParameterGuiObject("MP");
+                panel.Parameter = par;
+                var tabelle = (System.Windows.Forms.DataGridView)panel.Controls.Find("uct_Sensor_3", true)[0].Controls.Find("Display_Konfig_dgw_LinPoints", true)[0];
+                tabelle.Rows[0].Cells[0].Value = "2.500";
+                Assert.True(panel.ValuesSetToParameter());
+                Assert.True(par.WriteToDevice(true));
+
+                QUAREBEXPara9180Base zurueck = ParameterFactory9180.GetNewParameterObject("MP", dev, g.Port);
+                Assert.True(zurueck.ReadFromDevice());
+                Assert.NotEqual(gelesen, Druckliste(zurueck));
+                Assert.Equal(Druckliste(par), Druckliste(zurueck));
+            }
+        }
+
+        [Fact]
         public void LinearisierungstabelleNimmtWertImZahlenfeldAuf()
         {
             IFALordaNoAppProgSettings alt = AppGlobal.AppProgSettings;
