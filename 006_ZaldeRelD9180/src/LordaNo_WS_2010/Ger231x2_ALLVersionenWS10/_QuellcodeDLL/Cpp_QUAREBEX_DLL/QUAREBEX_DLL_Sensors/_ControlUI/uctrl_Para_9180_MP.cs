@@ -54,6 +54,9 @@ namespace ZaldeRel.D9180.UI
 
             _hlpUctSensoren = new[]{uct_Sensor_1, uct_Sensor_2, uct_Sensor_3, uct_Sensor_4 
                                        ,uct_Sensor_5, uct_Sensor_6, uct_Sensor_7, uct_Sensor_8 };
+            // Aenderungen eines Sensors, die das Koppeln oben nicht erfasst (Tabelle der Linearisierung)
+            foreach (uctrl_Para_9180_MP_Sensoren sensor in _hlpUctSensoren)
+                sensor.OnValueChanged += (sender, e) => ValuesChanged();
         }
 
         #region Properties
