@@ -5,6 +5,7 @@
  * Rueckgabe 1 = NO_ERROR; ein nicht geoeffneter Port ergibt INVALID_PORT_ERROR (-131). */
 #define STANDIN_DLL "9206.dll"
 #define STANDIN_VERSION "1.00.0"
+#define STANDIN_PORTS "STANDIN_9206_PORTS"
 
 typedef struct {
     char sensortyp[21], seriennr[21], version[21], einheit[11], beschreibung[221], name[221];

@@ -2,7 +2,8 @@
  * Die Geraete sind hier nicht angeschlossen: je Port (Schnittstellennummer = Handle) haelt eine Tabelle die Werte,
  * die das Programm sendet (Name -> Text), und gibt sie beim Lesen zurueck. Was nie gesendet wurde, kommt aus der
  * Umgebungsvariable STANDIN_<DLL> ("Name=Wert;Name=Wert", z. B. STANDIN_9251="SpecialSoftwareOptions2=1"), sonst aus
- * den Grundwerten der DLL, sonst "0". Messwerte: ein langsamer Sinus ueber die Zeit (20 s) je Port und Kanal.
+ * den Grundwerten der DLL, sonst "0". STANDIN_<DLL>_PORTS (z. B. "3,5") beschraenkt das Geraet auf diese Ports.
+ * Messwerte: ein langsamer Sinus ueber die Zeit (20 s) je Port und Kanal.
  * Vor dem Einbinden setzt die DLL DLLNAME und grundwerte[] (Paare, mit 0 beendet), fuer die ASCII-Befehle
  * von WriteCommand/WriteReadCommand MIT_BEFEHLEN und befehlsnamen[] (Befehl -> Name in der Tabelle). */
 #define _GNU_SOURCE
@@ -87,9 +88,22 @@ static Port *port_zu(int h)
     return (ports[h] && ports[h]->offen > 0) ? ports[h] : NULL;
 }
 
+/* Ports, an denen das Geraet haengt: STANDIN_<DLL>_PORTS mit einer Liste von Portnummern (z. B. "3,5");
+ * ohne die Variable haengt es an jedem Port */
+static int angeschlossen(int nr)
+{
+    const char *s = getenv("STANDIN_" DLLNAME "_PORTS");
+    char liste[256], such[16];
+    if (!s)
+        return 1;
+    snprintf(liste, sizeof liste, ",%s,", s);
+    snprintf(such, sizeof such, ",%d,", nr);
+    return strstr(liste, such) != NULL;
+}
+
 static int oeffne(int nr)
 {
-    if (nr < 0 || nr >= MAXPORT)
+    if (nr < 0 || nr >= MAXPORT || !angeschlossen(nr))
         return PORT_NO_ERROR;
     port_anlegen(nr)->offen++;
     return nr;

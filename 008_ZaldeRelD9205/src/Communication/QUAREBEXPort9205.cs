@@ -170,7 +170,7 @@ namespace ZaldeRel.D9205.Communication
             : base(Typ, Mode, FriendlyName, Baudrate, DataFormat, isComLogger)
         {
             CommName = FriendlyName.Split(' ')[0];
-            ComPortId = short.Parse(CommName.Substring(3));
+            ComPortId = (int)ZaldeRel.Bases.Utils.QUAREBEXFormat.GetNumeric(CommName);
             OnlineSettingsUpdate(Baudrate, DataFormat);
         }
 

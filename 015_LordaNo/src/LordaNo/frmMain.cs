@@ -317,6 +317,7 @@ namespace LordaNo
 					{
 						frm.ShowDialog(this);
 					}
+					GeraetelisteAktualisieren();
 					break;
 			}
 			SaveDeviceList();

@@ -46,7 +46,13 @@ namespace ZaldeRel.Bases.Communication
 
         public int Typ { get; set; }
 
-        public int Special { get; private set; }
+        /// <summary>
+        /// Besonderheit der Schnittstelle (EFAComEnumsSpecial), wie der Port-Überwacher sie zum Namen kennt
+        /// </summary>
+        public int Special
+        {
+            get { return (int)QUAREBEXNewPortEventWatcher.GetSpecial(this.Name); }
+        }
 
         public bool IsInSystem { get; set; }
 
@@ -106,10 +112,7 @@ namespace ZaldeRel.Bases.Communication
         {
             QUAREBEXComInterfaceSettings settings = new QUAREBEXComInterfaceSettings();
             if (port != null)
-            {
                 settings.Name = port.ToString();
-                settings.Special = (int)port.Special;
-            }
             if (!string.IsNullOrEmpty(persistierung))
                 settings.Persistable = persistierung;
             return settings;

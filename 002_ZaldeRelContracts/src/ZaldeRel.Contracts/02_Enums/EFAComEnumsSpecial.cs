@@ -6,5 +6,9 @@ namespace ZaldeRel.Contracts.Enums
     public enum EFAComEnumsSpecial
     {
         Normal = 0,
+        /// <summary>
+        /// USB-Schnittstelle des 9205 (der Name des USB-Geräts nennt das Produkt)
+        /// </summary>
+        D9205 = 9205,
     }
 }

@@ -119,7 +119,7 @@ namespace LordaNo.Devices
 		public IFADeviceParameter ParameterReadFromDevice(IFADevice device, IFAComPort port)
 		{
 			IFADeviceParameter parameter = AppGlobal.DeviceFactory.GetNewParameterObject(device, port);
-			if (!parameter.ReadFromDevice())
+			if (parameter == null || !parameter.ReadFromDevice())
 				return null;
 			return parameter;
 		}
