@@ -1,17 +1,26 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using ZaldeRel.Bases;
 using ZaldeRel.Bases.Ini;
 using ZaldeRel.Bases.Communication;
+using ZaldeRel.Bases.DevList;
 using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.DataTyps;
 using ZaldeRel.Contracts.Enums;
 using ZaldeRel.Contracts.License;
 using LordaNo;
 using LordaNo.Devices;
+using LordaNo.Dialoge;
 using LordaNo.Settings;
+using ZaldeRel.D9205.Communication;
+using ZaldeRel.D9205.Parameter;
 
 namespace LordaNo.Tests
 {
@@ -170,6 +179,98 @@ namespace LordaNo.Tests
             Assert.Equal(12.5f, AppSettings.GeraeteListe.MeasChanelSetpoints[1][2].Value);
         }
 
+        private static T Feld<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        /// <summary>
+        /// Programmstart wie Program.Main, ohne Anmeldung (ohne Masterpasswort ist jeder Master)
+        /// </summary>
+        private void Start()
+        {
+            AppSettings.Init(_dir);
+            AppGlobal.DeviceFactory = new QUAREBEXDeviceFactory();
+            AppGlobal.DeviceFunctions = new QUAREBEXDeviceFunctions();
+            AppGlobal.PortDeviceListe = AppSettings.GeraeteListe.PortDeviceListe;
+        }
+
+        [Fact]
+        public void PortMitUsbNamenDes9205WirdBeimHinzufuegenEin9205Port()
+        {
+            // das Gerät steckt: Linux legt die Schnittstelle an und benennt sie unter /dev/serial/by-id nach dem Produkt
+            const string name = "/dev/ttyUSB98", usbName = "/dev/serial/by-id/usb-ZaldeRel_9205_92050098-if00-port0";
+            Directory.CreateDirectory(Path.GetDirectoryName(usbName));
+            Process.Start("ln", "-sf /dev/null " + name).WaitForExit();
+            Process.Start("ln", "-sf ../../ttyUSB98 " + usbName).WaitForExit();
+            try
+            {
+                Start();
+                DefaultSettings.NewSerialPortEventWatcher = new QUAREBEXNewPortEventWatcher();
+                QUAREBEXComInterfaceSettings neu;
+                using (frmDeviceListPortAdd frm = new frmDeviceListPortAdd(AppSettings.GeraeteListe.PortDeviceListe))
+                {
+                    frm.Show();
+                    Weiterleitung.Finde<ComboBox>(frm, "cboFreePortList").SelectedItem = name;
+                    frm.AcceptButton.PerformClick();
+                    neu = frm.NewPortSettings;
+                }
+                // wie frmMain: Port in die Liste, das 9205 von Hand dazu, Parameter lesen
+                IFAComPort port = AppSettings.GeraeteListe.PortDeviceListe.PortAdd(neu, false);
+                Assert.Equal(EFAComEnumsTyp.TYP9205, (EFAComEnumsTyp)neu.Typ);
+                Assert.IsType<QUAREBEXPort9205>(port);
+                IFADevice geraet = AppGlobal.DeviceFactory.GetNewDeviceObject(EFASupportetDevice91xx.D9205);
+                port.DeviceAdd(geraet);
+                var para = (QUAREBEXPara9205)AppGlobal.DeviceFunctions.ParameterReadFromDevice(geraet, port);
+
+                Assert.Equal("92050098", para.Serial_No);
+                Assert.Equal("par9205", para.Info_Ident);
+            }
+            finally
+            {
+                File.Delete(usbName);
+                File.Delete(name);
+            }
+        }
+
+        [Fact]
+        public void GeraetAmFalschenPorttypMeldetDenFehlerOhneParameterformular()
+        {
+            Start();
+            IFAComPort port = AppSettings.GeraeteListe.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(19200, 0, "/dev/ttyS7", 0), false);
+            IFADevice geraet = AppGlobal.DeviceFactory.GetNewDeviceObject(EFASupportetDevice91xx.D8625);
+            port.DeviceAdd(geraet);
+
+            bool meldung;
+            Assert.Null(MitMeldung(() => AppGlobal.DeviceFunctions.ParameterReadFromDevice(geraet, port), out meldung));
+            Assert.True(meldung);
+        }
+
+        [Fact]
+        public void EinstellungenAmPortZeigenDieNeuenWerteInDerZeile()
+        {
+            Start();
+            AppSettings.GeraeteListe.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(115200, 0, "/dev/ttyS7", 0), false);
+            using (frmMain main = new frmMain())
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                main.Show();
+                QUAREBEXGuiDeviceListPort zeile = main.Controls.OfType<QUAREBEXGuiDeviceListControl>().Single().PortsGuiList.Single();
+                timer.Tick += delegate
+                {
+                    foreach (frmSetupPortSettingsSeriell frm in Application.OpenForms.OfType<frmSetupPortSettingsSeriell>().ToList())
+                    {
+                        frm.cboBaudRate.Text = "19200";
+                        frm.AcceptButton.PerformClick();
+                    }
+                };
+                timer.Start();
+                Feld<Button>(zeile, "cmdSettings").PerformClick();
+
+                Assert.Equal("/dev/ttyS7 19200 N82", Feld<Label>(zeile, "lblPort").Text);
+            }
+        }
+
         [Fact]
         public void DreiMinutenTestEndetNach180Sekunden()
         {
@@ -183,6 +284,52 @@ namespace LordaNo.Tests
             MeasDemoMode abgelaufen = new MeasDemoMode(DateTime.Today.AddDays(-1));
             Assert.True(abgelaufen.IsDateExpired);
             Assert.Equal(DateTime.Today, abgelaufen.DemoExpireDt);
+        }
+    }
+
+    [CollectionDefinition("StandinPorts", DisableParallelization = true)]
+    public class StandinPortsSammlung
+    {
+    }
+
+    /// <summary>
+    /// Suchen am Port mit den Stand-ins, jedes Gerät an seinem eigenen Port (STANDIN_<Gerät>_PORTS);
+    /// läuft allein, weil die anderen Tests die Geräte an jedem Port erwarten
+    /// </summary>
+    [Collection("StandinPorts")]
+    public class Part015SucheTests : IDisposable
+    {
+        private readonly string _dir = Path.Combine(Path.GetTempPath(), "LordaNoTest_" + Guid.NewGuid().ToString("N"));
+        private readonly Dictionary<string, int> _ports = new Dictionary<string, int> { { "8661", 61 }, { "9206", 62 }, { "8625", 63 }, { "9250", 64 }, { "9251", 65 } };
+
+        public Part015SucheTests()
+        {
+            Directory.CreateDirectory(_dir);
+            foreach (KeyValuePair<string, int> p in _ports)
+                Environment.SetEnvironmentVariable("STANDIN_" + p.Key + "_PORTS", p.Value.ToString());
+        }
+
+        public void Dispose()
+        {
+            foreach (string geraet in _ports.Keys)
+                Environment.SetEnvironmentVariable("STANDIN_" + geraet + "_PORTS", null);
+            Directory.Delete(_dir, true);
+        }
+
+        [Fact]
+        public void SuchenFindetAnJedemPortDasGeraetDiesesPorts()
+        {
+            AppSettings.Init(_dir);
+            AppGlobal.DeviceFactory = new QUAREBEXDeviceFactory();
+            foreach (KeyValuePair<string, int> p in _ports)
+            {
+                IFAComPort port = AppSettings.GeraeteListe.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(115200, 0, "/dev/ttyUSB" + p.Value, 0), false);
+
+                IFADevice geraet = AppGlobal.DeviceFactory.SearchDeviceOnPort(ref port, new BackgroundWorker { WorkerReportsProgress = true });
+
+                Assert.Equal(p.Key, geraet.DeviceTypeName);
+                Assert.EndsWith(p.Value.ToString(), geraet.Seriennummer);
+            }
         }
     }
 }
