@@ -82,6 +82,7 @@ namespace LordaNo.Tests
         {
             ProgrammEinstellungen();
             var para = new ZaldeRel.D8625.Params.QUAREBEXPara8625(null, null);
+            para.Info_Ident = "par8625";
             para.Info_Name = "Presse 3";
 
             string pdf = DruckenAlsPdf(f => new CPrintDeviceParameter(f, para, new PrintOptions()), "DeviceParameter.pdf");

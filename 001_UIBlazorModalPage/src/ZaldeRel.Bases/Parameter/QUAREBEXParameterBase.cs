@@ -153,7 +153,7 @@ namespace ZaldeRel.Bases.Parameter
         {
             this.BeginInit();
             new QUAREBEXIni(null, this._ParameterIdent).InitFromDef(this);
-            this.Info_Ident = this._ParameterIdent;
+            this.Info_Ident = this._ParameterIdent;     // Kennung im Abschnitt INFO, z.B. "par9206" (der Druck liest den Gerätetyp daraus)
             this.Info_Source = EFAParaSource.New;
             this.Info_Source_Current = EFAParaSource.New;
             this.Info_CRC = EFAParaCrcState.Missing;
