@@ -320,6 +320,7 @@ namespace LordaNo
 					{
 						frm.ShowDialog(this);
 					}
+					GeraetelisteAktualisieren();
 					break;
 			}
 			SaveDeviceList();
