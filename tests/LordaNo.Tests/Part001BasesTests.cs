@@ -391,8 +391,8 @@ namespace LordaNo.Tests
                 Assert.Equal(3, liste.CountDevices());
                 Assert.Equal(new IFADevice[] { geraet1, geraet2, geraet3 }, liste.GetGlobalDeviceList());
                 Assert.Same(com10, liste.GetPort(geraet3));
-                Assert.Same(geraet2, liste.GetDeviceToMeasChanel(5));
-                Assert.Null(liste.GetDeviceToMeasChanel(6));
+                Assert.Same(geraet2, liste.GetDeviceToMeasChanel(6));     // Messkanal 1..n, OutputChanel ab 0
+                Assert.Null(liste.GetDeviceToMeasChanel(5));
 
                 liste.PortRemove("COM10");
                 Assert.Equal(1, liste.CountPort());

@@ -9,7 +9,12 @@ using Xunit;
 using ZaldeRel.Bases;
 using ZaldeRel.Contracts.Enums;
 using LordaNo;
+using LordaNo.Devices;
+using LordaNo.Meas.Konfig;
 using LordaNo.Steuerungskommunikation;
+using ZaldeRel.Bases.Communication;
+using ZaldeRel.Contracts;
+using ZaldeRel.D9205.Parameter;
 
 namespace LordaNo.Tests
 {
@@ -44,18 +49,16 @@ namespace LordaNo.Tests
             return antwort.ToString().TrimEnd('\r', '\n');
         }
 
-        [Fact]
-        public void ClientSetztUndLiestDokuUndUnbekannteAnweisungGibtFehler()
+        /// <summary>
+        /// Startet die Steuerung wie frmMain.StartControlServer auf einem freien Port und verbindet einen Client
+        /// </summary>
+        private static void MitClient(Action<NetworkStream> aufruf)
         {
-            AppSettings.Init(_dir);
-            AppSettings.GeraeteListe.MeasChanelDokuConfig = EFAChanelDokuConfigModi.Individual;
-
             TcpListener frei = new TcpListener(IPAddress.Loopback, 0);
             frei.Start();
             int port = ((IPEndPoint)frei.LocalEndpoint).Port;
             frei.Stop();
 
-            // wie frmMain.StartControlServer
             new ControlServer(port, true, new byte[] { 13, 10 });
             AppGlobal.ServerLogic.StartServer();
             try
@@ -71,12 +74,7 @@ namespace LordaNo.Tests
                     NetworkStream stream = client.GetStream();
                     stream.ReadTimeout = 3000;
                     stream.WriteTimeout = 3000;
-
-                    Assert.Equal(":1 -1", Sende(stream, "GM"));             // keine Messung aktiv
-                    Assert.Equal(":0", Sende(stream, "XY 1"));              // unbekannte Anweisung
-                    Assert.Equal(":1", Sende(stream, "SR 1 Bauteil ohne Befund"));
-                    Assert.Equal(":1 Bauteil ohne Befund", Sende(stream, "GR 1"));
-                    Assert.Equal("Bauteil ohne Befund", AppSettings.GeraeteListe.MeasChanelDoku[0].BauteilBemerkung);
+                    aufruf(stream);
                 }
             }
             finally
@@ -84,6 +82,60 @@ namespace LordaNo.Tests
                 Assert.True(Task.Run(() => AppGlobal.ServerLogic.StopServer()).Wait(5000));
                 AppGlobal.ServerLogic = null;
             }
+        }
+
+        [Fact]
+        public void UploadFileLaedtDieParameterdateiUndUebertraegtSieZumGeraetDesKanals()
+        {
+            // wie Program.Main: Einstellungen, Fabrik; ein 9205 an seinem Port (Stand-in), im Optionendialog auf Kanal 1
+            AppSettings.Init(_dir);
+            AppGlobal.DeviceFactory = new QUAREBEXDeviceFactory();
+            AppGlobal.DeviceFunctions = new QUAREBEXDeviceFunctions();
+            AppGlobal.LicensManager = AppSettings.App.Licens;
+            AppGlobal.AppProgSettings = AppSettings.App;
+            AppGlobal.AppUserSettings = AppSettings.User;
+            AppGlobal.DeviceList = AppSettings.GeraeteListe;
+            AppGlobal.PortDeviceListe = AppSettings.GeraeteListe.PortDeviceListe;
+            IFAComPort port = AppSettings.GeraeteListe.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(115200, 0, "COM23", (int)EFAComEnumsTyp.TYP9205), false);
+            IFADevice geraet = AppGlobal.DeviceFactory.GetNewDeviceObject(EFASupportetDevice91xx.D9205);
+            port.DeviceAdd(geraet);
+            QUAREBEXMeasSettingsEditController optionen = new QUAREBEXMeasSettingsEditController();
+            optionen.GraphAssignment[0].InPutNo = 0;
+            optionen.GraphAssignment[0].Device = geraet;
+            optionen.TakeOverMathSettings();
+
+            // Parametersatz vom Gerät, geändert in eine Datei gespeichert (das Passwort verschlüsselt)
+            QUAREBEXPara9205 para = (QUAREBEXPara9205)AppGlobal.DeviceFunctions.ParameterReadFromDevice(geraet, port);
+            para.Unit = "kg";
+            para.Passwort = 4711;
+            string datei = Path.Combine(_dir, "uf9205.ini");
+            Assert.True(para.Save(datei));
+            Assert.DoesNotContain("Passwort=4711", File.ReadAllLines(datei));
+
+            MitClient(stream =>
+            {
+                Assert.Equal(":-1", Sende(stream, "UF 2 " + datei));     // Kanal ohne Gerät
+                Assert.Equal(":1", Sende(stream, "UF 1 " + datei));
+            });
+            QUAREBEXPara9205 zurueck = (QUAREBEXPara9205)AppGlobal.DeviceFunctions.ParameterReadFromDevice(geraet, port);
+            Assert.Equal("kg", zurueck.Unit);
+            Assert.Equal(4711, zurueck.Passwort);
+        }
+
+        [Fact]
+        public void ClientSetztUndLiestDokuUndUnbekannteAnweisungGibtFehler()
+        {
+            AppSettings.Init(_dir);
+            AppSettings.GeraeteListe.MeasChanelDokuConfig = EFAChanelDokuConfigModi.Individual;
+
+            MitClient(stream =>
+            {
+                Assert.Equal(":1 -1", Sende(stream, "GM"));             // keine Messung aktiv
+                Assert.Equal(":0", Sende(stream, "XY 1"));              // unbekannte Anweisung
+                Assert.Equal(":1", Sende(stream, "SR 1 Bauteil ohne Befund"));
+                Assert.Equal(":1 Bauteil ohne Befund", Sende(stream, "GR 1"));
+                Assert.Equal("Bauteil ohne Befund", AppSettings.GeraeteListe.MeasChanelDoku[0].BauteilBemerkung);
+            });
         }
     }
 }

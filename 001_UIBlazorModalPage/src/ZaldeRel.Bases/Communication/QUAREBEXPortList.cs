@@ -148,7 +148,7 @@ namespace ZaldeRel.Bases.Communication
         }
 
         /// <summary>
-        /// Gerät, dessen Grafikkanal-Zuordnung den Messkanal belegt
+        /// Gerät, dessen Grafikkanal-Zuordnung den Messkanal (1..n; OutputChanel zählt ab 0) belegt
         /// </summary>
         public IFADevice GetDeviceToMeasChanel(int MeasChanel)
         {
@@ -158,7 +158,7 @@ namespace ZaldeRel.Bases.Communication
                     continue;
                 foreach (var mapping in device.MeasGraphChanelsMapping)
                 {
-                    if (mapping.OutputChanel == MeasChanel)
+                    if (mapping.OutputChanel + 1 == MeasChanel)
                         return device;
                 }
             }

@@ -250,7 +250,7 @@ namespace LordaNo.Devices
 		{
 			QUAREBEXIni ini = new QUAREBEXIni(file, "");
 			if (deviceTyp == null)
-				deviceTyp = ini.ReadValueEx("", "INFO", "TYP");
+				deviceTyp = ini.ReadValueEx("", "INFO", "Ident").Replace("par", "");
 			IFADeviceParameter parameter = AppGlobal.DeviceFactory.GetNewParameterObject(deviceTyp, ini);
 			if (parameter == null || !parameter.Load(file))
 				return null;
