@@ -29,6 +29,7 @@ typedef struct {
     intptr_t user;
     time_callback cb;
     pthread_t thread;
+    pthread_cond_t wecker;   /* timeKillEvent weckt die Wartezeit, statt sie auszusitzen (wie Windows) */
 } mm_timer;
 
 typedef struct {
@@ -55,16 +56,20 @@ static void *timer_thread(void *arg)
     mm_timer *t = (mm_timer *)arg;
     struct timespec next;
     clock_gettime(CLOCK_MONOTONIC, &next);
+    pthread_mutex_lock(&lock);
     while (!t->stop) {
         add_ms(&next, t->msec);
-        while (clock_nanosleep(CLOCK_MONOTONIC, TIMER_ABSTIME, &next, NULL) == EINTR) {
+        while (!t->stop && pthread_cond_timedwait(&t->wecker, &lock, &next) != ETIMEDOUT) {
         }
         if (t->stop)
             break;
+        pthread_mutex_unlock(&lock);
         t->cb((unsigned int)t->id, 0, t->user, 0, 0);
+        pthread_mutex_lock(&lock);
         if (!t->periodic)
             break;
     }
+    pthread_mutex_unlock(&lock);
     return NULL;
 }
 
@@ -94,6 +99,11 @@ int timeSetEvent(int msec, int resolution, time_callback cb, int user, int mode)
             t->periodic = (mode & TIME_PERIODIC) != 0;
             t->user = user;
             t->cb = cb;
+            pthread_condattr_t uhr;
+            pthread_condattr_init(&uhr);
+            pthread_condattr_setclock(&uhr, CLOCK_MONOTONIC);
+            pthread_cond_init(&t->wecker, &uhr);
+            pthread_condattr_destroy(&uhr);
             if (pthread_create(&t->thread, NULL, timer_thread, t) != 0) {
                 t->in_use = 0;
                 break;
@@ -115,6 +125,7 @@ int timeKillEvent(int id)
     for (i = 0; i < MAX_TIMER; i++) {
         if (timers[i].in_use && timers[i].id == id) {
             timers[i].stop = 1;
+            pthread_cond_signal(&timers[i].wecker);
             th = timers[i].thread;
             found = 1;
             break;

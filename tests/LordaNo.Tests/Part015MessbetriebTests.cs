@@ -536,6 +536,48 @@ namespace LordaNo.Tests
         }
 
         [Fact]
+        public void Neustart_9205_ohneGespeicherteRate_KurveMitLaufenderZeitachse()
+        {
+            // 9205 mit "Hinzufügen" auf Grafikkanal 1, Geräteliste gespeichert; das 9205 hält keine Abtastrate
+            IFAComPort port = AppGlobal.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(115200, 0, "COM64", (int)EFAComEnumsTyp.RS_232), false);
+            port.DeviceAdd(AppGlobal.DeviceFactory.GetNewDeviceObject(Resources.DialogNewDeviceTyp9205_V001));
+            QUAREBEXMeasSettingsEditController settings = new QUAREBEXMeasSettingsEditController();
+            settings.GraphAssignment[0].Device = port.DevicesOnPortList[0];
+            settings.TakeOverMathSettings();
+            AppSettings.GeraeteListe.MeasChanelSetpointsModi[0].Modi = EFAChanelSetPointModi.FromDevice;     // wie die Optionen bei einem Gerät, das seine Grenzwerte liefert
+            AppSettings.GeraeteListe.MeasChanelMultiMode = EFAMeasMultiChanelMode.MultiGraf2_1;
+            Assert.True(AppSettings.GeraeteListe.Save(AppSettings.App.AppDeviceListFileName));
+
+            // Neustart wie Program.Main
+            AppSettings.Init(_dir);
+            AppGlobal.DeviceList = AppSettings.GeraeteListe;
+            AppGlobal.PortDeviceListe = AppSettings.GeraeteListe.PortDeviceListe;
+            Assert.True(AppSettings.GeraeteListe.Load(AppSettings.App.AppDeviceListFileName));
+            IFADevice geraet = AppGlobal.PortDeviceListe.GetGlobalDeviceList().Single();
+            using (frmMessbetrieb messbetrieb = new frmMessbetrieb())
+            try
+            {
+                messbetrieb.Show();
+                Assert.True(geraet.MeasSampleRate > 0);          // die Rate, die der Gerätecode gibt
+                MitMeldungen(() => Finde<Button>(messbetrieb, "cmd_MeasStart").PerformClick());     // F5
+                uctrGraph2 graf = Finde<uctrlMeasKanalMehrkanal>(messbetrieb, "uctMeasMulti").Chanel_Grafs[0];
+                graf.GuiUpdate();                                  // Kurven und Grenzwertlinien vor dem ersten Messwert
+                Assert.True(Warten(() => graf.Logger[0].Count > 0, 10));
+                graf.GuiUpdate();
+                Assert.True(graf.zGraph.GraphPane.CurveList[0].Points.Count > 0);
+                Assert.True(graf.zGraph.GraphPane.XAxis.Scale.Min > 1);     // die Zeitachse beginnt beim Messwert, nicht am 30.12.1899
+                MitMeldungen(() => Finde<Button>(messbetrieb, "cmdMeasStopp").PerformClick());      // F8
+                Assert.False(messbetrieb.IsMeasRunning());
+            }
+            finally
+            {
+                MitMeldungen(() => messbetrieb.Close());
+            }
+            string datei = Directory.GetFiles(_dir, "*.meas9205", SearchOption.AllDirectories).Single();
+            Assert.Contains("SAMPLERATE=" + geraet.MeasSampleRate, File.ReadAllLines(datei));
+        }
+
+        [Fact]
         public void OhneLizenz_wirdDerDreiMinutenTestAngeboten()
         {
             ZweiGeraeteZuordnen();

@@ -565,12 +565,11 @@ namespace LordaNo.Devices
         /// <param name="selectedText">hier wird die Datenraten Vorgabe des Gerätes reingeschrieben</param>
         public List<object> GetSampleRates(IFADevice device, ref string selectedText)
         {
-            if (_devicePlugins.ContainsKey(device.DeviceTyp))
-            {
-                return _devicePlugins[device.DeviceTyp].GetSampleRates(device, ref selectedText);
-            }
             object[] supportedDataRates;
             supportedDataRates = AppGlobal.DeviceFunctions.GetMeasDefSampleRate(device.DeviceTyp);
+            // ein Gerät mit Plug-in liefert seine Abtastraten selbst, geprüft und korrigiert wird hier wie bei allen
+            if (_devicePlugins.ContainsKey(device.DeviceTyp))
+                supportedDataRates = _devicePlugins[device.DeviceTyp].GetSampleRates(device, ref selectedText).ToArray();
 
             List<object> dataRateWrapper = new List<object>();
 

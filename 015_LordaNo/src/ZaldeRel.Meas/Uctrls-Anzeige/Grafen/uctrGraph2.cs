@@ -567,6 +567,9 @@ namespace LordaNo.Meas.Grafen
             pane.YAxis.Title.Text = isUnits ? _axisYUnit : "";
             pane.Y2Axis.Title.Text = isUnits ? _axisY2Unit : "";
 
+            // die X-Grenzen geben nur die Messwerte, die Grenzwertlinien folgen ihnen (sonst hielten sie die alte Achse fest)
+            foreach (CurveItem kurve in pane.CurveList)
+                if (kurve.Label.StartsWith("SP")) ((PointPairList)kurve.Points).Clear();
             zGraph.AxisChange();
             // Grenzwertlinien über die ganze sichtbare X-Achse
             if (_setPoints != null)
@@ -583,6 +586,7 @@ namespace LordaNo.Meas.Grafen
                     linie.Add(pane.XAxis.Scale.Max, _setPoints[sp].Value);
                     sp++;
                 }
+                zGraph.AxisChange();
             }
             zGraph.Invalidate();
         }
