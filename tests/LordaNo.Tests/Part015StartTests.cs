@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -231,6 +232,24 @@ namespace LordaNo.Tests
                 File.Delete(usbName);
                 File.Delete(name);
             }
+        }
+
+        [Fact]
+        public void DialogeDerVorlageZeigenIhreButtonsImFenster()
+        {
+            Start();
+            DefaultSettings.NewSerialPortEventWatcher = new QUAREBEXNewPortEventWatcher();
+            // frmNewDeviceTyp lässt OK, Abbrechen und Hilfe, wo die Vorlage sie hat; frmDeviceListPortAdd setzt sie selbst
+            foreach (Form dlg in new Form[] { new frmNewDeviceTyp(EFAComEnumsTyp.RS232), new frmDeviceListPortAdd(AppSettings.GeraeteListe.PortDeviceListe) })
+                using (dlg)
+                {
+                    List<Rectangle> buttons = new[] { "cmdOk", "cmdCancel", "cmdHelp" }.Select(n => dlg.Controls.Find(n, false)[0].Bounds).ToList();
+                    foreach (Rectangle b in buttons)
+                    {
+                        Assert.True(dlg.ClientRectangle.Contains(b), dlg.Name + " " + b + " " + dlg.ClientRectangle);
+                        Assert.Single(buttons, x => x.IntersectsWith(b));
+                    }
+                }
         }
 
         [Fact]

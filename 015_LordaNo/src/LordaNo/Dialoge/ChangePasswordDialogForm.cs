@@ -109,13 +109,10 @@ namespace LordaNo.Dialoge
             this.txtPasswordRepeat = new TextBox();
             this.SuspendLayout();
             // 
-            // cmdOk / cmdCancel / cmdHelp unter der Passwort-Wiederholung
+            // cmdOk / cmdHelp
             // 
             this.cmdOk.DialogResult = DialogResult.None;
-            this.cmdOk.Location = new System.Drawing.Point(150, 97);
             this.cmdOk.Click += new EventHandler(this.cmdOk_Click);
-            this.cmdCancel.Location = new System.Drawing.Point(246, 97);
-            this.cmdHelp.Location = new System.Drawing.Point(342, 97);
             this.cmdHelp.Click += new EventHandler(this.cmdHelp_Click);
             // 
             // Benutzername (nur bei neuem Benutzer)

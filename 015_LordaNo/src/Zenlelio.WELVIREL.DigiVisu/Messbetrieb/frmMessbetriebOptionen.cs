@@ -106,12 +106,6 @@ namespace LordaNo.Meas
             // 
             // frmMessbetriebOptionen
             // 
-            this.cmdOk.Location = new Point(476, 576);
-            this.cmdCancel.Location = new Point(556, 576);
-            this.cmdHelp.Location = new Point(636, 576);
-            this.cmdOk.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.cmdCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.cmdHelp.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.cmdOk.Click += new EventHandler(this.cmdOk_Click);
             this.cmdHelp.Click += new EventHandler(this.cmdHelp_Click);
             this.ClientSize = new Size(716, 608);

@@ -1,6 +1,7 @@
 namespace ZaldeRel.Bases.UI
 {
     using System.ComponentModel;
+    using System.Drawing;
     using System.Windows.Forms;
 
     /// <summary>
@@ -8,6 +9,8 @@ namespace ZaldeRel.Bases.UI
     /// Die abgeleiteten Dialoge hängen ihre eigenen Click-Handler an und überschreiben die Values-Methoden.
     /// AutoScaleDimensions setzt erst der abgeleitete Dialog: so wird alles einmal skaliert
     /// (Mono skalierte die Buttons der Vorlage sonst ein zweites Mal).
+    /// Buttons, die der abgeleitete Dialog nicht selbst setzt, rücken mit seiner ClientSize nach unten rechts mit.
+    /// OK und Abbrechen sind 88, Hilfe 40 breit: so passen sie dorthin, wo die Dialoge sie hinsetzen (Hilfe 52 vor dem rechten Rand).
     /// </summary>
     public class TemplateDialogForm : Form, ISupportInitialize
     {
@@ -16,12 +19,42 @@ namespace ZaldeRel.Bases.UI
         protected Button cmdCancel;
         protected Button cmdHelp;
         protected bool _IsInitialized = true;
+        /// <summary>
+        /// Lage von OK, Abbrechen und Hilfe, wie die Vorlage sie zuletzt gesetzt hat
+        /// </summary>
+        private Point[] _VorlageLage;
         #endregion
 
         #region Constructor
         public TemplateDialogForm()
         {
             InitializeComponent();
+            _VorlageLage = new Point[] { cmdOk.Location, cmdCancel.Location, cmdHelp.Location };
+        }
+        #endregion
+
+        #region Verankerung
+        /// <summary>
+        /// Setzt der abgeleitete Dialog seine ClientSize bei angehaltenem Layout (InitializeComponent), so rückt .NET die
+        /// verankerten Buttons mit, die er dort lässt, wo die Vorlage sie hat; Mono misst ihre Abstände beim ResumeLayout
+        /// neu und ließe sie an der Stelle der Vorlage stehen. Buttons, die der Dialog selbst setzt, bleiben, wo er sie hinsetzt.
+        /// </summary>
+        protected override void SetClientSizeCore(int x, int y)
+        {
+            Size alt = this.ClientSize;
+            Button[] buttons = { cmdOk, cmdCancel, cmdHelp };
+            Point[] vorher = { cmdOk.Location, cmdCancel.Location, cmdHelp.Location };
+            base.SetClientSizeCore(x, y);
+            for (int i = 0; _VorlageLage != null && i < buttons.Length; i++)
+            {
+                if (vorher[i] != _VorlageLage[i])
+                    continue;
+                if (buttons[i].Location == vorher[i])
+                    buttons[i].Location = new Point(
+                        vorher[i].X + ((buttons[i].Anchor & (AnchorStyles.Left | AnchorStyles.Right)) == AnchorStyles.Right ? this.ClientSize.Width - alt.Width : 0),
+                        vorher[i].Y + ((buttons[i].Anchor & (AnchorStyles.Top | AnchorStyles.Bottom)) == AnchorStyles.Bottom ? this.ClientSize.Height - alt.Height : 0));
+                _VorlageLage[i] = buttons[i].Location;
+            }
         }
         #endregion
 
@@ -89,9 +122,9 @@ namespace ZaldeRel.Bases.UI
             // 
             this.cmdOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.cmdOk.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.cmdOk.Location = new System.Drawing.Point(150, 64);
+            this.cmdOk.Location = new System.Drawing.Point(190, 64);
             this.cmdOk.Name = "cmdOk";
-            this.cmdOk.Size = new System.Drawing.Size(90, 23);
+            this.cmdOk.Size = new System.Drawing.Size(88, 24);
             this.cmdOk.TabIndex = 8;
             this.cmdOk.Text = "OK";
             this.cmdOk.UseVisualStyleBackColor = true;
@@ -100,9 +133,9 @@ namespace ZaldeRel.Bases.UI
             // 
             this.cmdCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.cmdCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmdCancel.Location = new System.Drawing.Point(246, 64);
+            this.cmdCancel.Location = new System.Drawing.Point(286, 64);
             this.cmdCancel.Name = "cmdCancel";
-            this.cmdCancel.Size = new System.Drawing.Size(90, 23);
+            this.cmdCancel.Size = new System.Drawing.Size(88, 24);
             this.cmdCancel.TabIndex = 9;
             this.cmdCancel.Text = "Abbrechen";
             this.cmdCancel.UseVisualStyleBackColor = true;
@@ -110,9 +143,9 @@ namespace ZaldeRel.Bases.UI
             // cmdHelp
             // 
             this.cmdHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmdHelp.Location = new System.Drawing.Point(342, 64);
+            this.cmdHelp.Location = new System.Drawing.Point(381, 64);
             this.cmdHelp.Name = "cmdHelp";
-            this.cmdHelp.Size = new System.Drawing.Size(90, 23);
+            this.cmdHelp.Size = new System.Drawing.Size(40, 24);
             this.cmdHelp.TabIndex = 10;
             this.cmdHelp.Text = "Hilfe";
             this.cmdHelp.UseVisualStyleBackColor = true;
