@@ -9,7 +9,6 @@ using Xunit;
 using ZaldeRel.Bases;
 using ZaldeRel.Contracts.Enums;
 using LordaNo;
-using LordaNo.Devices;
 using LordaNo.Meas.Konfig;
 using LordaNo.Steuerungskommunikation;
 using ZaldeRel.Bases.Communication;
@@ -88,14 +87,7 @@ namespace LordaNo.Tests
         public void UploadFileLaedtDieParameterdateiUndUebertraegtSieZumGeraetDesKanals()
         {
             // wie Program.Main: Einstellungen, Fabrik; ein 9205 an seinem Port (Stand-in), im Optionendialog auf Kanal 1
-            AppSettings.Init(_dir);
-            AppGlobal.DeviceFactory = new QUAREBEXDeviceFactory();
-            AppGlobal.DeviceFunctions = new QUAREBEXDeviceFunctions();
-            AppGlobal.LicensManager = AppSettings.App.Licens;
-            AppGlobal.AppProgSettings = AppSettings.App;
-            AppGlobal.AppUserSettings = AppSettings.User;
-            AppGlobal.DeviceList = AppSettings.GeraeteListe;
-            AppGlobal.PortDeviceListe = AppSettings.GeraeteListe.PortDeviceListe;
+            Part015MessbetriebTests.Starten(_dir);
             IFAComPort port = AppSettings.GeraeteListe.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(115200, 0, "COM23", (int)EFAComEnumsTyp.TYP9205), false);
             IFADevice geraet = AppGlobal.DeviceFactory.GetNewDeviceObject(EFASupportetDevice91xx.D9205);
             port.DeviceAdd(geraet);

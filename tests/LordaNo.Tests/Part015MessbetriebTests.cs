@@ -39,7 +39,12 @@ namespace LordaNo.Tests
         /// </summary>
         private void Starten()
         {
-            AppSettings.Init(_dir);
+            Starten(_dir);
+        }
+
+        internal static void Starten(string dir)
+        {
+            AppSettings.Init(dir);
             AppGlobal.DeviceFactory = new QUAREBEXDeviceFactory();
             AppGlobal.DeviceFunctions = new QUAREBEXDeviceFunctions();
             AppGlobal.LicensManager = AppSettings.App.Licens;
