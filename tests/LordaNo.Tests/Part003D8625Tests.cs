@@ -240,6 +240,39 @@ namespace LordaNo.Tests
             }
         }
 
+        [Fact]
+        public void UmrechnungsfaktorMitKommaGesendetUndZurueckgelesen()
+        {
+            // getippt, wie das System die Zahl schreibt: unter de_DE.UTF-8 (README, CI) "2,5"
+            string faktor = 2.5f.ToString();
+            IFALordaNoAppProgSettings alt = AppGlobal.AppProgSettings;
+            AppGlobal.AppProgSettings = Einstellungen.Fuer<IFALordaNoAppProgSettings>(new Dictionary<string, object>());
+            try
+            {
+                IFAComPort port = Port("COM37");
+                QUAREBEXDevice8625 dev = Suche(ref port);
+                var plugin = new QUAREBEXDevicePlugin8625();
+                var par = (QUAREBEXPara8625)plugin.GetNewParameterObject(dev, port);
+                Assert.True(par.ReadFromDevice());
+                using (var form = plugin.GetNewParameterForm(par))
+                {
+                    Controls(form).Single(c => c.Name == "tb_urf_drehmoment").Text = faktor;
+                    Assert.True(Controls(form).OfType<ZaldeRel.D8625.UI.uctrl_Para_8625>().Single().ValuesSetToParameter());
+                }
+                Assert.True(par.WriteToDevice(true));
+
+                var zurueck = (QUAREBEXPara8625)plugin.GetNewParameterObject(dev, port);
+                Assert.True(zurueck.ReadFromDevice());
+                Assert.Equal(2.5f, zurueck.ConversionFactor_Torque);
+                using (var form = plugin.GetNewParameterForm(zurueck))
+                    Assert.Equal(faktor, Controls(form).Single(c => c.Name == "tb_urf_drehmoment").Text);
+            }
+            finally
+            {
+                AppGlobal.AppProgSettings = alt;
+            }
+        }
+
         internal static IEnumerable<System.Windows.Forms.Control> Controls(System.Windows.Forms.Control c)
         {
             return c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(k => new[] { k }.Concat(Controls(k)));

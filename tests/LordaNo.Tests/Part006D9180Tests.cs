@@ -262,7 +262,7 @@ namespace LordaNo.Tests
                 ParameterControl panel = ParameterFactory9180.GetNewParameterGuiObject("MP");
                 panel.Parameter = par;
                 var tabelle = (System.Windows.Forms.DataGridView)panel.Controls.Find("uct_Sensor_3", true)[0].Controls.Find("Display_Konfig_dgw_LinPoints", true)[0];
-                tabelle.Rows[0].Cells[0].Value = "2.500";
+                tabelle.Rows[0].Cells[0].Value = 2.5.ToString("F3");
                 Assert.True(panel.IsDataChanged);
                 Assert.True(panel.ValuesSetToParameter());
                 Assert.True(par.WriteToDevice(true));

@@ -66,7 +66,7 @@ namespace LordaNo.Tests
                 form.Show();
                 Assert.True(info.ValuesSetToDialog());
                 var rate = Weiterleitung.Finde<ComboBox>(info, "cboSampleRate");
-                Assert.Equal("0.1", rate.Text);
+                Assert.Equal(0.1.ToString(), rate.Text);
                 rate.Text = "5";
                 Assert.True(info.ValuesSetToDeviceObject());
             }

@@ -65,7 +65,7 @@ namespace LordaNo.Tests
                 form.Show();
                 Assert.True(info.ValuesSetToDialog());
                 var rate = Weiterleitung.Finde<ComboBox>(info, "cboSampleRate");
-                Assert.Equal("0.1", rate.Text);
+                Assert.Equal(0.1.ToString(), rate.Text);
                 rate.Text = "10";
                 Assert.True(info.ValuesSetToDeviceObject());
             }
