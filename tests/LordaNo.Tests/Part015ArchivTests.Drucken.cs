@@ -45,18 +45,18 @@ namespace LordaNo.Tests
             Assert.Contains(string.Format("9205 | Station 1 | {0} | {1}", (-2.0).ToString("f2"), 1.5.ToString("f2")), pdf);
         }
 
-        /// <summary>Ein Gruppenprotokoll wie CreateSumeProtokoll es schreibt: Datenordner\JJJJ\MMTT\__SUM_PROT__\HH_mm_ss_fff.sum</summary>
+        /// <summary>Ein Gruppenprotokoll wie CreateSumeProtokoll es schreibt: Datenordner\JJJJ\MMTT\__SUM_PROT__\HH_mm_ss_fff.sum,
+        /// mit dem Schreiber der Messdateien (Codepage 1252, Prüfsumme) und dem Ordner der Messdatei (hier mit Umlaut)</summary>
         private string SummenDatei(DateTime start, params string[] measDateien)
         {
             string ordner = Path.Combine(_root, start.ToString("yyyy"), start.ToString("MMdd"), "__SUM_PROT__");
-            Directory.CreateDirectory(ordner);
             var zeilen = new List<string> { "[INFO]", "IDENT=sum", "TIME=" + start.ToString("dd.MM.yyyy HH:mm:ss"), "CHANELCOUNT=" + measDateien.Length };
             for (int i = 0; i < measDateien.Length; i++)
                 zeilen.AddRange(new[] { string.Format("[CHANEL{0:00}]", i + 1),
-                    string.Format("PATH=..\\{0}\\{1}", Path.GetFileName(Path.GetDirectoryName(measDateien[i])), Path.GetFileName(measDateien[i])) });
-            string datei = Path.Combine(ordner, start.ToString("HH_mm_ss_fff") + ".sum");
-            File.WriteAllLines(datei, zeilen);
-            return datei;
+                    string.Format("PATH=..\\{0}\\{1}", Path.GetDirectoryName(measDateien[i]), Path.GetFileName(measDateien[i])) });
+            var schreiber = new ZaldeRel.Measurement.Logger.QUAREBEXMeasLoggerStreamWriter(ordner, start.ToString("HH_mm_ss_fff") + ".sum", true);
+            Assert.True(schreiber.Finish(string.Join(Environment.NewLine, zeilen)));
+            return schreiber.FileName;
         }
 
         [Fact]
@@ -69,6 +69,7 @@ namespace LordaNo.Tests
             var opt = new QUAREBEXMeasFileSearcherOption { DatumStart = new DateTime(2026, 3, 1), DatumEnde = new DateTime(2026, 3, 31) };
             List<QUAREBEXMeasArchivSumFile> gruppen = QUAREBEXMeasProtokollArchiv.LoadSumProtocolDataFiles(
                 new QUAREBEXMeasProtokollArchiv(_root).GetMeasArchivSumFileEx(_root, opt));
+            Assert.Equal(ZaldeRel.Contracts.Enums.EFAParaCrcState.Valid, Assert.Single(gruppen).CrcState);
 
             string pdf = DruckenAlsPdf(f => Assert.True(new CPrintMeasProtocol_List(f, gruppen, new PrintOptions()).Print()), "MeasProtocolList.pdf");
 

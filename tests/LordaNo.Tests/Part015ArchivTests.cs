@@ -17,7 +17,7 @@ namespace LordaNo.Tests
     /// </summary>
     public partial class Part015ArchivTests : IDisposable
     {
-        private readonly string _root = Path.Combine(Path.GetTempPath(), "lordano015_" + Guid.NewGuid().ToString("N"));
+        private readonly string _root = Path.Combine(Path.GetTempPath(), "lordano015_Prüfdaten_" + Guid.NewGuid().ToString("N"));
 
         public void Dispose()
         {

@@ -21,6 +21,8 @@ namespace ZaldeRel.Bases.Ini
 
         private static readonly CultureInfo DE = CultureInfo.GetCultureInfo("de-DE");
         private const string DATUMSFORMAT = "dd.MM.yyyy HH:mm:ss";
+        // wie die ANSI-Ini-Funktionen eines deutschen Windows und die Mess- und Gruppendateien (012): Codepage 1252
+        private static readonly Encoding ANSI = Encoding.GetEncoding(1252);
 
         private readonly string _FileName;
         private readonly string _ParameterIdent;
@@ -63,7 +65,7 @@ namespace ZaldeRel.Bases.Ini
         {
             if (string.IsNullOrEmpty(fileName) || !File.Exists(fileName))
                 return new List<string>();
-            return new List<string>(File.ReadAllLines(fileName, Encoding.Default));
+            return new List<string>(File.ReadAllLines(fileName, ANSI));
         }
 
         private static void Schreiben(string fileName, List<string> zeilen)
@@ -71,7 +73,7 @@ namespace ZaldeRel.Bases.Ini
             string dir = Path.GetDirectoryName(Path.GetFullPath(fileName));
             if (!Directory.Exists(dir))
                 Directory.CreateDirectory(dir);
-            File.WriteAllLines(fileName, zeilen.ToArray(), Encoding.Default);
+            File.WriteAllLines(fileName, zeilen.ToArray(), ANSI);
         }
 
         private static bool IstSection(string zeile, out string section)
