@@ -175,7 +175,7 @@ namespace LordaNo.Tests
                     Assert.Equal(ZaldeRel.Resources.Properties.Resources.PARA_DEVICE_Online, Weiterleitung.Finde<StatusStrip>(form, "ssStatus").Items[0].Text);
                     var kanal1 = Feld<uctrl_Para_9163_Kanal_1_2>(uc, "Input_Chanel_uc_1");
                     kanal1.Kanal_1_2_nud_DigiFilter.Value = 12.5m;
-                    kanal1.Input_Decimal = 2;
+                    kanal1.Kanal_1_2_lst_PosDeci.SelectedIndex = 2;
                     kanal1.Kanal_1_2_nud_SkaleObereGrenze.Value = 150.25m;
                     Feld<uctrl_Para_9163_Kanal_3_4>(uc, "Input_Chanel_uc_3").Kanal_3_4_Zusatz_chk_2.Checked = true;
                     Assert.True(uc.ValuesSetToParameter());

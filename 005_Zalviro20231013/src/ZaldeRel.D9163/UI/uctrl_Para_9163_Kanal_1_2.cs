@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using ZaldeRel.Bases.UI;
 using ZaldeRel.D9163.Params;
@@ -67,8 +68,6 @@ namespace ZaldeRel.D9163.UI
 				CheckBox[] zusatz = { Kanal_1_2_Zusatz_chk_1, Kanal_1_2_Zusatz_chk_2, Kanal_1_2_Zusatz_chk_3, Kanal_1_2_Zusatz_chk_4, Kanal_1_2_Zusatz_chk_5 };
 				for (int i = 0; i < zusatz.Length; i++)
 					zusatz[i].Checked = (value & (0x08 << i)) != 0;
-				Kanal_1_2_nud_SkaleUntereGrenze.DecimalPlaces = Kanal_1_2_lst_PosDeci.SelectedIndex;
-				Kanal_1_2_nud_SkaleObereGrenze.DecimalPlaces = Kanal_1_2_lst_PosDeci.SelectedIndex;
 			}
 		}
 
@@ -83,6 +82,26 @@ namespace ZaldeRel.D9163.UI
 
 		#endregion
 
+		#region Nachkommastellen
+
+		/// <summary>
+		/// Skalierung und Korrekturoffset zeigen die gewählten Nachkommastellen (dPS); ihr Gerätewert (Wert * 10^Nachkommastellen)
+		/// und dessen Bereich bleiben, wie in den 9180-Panels beim Wechsel des Dezimalpunkts
+		/// </summary>
+		internal static void NeueNachkommastellen(ComboBox posDeci, params NumUpDownEx[] felder)
+		{
+			int komma = Math.Max(0, posDeci.SelectedIndex);
+			foreach (NumUpDownEx feld in felder)
+			{
+				decimal faktor = (decimal)Math.Pow(10, feld.DecimalPlaces - komma);
+				decimal wert = feld.Value * faktor;
+				feld.NewDecimaPlace(komma, feld.Minimum * faktor, feld.Maximum * faktor);
+				feld.Value = wert;
+			}
+		}
+
+		#endregion
+
 		#region Layout
 
 		private void InitializeComponent()
@@ -91,6 +110,7 @@ namespace ZaldeRel.D9163.UI
 			Kanal_1_2_lst_SensorTyp.Items.AddRange(QUAREBEXPara9163.Get_Kanal_1_2_SensorTypsStringArray());
 			Kanal_1_2_lst_PosDeci = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
 			Kanal_1_2_lst_PosDeci.Items.AddRange(new object[] { "0", "0.0", "0.00", "0.000", "0.0000" });
+			Kanal_1_2_lst_PosDeci.SelectedIndexChanged += (s, e) => NeueNachkommastellen(Kanal_1_2_lst_PosDeci, Kanal_1_2_nud_SkaleUntereGrenze, Kanal_1_2_nud_SkaleObereGrenze, Kanal_1_2_nud_Korroffset);
 			Kanal_1_2_lst_EinheitDisplay2 = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
 			Kanal_1_2_lst_EinheitDisplay2.Items.AddRange(QUAREBEXPara9163.Get_Kanal_1_2_EinheitenDisplay2StringArray());
 			Kanal_1_2_nud_DigiFilter = new NumUpDownEx();

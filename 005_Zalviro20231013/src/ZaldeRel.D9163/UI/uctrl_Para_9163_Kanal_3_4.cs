@@ -62,8 +62,6 @@ namespace ZaldeRel.D9163.UI
 				CheckBox[] zusatz = { Kanal_3_4_Zusatz_chk_1, Kanal_3_4_Zusatz_chk_2 };
 				for (int i = 0; i < zusatz.Length; i++)
 					zusatz[i].Checked = (value & (0x08 << i)) != 0;
-				Kanal_3_4_nud_SkaleUntereGrenze.DecimalPlaces = Kanal_3_4_lst_PosDeci.SelectedIndex;
-				Kanal_3_4_nud_SkaleObereGrenze.DecimalPlaces = Kanal_3_4_lst_PosDeci.SelectedIndex;
 			}
 		}
 
@@ -86,6 +84,7 @@ namespace ZaldeRel.D9163.UI
 			Kanal_3_4_lst_SensorTyp.Items.AddRange(QUAREBEXPara9163.Get_Kanal_3_4_lst_SensorTypStringArray());
 			Kanal_3_4_lst_PosDeci = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
 			Kanal_3_4_lst_PosDeci.Items.AddRange(new object[] { "0", "0.0", "0.00", "0.000", "0.0000" });
+			Kanal_3_4_lst_PosDeci.SelectedIndexChanged += (s, e) => uctrl_Para_9163_Kanal_1_2.NeueNachkommastellen(Kanal_3_4_lst_PosDeci, Kanal_3_4_nud_SkaleUntereGrenze, Kanal_3_4_nud_SkaleObereGrenze, Kanal_3_4_nud_Korroffset);
 			Kanal_3_4_lst_EinheitDisplay2 = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
 			Kanal_3_4_lst_EinheitDisplay2.Items.AddRange(QUAREBEXPara9163.Get_Kanal_3_4_EinheitenDisplay2StringArray());
 			Kanal_3_4_nud_DigiFilter = new NumUpDownEx();
