@@ -541,6 +541,53 @@ namespace LordaNo.Tests
         }
 
         [Fact]
+        public void Messung_8661_schreibtSovieleWerteWieSeineRate()
+        {
+            // zwei 8661 wie von "Suchen" gefunden: eines nie eingestellt, eines in der Geräteinfo auf 50 gestellt
+            QUAREBEXMeasSettingsEditController settings = new QUAREBEXMeasSettingsEditController();
+            for (int i = 0; i < 2; i++)
+            {
+                IFAComPort port = AppGlobal.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(115200, 0, "COM" + (66 + i), (int)EFAComEnumsTyp.TYP8661), false);
+                IFADevice geraet = ((QUAREBEXDeviceFactory)AppGlobal.DeviceFactory).GetDevicePlugIn(EFASupportetDevice91xx.D8661).SearchDeviceOnPort(ref port, new BackgroundWorker { WorkerReportsProgress = true });
+                port.DeviceAdd(geraet);
+                settings.GraphAssignment[i].Device = geraet;
+                if (i == 1)
+                    AppGlobal.DeviceFactory.SetSampleRate(geraet, "50");
+            }
+            settings.TakeOverMathSettings();
+            AppSettings.GeraeteListe.MeasChanelMultiMode = EFAMeasMultiChanelMode.MultiGraf2_1;
+
+            Stopwatch uhr;
+            using (frmMessbetrieb messbetrieb = new frmMessbetrieb())
+            try
+            {
+                messbetrieb.Show();
+                uhr = Stopwatch.StartNew();
+                MitMeldungen(() => Finde<Button>(messbetrieb, "cmd_MeasStart").PerformClick());     // F5
+                Warten(() => false, 3);
+                // das Feld der Soll-Rate zeigt die Rate des Geräts
+                uctrGraph2 graf = Finde<uctrlMeasKanalMehrkanal>(messbetrieb, "uctMeasMulti").Chanel_Grafs[1];
+                graf.GuiUpdate();
+                Assert.Equal("50", graf.tsc_MeasSampleRateSoll.Text);
+                MitMeldungen(() => Finde<Button>(messbetrieb, "cmdMeasStopp").PerformClick());      // F8
+                uhr.Stop();
+            }
+            finally
+            {
+                MitMeldungen(() => messbetrieb.Close());
+            }
+            // je Gerät höchstens so viele Werte, wie seine Rate (SAMPLERATE im Kopf) in der Messzeit erlaubt
+            string[] dateien = Directory.GetFiles(_dir, "*.meas8661", SearchOption.AllDirectories);
+            Assert.Equal(2, dateien.Length);
+            foreach (string datei in dateien)
+            {
+                float rate = float.Parse(File.ReadAllLines(datei).Single(z => z.StartsWith("SAMPLERATE=")).Substring(11));
+                int anzahl = Messwerte(datei).Length;
+                Assert.True(anzahl > 0 && anzahl <= 1.1 * rate * uhr.Elapsed.TotalSeconds, anzahl + " Werte, Rate " + rate + ", " + uhr.Elapsed.TotalSeconds + " s");
+            }
+        }
+
+        [Fact]
         public void Neustart_9205_ohneGespeicherteRate_KurveMitLaufenderZeitachse()
         {
             // 9205 mit "Hinzufügen" auf Grafikkanal 1, Geräteliste gespeichert; das 9205 hält keine Abtastrate

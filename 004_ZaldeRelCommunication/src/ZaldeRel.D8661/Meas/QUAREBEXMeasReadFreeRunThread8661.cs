@@ -61,8 +61,6 @@ public class QUAREBEXMeasReadFreeRunThread8661 : QUAREBEXMeasReadFreeRunThreadBa
                 DoWork8661Spom();
                 break;
             case SampelModi8661.SPOM:
-                DoWork8661SpomSH();
-                break;
             case SampelModi8661.SPOMSH:
             case SampelModi8661.FFT:
                 DoWork8661Normal();
@@ -287,6 +285,7 @@ public class QUAREBEXMeasReadFreeRunThread8661 : QUAREBEXMeasReadFreeRunThreadBa
                 case SampelModi8661.Normal:
                     values = _port8661.GetValuesNormal;
                     break;
+                case SampelModi8661.SPOM:
                 case SampelModi8661.SPOMSH:
                     _port8661.GetSpomSingleShotValues(ref values[0], ref values[1], ref values[2], ref values[3], ref values[4]);
                     break;
