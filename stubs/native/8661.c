@@ -3,7 +3,8 @@
  * Die Messwelle fehlt hier: pro Port haelt die Bibliothek Mittelung, Bereich, Grenzwerte, Einheiten,
  * Dezimalstellen und Umrechnungsfaktoren der vier Kanaele, Inkrementzaehler-Modus, Beschreibung und Name und gibt
  * sie zurueck; sie meldet eine Kennung, misst Drehmoment, Drehzahl, Winkel, Leistung und Inkremente als langsam
- * wechselnde Werte und liefert im SPOM je Abruf GetSpomCountOfSpomValues Werte je Kanal.
+ * wechselnde Werte und liefert im SPOM je Abruf die letzten GetSpomCountOfSpomValues Werte je Kanal, die sie bis
+ * dahin gemessen hat (400 je Sekunde).
  * Rueckgabe 1 = FUNCTION_OK; ein nicht geoeffneter Port ergibt INVALID_PORT_ERROR (-131). */
 #define STANDIN_DLL "8661.dll"
 #define STANDIN_VERSION "1.00.0"
@@ -16,7 +17,6 @@ typedef struct {
     int mittelung, bereich, dezimalen[4], aufloesung, inkrement_modus, grenzwert_typ[4], grenzwert_rel[4], spom;
     unsigned kalibrierdatum;
     float endwert, spreizung, faktor[4], ueberlast_max, ueberlast_min, grenzwert[4];
-    long spom_zaehler;
 } Geraet;
 
 enum { MOMENT, DREHZAHL, WINKEL, LEISTUNG };
@@ -194,8 +194,8 @@ EXPORT int GetValuesAsString(int h, char *m, char *n, char *w, char *p, char *in
     return FUNCTION_OK;
 }
 
-/* SPOM: Werte im Abstand von 1 ms */
-EXPORT int GotoSpom(int h) { DEV(h); d->spom = 1; d->spom_zaehler = (long)(zeit() * 1000); return FUNCTION_OK; }
+/* SPOM: die Messwelle misst 400 Werte je Sekunde; ein Abruf gibt die letzten, die sie bis jetzt gemessen hat */
+EXPORT int GotoSpom(int h) { DEV(h); d->spom = 1; return FUNCTION_OK; }
 EXPORT int StopSpom(int h) { DEV(h); d->spom = 0; return FUNCTION_OK; }
 EXPORT int GetSpomCountOfSpomValues(int h) { DEV(h); (void)d; return SPOM_ANZAHL; }
 static int spom_werte(int h, float *m, float *n, float *w, float *p, float *inc, int anzahl)
@@ -204,9 +204,10 @@ static int spom_werte(int h, float *m, float *n, float *w, float *p, float *inc,
     DEV(h);
     if (!m || !n || !w || !p || !inc) return PARAM2_ERROR;
     if (!d->spom) return FUNCTION_ERROR;
-    for (int i = 0; i < anzahl; i++, d->spom_zaehler++)
+    double jetzt = floor(zeit() * 400);
+    for (int i = 0; i < anzahl; i++)
     {
-        messwerte(d, d->spom_zaehler / 1000.0, v);
+        messwerte(d, (jetzt - anzahl + 1 + i) / 400, v);
         m[i] = v[0]; n[i] = v[1]; w[i] = v[2]; p[i] = v[3]; inc[i] = v[4];
     }
     return FUNCTION_OK;
