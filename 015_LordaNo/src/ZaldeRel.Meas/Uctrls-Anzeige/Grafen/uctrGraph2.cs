@@ -581,7 +581,6 @@ namespace LordaNo.Meas.Grafen
                     while (sp < _setPoints.Length && (_setPoints[sp] == null || _setPoints[sp].Modi == EFAChanelSetPointsModi.Off)) sp++;
                     if (sp >= _setPoints.Length) break;
                     PointPairList linie = (PointPairList)kurve.Points;
-                    linie.Clear();
                     linie.Add(pane.XAxis.Scale.Min, _setPoints[sp].Value);
                     linie.Add(pane.XAxis.Scale.Max, _setPoints[sp].Value);
                     sp++;
