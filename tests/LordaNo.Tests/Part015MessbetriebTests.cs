@@ -497,25 +497,31 @@ namespace LordaNo.Tests
             });
         }
 
+        /// <summary>
+        /// Geräte wie von "Suchen" an den Ports COM&lt;ersterPort&gt;, COM&lt;ersterPort + 1&gt;, ... gefunden, je eines auf
+        /// Grafikkanal 1..n, wie der Optionendialog sie übernimmt
+        /// </summary>
+        private static IFADevice[] GefundenAufGrafik(int ersterPort, params (EFASupportetDevice91xx Typ, EFAComEnumsTyp Port)[] geraete)
+        {
+            QUAREBEXMeasSettingsEditController settings = new QUAREBEXMeasSettingsEditController();
+            IFADevice[] gefunden = new IFADevice[geraete.Length];
+            for (int i = 0; i < geraete.Length; i++)
+            {
+                IFAComPort port = AppGlobal.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(115200, 0, "COM" + (ersterPort + i), (int)geraete[i].Port), false);
+                gefunden[i] = ((QUAREBEXDeviceFactory)AppGlobal.DeviceFactory).GetDevicePlugIn(geraete[i].Typ).SearchDeviceOnPort(ref port, new BackgroundWorker { WorkerReportsProgress = true });
+                port.DeviceAdd(gefunden[i]);
+                settings.GraphAssignment[i].Device = gefunden[i];
+            }
+            settings.TakeOverMathSettings();
+            return gefunden;
+        }
+
         [Fact]
         public void Messung_nieEingestellteAbtastrate_gibtDerGeraetecode()
         {
             // 8625, 8661, 9206 wie von "Suchen" gefunden, die Geräteinfo nie geöffnet: gespeicherte Rate 0
-            var geraete = new[]
-            {
-                new { Typ = EFASupportetDevice91xx.D8625, Port = EFAComEnumsTyp.TYP8625 },
-                new { Typ = EFASupportetDevice91xx.D8661, Port = EFAComEnumsTyp.TYP8661 },
-                new { Typ = EFASupportetDevice91xx.D9206, Port = EFAComEnumsTyp.TYP9206 },
-            };
-            QUAREBEXMeasSettingsEditController settings = new QUAREBEXMeasSettingsEditController();
-            for (int i = 0; i < geraete.Length; i++)
-            {
-                IFAComPort port = AppGlobal.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(115200, 0, "COM" + (61 + i), (int)geraete[i].Port), false);
-                IFADevice geraet = ((QUAREBEXDeviceFactory)AppGlobal.DeviceFactory).GetDevicePlugIn(geraete[i].Typ).SearchDeviceOnPort(ref port, new BackgroundWorker { WorkerReportsProgress = true });
-                port.DeviceAdd(geraet);
-                settings.GraphAssignment[i].Device = geraet;
-            }
-            settings.TakeOverMathSettings();
+            IFADevice[] geraete = GefundenAufGrafik(61, (EFASupportetDevice91xx.D8625, EFAComEnumsTyp.TYP8625),
+                (EFASupportetDevice91xx.D8661, EFAComEnumsTyp.TYP8661), (EFASupportetDevice91xx.D9206, EFAComEnumsTyp.TYP9206));
             AppSettings.GeraeteListe.MeasChanelMultiMode = EFAMeasMultiChanelMode.MultiGraf3_2;
 
             using (frmMessbetrieb messbetrieb = new frmMessbetrieb())
@@ -544,17 +550,8 @@ namespace LordaNo.Tests
         public void Messung_8661_schreibtSovieleWerteWieSeineRate()
         {
             // zwei 8661 wie von "Suchen" gefunden: eines nie eingestellt, eines in der Geräteinfo auf 50 gestellt
-            QUAREBEXMeasSettingsEditController settings = new QUAREBEXMeasSettingsEditController();
-            for (int i = 0; i < 2; i++)
-            {
-                IFAComPort port = AppGlobal.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(115200, 0, "COM" + (66 + i), (int)EFAComEnumsTyp.TYP8661), false);
-                IFADevice geraet = ((QUAREBEXDeviceFactory)AppGlobal.DeviceFactory).GetDevicePlugIn(EFASupportetDevice91xx.D8661).SearchDeviceOnPort(ref port, new BackgroundWorker { WorkerReportsProgress = true });
-                port.DeviceAdd(geraet);
-                settings.GraphAssignment[i].Device = geraet;
-                if (i == 1)
-                    AppGlobal.DeviceFactory.SetSampleRate(geraet, "50");
-            }
-            settings.TakeOverMathSettings();
+            IFADevice[] geraete = GefundenAufGrafik(66, (EFASupportetDevice91xx.D8661, EFAComEnumsTyp.TYP8661), (EFASupportetDevice91xx.D8661, EFAComEnumsTyp.TYP8661));
+            AppGlobal.DeviceFactory.SetSampleRate(geraete[1], "50");
             AppSettings.GeraeteListe.MeasChanelMultiMode = EFAMeasMultiChanelMode.MultiGraf2_1;
 
             Stopwatch uhr;
