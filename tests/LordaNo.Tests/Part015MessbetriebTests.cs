@@ -549,10 +549,11 @@ namespace LordaNo.Tests
         [Fact]
         public void Messung_8661_schreibtSovieleWerteWieSeineRate()
         {
-            // zwei 8661 wie von "Suchen" gefunden: eines nie eingestellt, eines in der Geräteinfo auf 50 gestellt
-            IFADevice[] geraete = GefundenAufGrafik(66, (EFASupportetDevice91xx.D8661, EFAComEnumsTyp.TYP8661), (EFASupportetDevice91xx.D8661, EFAComEnumsTyp.TYP8661));
+            // drei 8661 wie von "Suchen" gefunden: eines nie eingestellt, eines in der Geräteinfo auf 50 gestellt, eines auf 2 (Normalbetrieb)
+            IFADevice[] geraete = GefundenAufGrafik(66, (EFASupportetDevice91xx.D8661, EFAComEnumsTyp.TYP8661), (EFASupportetDevice91xx.D8661, EFAComEnumsTyp.TYP8661), (EFASupportetDevice91xx.D8661, EFAComEnumsTyp.TYP8661));
             AppGlobal.DeviceFactory.SetSampleRate(geraete[1], "50");
-            AppSettings.GeraeteListe.MeasChanelMultiMode = EFAMeasMultiChanelMode.MultiGraf2_1;
+            AppGlobal.DeviceFactory.SetSampleRate(geraete[2], "2");
+            AppSettings.GeraeteListe.MeasChanelMultiMode = EFAMeasMultiChanelMode.MultiGraf3_2;
 
             Stopwatch uhr;
             using (frmMessbetrieb messbetrieb = new frmMessbetrieb())
@@ -575,13 +576,17 @@ namespace LordaNo.Tests
             }
             // je Gerät höchstens so viele Werte, wie seine Rate (SAMPLERATE im Kopf) in der Messzeit erlaubt
             string[] dateien = Directory.GetFiles(_dir, "*.meas8661", SearchOption.AllDirectories);
-            Assert.Equal(2, dateien.Length);
+            Assert.Equal(3, dateien.Length);
             foreach (string datei in dateien)
             {
                 float rate = float.Parse(File.ReadAllLines(datei).Single(z => z.StartsWith("SAMPLERATE=")).Substring(11));
                 int anzahl = Messwerte(datei).Length;
                 Assert.True(anzahl > 0 && anzahl <= 1.1 * rate * uhr.Elapsed.TotalSeconds, anzahl + " Werte, Rate " + rate + ", " + uhr.Elapsed.TotalSeconds + " s");
             }
+            // das auf 2: alle 0,5 s ein Wert (ein Zähler für alle Kanäle gab ab 2,1 s Bündel im Abstand 0,1 s, dann Lücken)
+            float[] zeiten = Messwerte(dateien.Single(d => d.EndsWith(".03.meas8661"))).Select(z => float.Parse(z[0], System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+            Assert.All(zeiten.Zip(zeiten.Skip(1), (a, b) => b - a), abstand => Assert.InRange(abstand, 0.25f, 1f));
+            Assert.InRange(zeiten.Length, 2, 2.2 * uhr.Elapsed.TotalSeconds);
         }
 
         [Fact]

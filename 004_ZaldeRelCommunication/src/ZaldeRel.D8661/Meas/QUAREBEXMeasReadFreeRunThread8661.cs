@@ -123,7 +123,7 @@ public class QUAREBEXMeasReadFreeRunThread8661 : QUAREBEXMeasReadFreeRunThreadBa
         if ((int)SpomValueNewAverage - SpomValueNewAverage != 0)
             spomOptions1or2 = false;
 
-        int triggerValue = 1;
+        int[] triggerValue = new int[] { 1, 1, 1, 1, 1 };     // je Kanal (values[m]), wie firstTimeStamps
         while (!NeedThreadAbort)
         {
             Thread.Sleep(0);
@@ -157,7 +157,7 @@ public class QUAREBEXMeasReadFreeRunThread8661 : QUAREBEXMeasReadFreeRunThreadBa
                         for (int n = 0; n < values[m].Length; n++)
                         {
                             bool initToSend = false;
-                            if (spomOptions1or2 && triggerValue == (int)SpomValueNewAverage)
+                            if (spomOptions1or2 && triggerValue[m] == (int)SpomValueNewAverage)
                                 initToSend = true;
 
                             if (buffersampletime[n] - firstTimeStamps[m] + remTimeStamps[m] >= sampleRateMin)
@@ -170,9 +170,9 @@ public class QUAREBEXMeasReadFreeRunThread8661 : QUAREBEXMeasReadFreeRunThreadBa
 
                                 remTimeStamps[m] = remTimeStamps[m] + buffersampletime[n] - firstTimeStamps[m] - sampleRateMin;
                                 firstTimeStamps[m] = buffersampletime[n];
-                                triggerValue = 0;
+                                triggerValue[m] = 0;
                             }
-                            triggerValue++;
+                            triggerValue[m]++;
                         }
                     }
 
