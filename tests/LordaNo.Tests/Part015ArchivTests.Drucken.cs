@@ -70,8 +70,18 @@ namespace LordaNo.Tests
             List<QUAREBEXMeasArchivSumFile> gruppen = QUAREBEXMeasProtokollArchiv.LoadSumProtocolDataFiles(
                 new QUAREBEXMeasProtokollArchiv(_root).GetMeasArchivSumFileEx(_root, opt));
             Assert.Equal(ZaldeRel.Contracts.Enums.EFAParaCrcState.Valid, Assert.Single(gruppen).CrcState);
+            // "Drucken": in den Druckeinstellungen "Liste" (die Grafik mit Auto-Zoom gedruckt), OK
+            PrintOptions optionen;
+            using (var einstellungen = new frmPrintSettingsMeasProtocol(new PrintOptions { DialogMode = PrintDialogMode.Groupe, IsGrafenModeParameter = false }))
+            {
+                einstellungen.Show();
+                Weiterleitung.Finde<RadioButton>(einstellungen, "rb_FunktionListe").Checked = true;
+                Weiterleitung.Finde<Button>(einstellungen, "cmdOk").PerformClick();
+                optionen = einstellungen.PrintOptions;
+            }
+            Assert.True(optionen.Funktion == PrintFunktionAuswahl.Liste && optionen.ZoomPrint[0].IsAutoZoomY);
 
-            string pdf = DruckenAlsPdf(f => Assert.True(new CPrintMeasProtocol_List(f, gruppen, new PrintOptions()).Print()), "MeasProtocolList.pdf");
+            string pdf = DruckenAlsPdf(f => Assert.True(new CPrintMeasProtocol_List(f, gruppen, optionen).Print()), "MeasProtocolList.pdf");
 
             Assert.StartsWith("%PDF", pdf);
             Assert.Contains(string.Format("01 | 9205 | Station 1 |  |  |  | {0}", (-2.0).ToString("f2")), pdf);

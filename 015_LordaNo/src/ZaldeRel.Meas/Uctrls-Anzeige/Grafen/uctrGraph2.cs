@@ -612,7 +612,7 @@ namespace LordaNo.Meas.Grafen
             uctMax.FAWert = logger.Max;
             uctTara.FAWert = logger.Tara != null && logger.Tara.IsActiv ? logger.Tara.Value.ToString(logger.DataFormat) : "";
             uctTara.IsTaraActiv = logger.Tara != null && logger.Tara.IsActiv;
-            tsc_MeasSampleRateSoll.Text = logger.Device.MeasSampleRate.ToString();
+            tsc_MeasSampleRateSoll.Text = logger.Device?.MeasSampleRate.ToString();
             bool isEinKanal = !IsMultiOverloadChanel;
             uctMin.Visible = isEinKanal;
             uctMax.Visible = isEinKanal;
