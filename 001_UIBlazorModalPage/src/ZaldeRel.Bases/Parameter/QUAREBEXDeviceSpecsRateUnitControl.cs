@@ -74,6 +74,7 @@ namespace ZaldeRel.Bases.Parameter
             grpDeviceSpezifisches = new GroupBox { Name = "grpDeviceSpezifisches", Dock = DockStyle.Fill };
             lblSampleRate = new Label { Name = "lblSampleRate", Text = "Abtastrate [Hz]", Location = new Point(9, 24), AutoSize = true };
             cboSampleRate = new RestrictedNumericComboBox { Name = "cboSampleRate", Location = new Point(130, 20), Size = new Size(121, 21) };
+            cboSampleRate.AllowedChars = "0123456789" + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
             uctMeasUnit01 = new MeasChanelConfigUnitControl { Name = "uctMeasUnit01", Location = new Point(9, 50), Size = new Size(440, 30) };
             SuspendLayout();
             grpDeviceSpezifisches.Controls.Add(lblSampleRate);
