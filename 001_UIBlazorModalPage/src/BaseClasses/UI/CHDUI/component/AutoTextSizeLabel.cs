@@ -46,7 +46,7 @@ namespace ZaldeRel.Bases.UI
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            using (g = e.Graphics)
+            g = e.Graphics;
             {
                 using (Brush contentBrush = new SolidBrush(textColor))
                 {
@@ -70,6 +70,8 @@ namespace ZaldeRel.Bases.UI
                                  display_label.Font,
                                 contentBrush,
                                 new PointF((Single).3, YTextPosition));
+                    display_label.Font.Dispose();
+                    display_label.Dispose();
                 }
             }
 
@@ -85,7 +87,9 @@ namespace ZaldeRel.Bases.UI
             display_label.Text = _text;
 
             // Make a Graphics object to measure the text.
-            System.Drawing.Graphics gr = System.Drawing.Graphics.FromImage(new System.Drawing.Bitmap(1, 1));
+            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(1, 1))
+            using (System.Drawing.Graphics gr = System.Drawing.Graphics.FromImage(bmp))
+            {
 
             display_label.Font = Font;
 
@@ -108,6 +112,7 @@ namespace ZaldeRel.Bases.UI
             textSize = gr.MeasureString(display_label.Text, display_label.Font);
 
             YTextPosition = Height / 2 - (int)textSize.Height / 2;
+            }
             return display_label;
         }
 
