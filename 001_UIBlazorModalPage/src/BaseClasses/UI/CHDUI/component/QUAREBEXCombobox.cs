@@ -46,7 +46,7 @@ namespace ZaldeRel.Bases.UI
                 {
                     Text = value;
                 }
-                else
+                else if (Items.Count > 0)
                 {
                     base.SelectedIndex = 0;
                 }
