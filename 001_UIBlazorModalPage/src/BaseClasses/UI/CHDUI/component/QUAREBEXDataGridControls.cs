@@ -163,11 +163,11 @@ namespace ZaldeRel.Bases.UI
                 ctl.Maximum = numericUpDownColumn.Maximum;
                 try
                 {
-                    ctl.Value = decimal.Parse(Value.ToString());
+                    ctl.Value = Math.Min(ctl.Maximum, Math.Max(ctl.Minimum, decimal.Parse(Value.ToString())));
                 }
                 catch
                 {
-                    ctl.Value = 0;
+                    ctl.Value = Math.Min(ctl.Maximum, Math.Max(ctl.Minimum, 0m));
                 }
             }
         }
