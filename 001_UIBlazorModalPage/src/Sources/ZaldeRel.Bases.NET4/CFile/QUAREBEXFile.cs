@@ -14,7 +14,7 @@ namespace ZaldeRel.Bases.CFile
 			System.String pattern =   global::System.IO.Path.GetDirectoryName(filename);
 			pattern= pattern+"\\"+  global::System.IO.Path.GetFileName(filename);
 			
-			pattern= pattern.Replace(  global::System.IO.Path.GetExtension(  global::System.IO.Path.GetFileName(filename)),"*"+  global::System.IO.Path.GetExtension(  global::System.IO.Path.GetFileName(filename)));
+			pattern= (  global::System.IO.Path.GetExtension(  global::System.IO.Path.GetFileName(filename)).Length == 0) ? pattern+"*" : pattern.Replace(  global::System.IO.Path.GetExtension(  global::System.IO.Path.GetFileName(filename)),"*"+  global::System.IO.Path.GetExtension(  global::System.IO.Path.GetFileName(filename)));
 			
 			System.Int32 number = - 1;
 			System.String candidate = (number >=0) ? pattern.Replace("*",number.ToString()) : pattern.Replace("*","");
@@ -29,7 +29,7 @@ namespace ZaldeRel.Bases.CFile
 					number++;
 					candidate= (number <0) ? pattern.Replace("*","") : pattern.Replace("*","#"+number.ToString());
 					
-					System.IO.FileStream fileStream =   global::System.IO.File.OpenWrite(candidate);
+					System.IO.FileStream fileStream =   global::System.IO.File.Open(candidate, global::System.IO.FileMode.CreateNew, global::System.IO.FileAccess.Write);
 					fileStream.Close();
 					fileStream.Dispose();
 				}
