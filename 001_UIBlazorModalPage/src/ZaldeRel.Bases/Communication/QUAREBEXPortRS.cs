@@ -85,7 +85,7 @@ namespace ZaldeRel.Bases.Communication
                     case EFAComEnumsDataFormat.n_8_0:
                         this.CommDataBits = 8;
                         this.CommParity = Parity.None;
-                        this.CommStopBits = StopBits.None;
+                        this.CommStopBits = StopBits.One;
                         break;
                     case EFAComEnumsDataFormat.n_8_1:
                         this.CommDataBits = 8;
@@ -360,10 +360,10 @@ namespace ZaldeRel.Bases.Communication
                     while (!vollstaendig)
                     {
                         int anzahl = this._CommPort.BytesToRead;
+                        if (sw.ElapsedMilliseconds > this.ReadTimeout)
+                            break;
                         if (anzahl == 0)
                         {
-                            if (sw.ElapsedMilliseconds > this.ReadTimeout)
-                                break;
                             Thread.Sleep(1);
                             continue;
                         }
