@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using ZaldeRel.Contracts;
 using ZaldeRel.Contracts.DataTyps;
 using ZaldeRel.Contracts.Enums;
@@ -155,6 +156,7 @@ namespace ZaldeRel.Bases.Devices
 
         private int[] _MeasGrafChanel_Nr;
         private int _MeasGrafChanel_NrZuordnungen = -1;
+        private int[] _MeasGrafChanel_NrBerechnet;
 
         /// <summary>
         /// Je Gerätekanal (Index = InputChanel der Zuordnung) der Grafikkanal (OutputChanel + 1), 0 = nicht belegt. Ein hier auf 0 gesetzter Kanal
@@ -164,14 +166,16 @@ namespace ZaldeRel.Bases.Devices
         {
             get
             {
+                int[] kanaele = new int[Math.Max(this.DeviceChanelsCount, 0)];
+                foreach (QUAREBEXMeasDeviceInputOutputChanels zuordnung in this.MeasGraphChanelsMapping)
+                    if (zuordnung.InputChanel >= 0 && zuordnung.InputChanel < kanaele.Length)
+                        kanaele[zuordnung.InputChanel] = zuordnung.OutputChanel + 1;
                 if (this._MeasGrafChanel_Nr == null || this._MeasGrafChanel_Nr.Length != this.DeviceChanelsCount
-                    || this._MeasGrafChanel_NrZuordnungen != this.MeasGraphChanelsMapping.Count)
+                    || this._MeasGrafChanel_NrZuordnungen != this.MeasGraphChanelsMapping.Count
+                    || this._MeasGrafChanel_NrBerechnet == null || !kanaele.SequenceEqual(this._MeasGrafChanel_NrBerechnet))
                 {
-                    int[] kanaele = new int[Math.Max(this.DeviceChanelsCount, 0)];
-                    foreach (QUAREBEXMeasDeviceInputOutputChanels zuordnung in this.MeasGraphChanelsMapping)
-                        if (zuordnung.InputChanel >= 0 && zuordnung.InputChanel < kanaele.Length)
-                            kanaele[zuordnung.InputChanel] = zuordnung.OutputChanel + 1;
                     this._MeasGrafChanel_Nr = kanaele;
+                    this._MeasGrafChanel_NrBerechnet = (int[])kanaele.Clone();
                     this._MeasGrafChanel_NrZuordnungen = this.MeasGraphChanelsMapping.Count;
                 }
                 return this._MeasGrafChanel_Nr;
