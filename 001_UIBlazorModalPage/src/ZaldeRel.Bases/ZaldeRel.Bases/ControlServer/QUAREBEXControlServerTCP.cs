@@ -32,6 +32,7 @@ namespace ZaldeRel.Bases.ControlServer
 
         public bool StopServer()
         {
+            this._serverIsOnline = false;
             if (this._server != null)
             {
                 this._server.Stop();
@@ -40,7 +41,6 @@ namespace ZaldeRel.Bases.ControlServer
             {
                 this._serverClient.Close();
             }
-            this._serverIsOnline = false;
 
             if (this._serverThread != null)
             {
@@ -94,14 +94,24 @@ namespace ZaldeRel.Bases.ControlServer
                     this._serverClient = this._server.AcceptTcpClient();
                     this._stream = this._serverClient.GetStream();
                     int i;
-                    while ((i = this._stream.Read(bytes, 0, bytes.Length)) != 0)
+                    try
                     {
-                        data = this._encoder.GetString(bytes, 0, i);
-
-                        if (this.OnServerDataRecieved != null)
+                        while ((i = this._stream.Read(bytes, 0, bytes.Length)) != 0)
                         {
-                            QUAREBEXControlServerDataRecieveEventArgs argse = new QUAREBEXControlServerDataRecieveEventArgs(data);
-                            this.OnServerDataRecieved(this, argse);
+                            data = this._encoder.GetString(bytes, 0, i);
+
+                            if (this.OnServerDataRecieved != null)
+                            {
+                                QUAREBEXControlServerDataRecieveEventArgs argse = new QUAREBEXControlServerDataRecieveEventArgs(data);
+                                this.OnServerDataRecieved(this, argse);
+                            }
+                        }
+                    }
+                    catch (System.IO.IOException)
+                    {
+                        if (!this._serverIsOnline)
+                        {
+                            throw;
                         }
                     }
                     this._serverClient.Close();
@@ -140,6 +150,7 @@ namespace ZaldeRel.Bases.ControlServer
             }
             finally
             {
+                this._serverIsOnline = false;
                 if (this._ErrorCode != EFAComEnumsError.eNoError && this.OnServerError != null)
                 {
                     this.OnServerError(this, new Contracts.Events.QUAREBEXControlServerErrorEventArgs(this._ErrorCode));
@@ -195,7 +206,7 @@ namespace ZaldeRel.Bases.ControlServer
         {
             if (this._serverThread != null)
             {
-                this._serverThread.Abort();
+                this.StopServer();
                 this._serverThread = null;
             }
             this._serverThread = new Thread(this.Server);
