@@ -31,7 +31,7 @@ namespace ZaldeRel.Bases.Utils
 					;
 				}
 			}
-			return Convert.ToInt64(retValue);
+			return retValue.Length == 0 ? 0 : Convert.ToInt64(retValue);
 		}
 
 		/// <summary>
