@@ -385,6 +385,7 @@ namespace ZaldeRel.D8625.Device
                         {
                             serviceData.TuneCounter = tuneCount;
                         }
+                        port.Close();
                         return serviceData;
                     }
                 }
