@@ -132,6 +132,7 @@ namespace ZaldeRel.D8625.UI
                 }
                 catch { }
             }
+            _port.Close();
             if (!okay)
             {
                 cmd_create_Service.Enabled = false;
