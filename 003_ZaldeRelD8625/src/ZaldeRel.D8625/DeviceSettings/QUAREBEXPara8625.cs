@@ -468,8 +468,10 @@ namespace ZaldeRel.D8625.Params
             if (NeedThreadAbort)
                 thrRead.Abort();
 
-            ((QUAREBEXDeviceBase)base.Device).DeviceTypeName = Port8625.SensorType.Substring(0, 4);
-            ((QUAREBEXDeviceBase)base.Device).GeraeteVersion = Port8625.SensorType;
+            string strSensorType = Port8625.SensorType;
+            if (strSensorType.Length >= 4)
+                ((QUAREBEXDeviceBase)base.Device).DeviceTypeName = strSensorType.Substring(0, 4);
+            ((QUAREBEXDeviceBase)base.Device).GeraeteVersion = strSensorType;
 
             if (Port8625.ErrorCode != EFAComEnumsError.Ok)
             {
