@@ -19,7 +19,7 @@ namespace ZaldeRel.D8625.Params
             new QUAREBEXTextValuePair<Int32>(5, Resources.PARA8661_Filt5),        
             new QUAREBEXTextValuePair<Int32>(6, Resources.PARA8661_Filt6),        
             new QUAREBEXTextValuePair<Int32>(7, Resources.PARA8661_Filt7),        
-            new QUAREBEXTextValuePair<Int32>(7, Resources.PARA8661_Filt8) 
+            new QUAREBEXTextValuePair<Int32>(8, Resources.PARA8661_Filt8) 
             };
         }
     }
