@@ -45,7 +45,7 @@ public class QUAREBEXMeasReadSyncTask8661 : QUAREBEXMeasReadSyncTaskBase
         if (((QUAREBEXPortBase)_port).ErrorCode == EFAComEnumsError.NO_ERROR)
         {
             if (_needChanel2Manipulation && !float.IsNaN(getValuesNormal[2]))
-                getValuesNormal[2] = Math.Abs(getValuesNormal[2] % 360f);
+                getValuesNormal[2] = ((getValuesNormal[2] % 360f) + 360f) % 360f;
 
             MeasReadAsynResult.ReadValue = getValuesNormal;
             if (MeasReadAsynResult.IsError)
