@@ -711,7 +711,7 @@ namespace ZaldeRel.D8661.Params
             if (NeedThreadAbort)
                 thrRead.Abort();
             int average = Average;
-            if (Device.KommunikationsZaehler < 1)//bei den niedrigeren Versionen  KommunikationsZaehler<1 gibt es den Zyklusmodus=0 als Mittelwert nicht
+            if (Device != null && Device.KommunikationsZaehler < 1)//bei den niedrigeren Versionen  KommunikationsZaehler<1 gibt es den Zyklusmodus=0 als Mittelwert nicht
                 average = (IncrementCounterMode == 0) ? 0 : Average;//IncrementCounterMode=0 Zyklusmodus aus dropdownbox
             //Average
             p.Average = average;
@@ -722,7 +722,7 @@ namespace ZaldeRel.D8661.Params
                 hasError = true;
             }
             //IncrementCounterMode  gibt es ab KommunikationsZaehler>=1
-            if (Device.KommunikationsZaehler >= 1)
+            if (Device != null && Device.KommunikationsZaehler >= 1)
             {
                 p.ResetStatus();
                 ProgressDialog.DoIncrementNextSafe();
