@@ -286,6 +286,7 @@ namespace ZaldeRel.D8661.UI
             else
             {
                 // nur Moment
+                quarebexNum_mittelwert.Minimum = 0;
                 quarebexNum_mittelwert.Value = 0;
             }
         }
