@@ -169,7 +169,7 @@ namespace ZaldeRel.D8661.Communication
 
         public override int RelationLimit_2 { get => 1; set { } }
 
-        public int RelationLimit_3 { get => 1; set { } }
+        public override int RelationLimit_3 { get => 1; set { } }
 
         public override int RelationLimit_4 { get => 1; set { } }
 
