@@ -68,7 +68,7 @@ public class QUAREBEXMeasReadFreeRunThread8661 : QUAREBEXMeasReadFreeRunThreadBa
         }
 
         mode = _mode;
-        if (mode == SampelModi8661.Normal || mode == SampelModi8661.SPOM)
+        if (mode == SampelModi8661.Normal || mode == SampelModi8661.SPOMSH || mode == SampelModi8661.SPOM)
             port.SpomStop();
     }
 
@@ -283,6 +283,7 @@ public class QUAREBEXMeasReadFreeRunThread8661 : QUAREBEXMeasReadFreeRunThreadBa
             switch (_mode)
             {
                 case SampelModi8661.Normal:
+                case SampelModi8661.FFT:
                     values = _port8661.GetValuesNormal;
                     break;
                 case SampelModi8661.SPOM:
