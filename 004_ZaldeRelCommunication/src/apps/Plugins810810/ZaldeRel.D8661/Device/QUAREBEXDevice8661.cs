@@ -302,6 +302,7 @@ namespace ZaldeRel.D8661.Device
 						}
                         else if (port.ErrorCode == EFAComEnumsError.NoModuleFound)
                         {
+                            port.Close();
                             return false;
                         }
 
@@ -339,6 +340,7 @@ namespace ZaldeRel.D8661.Device
                         }
                         else if (port.ErrorCode == EFAComEnumsError.LocalMode)
                         {
+                            port.Close();
                             return false;
                         }
 
@@ -475,11 +477,15 @@ namespace ZaldeRel.D8661.Device
                             optServiceData.TuneCounter = optTrimmvorgang;
                         }
 
+                        port.Close();
                         return optServiceData;
                     }
 
                 }
-                catch { }
+                catch
+                {
+                    try { port.Close(); } catch { }
+                }
             }
 
             return null;
