@@ -120,7 +120,7 @@ namespace ZaldeRel.D9163.UI
 
                 if (i > 5)
                 {
-                    i = i - 6;
+                    i = i + 6;
                 }
                 
                 return i;
