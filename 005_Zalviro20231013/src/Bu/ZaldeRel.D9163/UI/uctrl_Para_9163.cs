@@ -286,6 +286,10 @@ namespace ZaldeRel.D9163.UI
                     this.Hard_PV_chk_NoAuutoChange.Checked = true;
                     num -= 0x200;
                 }
+                else
+                {
+                    this.Hard_PV_chk_NoAuutoChange.Checked = false;
+                }
                 switch (num)
                 {
                     case 0x90:
@@ -463,9 +467,9 @@ namespace ZaldeRel.D9163.UI
         {
             QUAREBEXDataGridViewDisableButtonCell cell;
             float num;
-            if (e.ColumnIndex == 2)
+            if (e.ColumnIndex == 2 && e.RowIndex >= 0)
             {
-                DataGridViewRow currentRow = this.Lin_Value_dgw_LinPoints.CurrentRow;
+                DataGridViewRow currentRow = this.Lin_Value_dgw_LinPoints.Rows[e.RowIndex];
                 if (currentRow.Cells[2] is QUAREBEXDataGridViewDisableButtonCell)
                 {
                     cell = (QUAREBEXDataGridViewDisableButtonCell) currentRow.Cells[2];
