@@ -43,6 +43,7 @@ namespace ZaldeRel.D9163.UI
         if (_ButtonNummer == 3)
         {
           Hard_Button_chk_BackMenu.Visible = true;
+          Hard_Button_chk_BackMenu.Checked = false;
           if (value >= 64)
           {
             Hard_Button_chk_BackMenu.Checked = true;
