@@ -192,8 +192,8 @@ namespace ZaldeRel.D9163.Params
                   new QUAREBEXListObject(0, Resources.PARA9163_Hard_Led_Function_ListItem_0), //0
                   new QUAREBEXListObject(3, Resources.PARA9163_Hard_Led_Function_ListItem_3), //3
                   new QUAREBEXListObject(4, Resources.PARA9163_Hard_Led_Function_ListItem_4), //4
-                  new QUAREBEXListObject(7, Resources.PARA9163_Hard_Led_Function_ListItem_8), //7
-                  new QUAREBEXListObject(8, Resources.PARA9163_Hard_Led_Function_ListItem_7), //8
+                  new QUAREBEXListObject(7, Resources.PARA9163_Hard_Led_Function_ListItem_7), //7
+                  new QUAREBEXListObject(8, Resources.PARA9163_Hard_Led_Function_ListItem_8), //8
                   new QUAREBEXListObject(9, Resources.PARA9163_Hard_Led_Function_ListItem_9), //9
                  new QUAREBEXListObject(13, Resources.PARA9163_Hard_Led_Function_ListItem_13), //13
                  new QUAREBEXListObject(14, Resources.PARA9163_Hard_Led_Function_ListItem_14), //14
