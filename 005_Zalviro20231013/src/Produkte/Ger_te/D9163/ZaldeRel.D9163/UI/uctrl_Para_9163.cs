@@ -326,6 +326,7 @@ namespace ZaldeRel.D9163.UI
             Alarm_nud_Obergrenze_ValueChanged(null, null); // Blue force change!
 
             Int32 Local_Temp = _Parameter.AL_Fault.Value;
+            Alarm_cb_Fault_Alarm_4_On.Checked = false;
 
             if (Local_Temp >= 16)
             {
