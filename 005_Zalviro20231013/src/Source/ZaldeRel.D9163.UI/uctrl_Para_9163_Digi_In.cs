@@ -24,6 +24,8 @@ namespace ZaldeRel.D9163.UI
             return true;
         }
 
+        private int lastFunctionValue;
+
         public int Digi_Function
         {
             get
@@ -33,7 +35,7 @@ namespace ZaldeRel.D9163.UI
                 if (Hard_Digi_In_chk_Zwangsetzung.Checked) { value += 128; }
                 if (Hard_Digi_In_chk_Invertiert.Checked) { value += 64; }
 
-                value += (int)Hard_Digi_In_lst_Function.SelectedValue;
+                value += Hard_Digi_In_lst_Function.SelectedValue != null ? (int)Hard_Digi_In_lst_Function.SelectedValue : lastFunctionValue;
                
                 return value;
             }
@@ -54,6 +56,7 @@ namespace ZaldeRel.D9163.UI
                     value -= 64;
                 }
                
+                lastFunctionValue = value;
                 Hard_Digi_In_lst_Function.SelectedValue = value;
             }
         }
