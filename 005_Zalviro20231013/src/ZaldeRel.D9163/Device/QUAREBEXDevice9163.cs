@@ -163,6 +163,7 @@ namespace ZaldeRel.D9163.Device
 							}
 							else if (port.ErrorCode == EFAComEnumsError.deviceNonResponse)
 							{
+								port.Close();
 								return false;
 							}
 						}
