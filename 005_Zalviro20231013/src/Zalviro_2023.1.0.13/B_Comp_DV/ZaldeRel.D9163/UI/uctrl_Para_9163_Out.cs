@@ -65,7 +65,6 @@ namespace ZaldeRel.D9163.UI
             list.Add(new QUAREBEXListObject(0x01, Resources.Properties.Resources.PARA9163_Out_lst_Signal_ListItem_1));
             list.Add(new QUAREBEXListObject(0x02, Resources.Properties.Resources.PARA9163_Out_lst_Signal_ListItem_2));
             list.Add(new QUAREBEXListObject(0x03, Resources.Properties.Resources.PARA9163_Out_lst_Signal_ListItem_3));
-            list.Add(new QUAREBEXListObject(0x04, Resources.Properties.Resources.PARA9163_Out_lst_Signal_ListItem_5));
             list.Add(new QUAREBEXListObject(0x05, Resources.Properties.Resources.PARA9163_Out_lst_Signal_ListItem_5));
             list.Add(new QUAREBEXListObject(0x06, Resources.Properties.Resources.PARA9163_Out_lst_Signal_ListItem_6));
             list.Add(new QUAREBEXListObject(0x07, Resources.Properties.Resources.PARA9163_Out_lst_Signal_ListItem_7));
