@@ -936,7 +936,7 @@ namespace ZaldeRel.D9180.Params
                     data = ZaldeRel.Resources.Properties.Resources.PARA9180_Input_rb_Typ_Load_300;
                 ParameterTable.AddParameter(ZaldeRel.Resources.Properties.Resources.PARA9180_Input_gb_Typ_Load, data);
             }
-            else if (Input_Type.Value == 3)
+            else if (Input_Type.Value == 2)
             {
                 if (Input_Pt.Value == true)
                     data = ZaldeRel.Resources.Properties.Resources.PARA9180_Input_rb_Typ_PT100_Scale_F;
@@ -957,7 +957,7 @@ namespace ZaldeRel.D9180.Params
                 ParameterTable.AddParameter(ZaldeRel.Resources.Properties.Resources.PARA9180_Input_gb_Typ_PT100_Resolution, data);
             }
 
-            if (Input_Type.Value == 2)
+            if (Input_Type.Value == 3)
             {
                 if (Input_TC.Value == 0)
                     data = ZaldeRel.Resources.Properties.Resources.PARA9180_Input_rb_Typ_Thermo_Typ_J;
