@@ -109,7 +109,7 @@ public override bool CallHelp(System.Windows.Forms.Form Caller)
 
 			int OldOutputDecPlace = newOutputOptions.DecimalPlaces;
 			newOutputOptions.DecimalPlaces = NewDecPoint;
-			newOutputOptions.Minimum = Min;
+			newOutputOptions.Minimum = 99999 * (decimal)Math.Pow(10.0, -NewDecPoint) * -1;
 			newOutputOptions.Maximum = newOutputOptions.Minimum * -1;
 
 			System.Globalization.NumberFormatInfo SysNumberFormatBefore = System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat;
