@@ -172,7 +172,7 @@ namespace ZaldeRel.D9180.Device
                     {
                         if (paras.InitMeasData(values))
                         {
-                            this.IsMeasOnlineDataFromDevice = this.InitMeasData(paras);
+                            this.InitMeasData(paras);
                         }
                     }
                 }
@@ -290,6 +290,8 @@ namespace ZaldeRel.D9180.Device
 
                 }
 
+                port.Close();
+
                 if (foundError)
                 {
                     MessageBox.Show(string.Format(ZaldeRel.Resources.Properties.Resources.RESETT_DLG_ERR, errorMsg),
@@ -297,7 +299,7 @@ namespace ZaldeRel.D9180.Device
                                 MessageBoxIcon.Exclamation);
                 }
 
-                return foundError;
+                return !foundError;
             }
             catch { }
 
