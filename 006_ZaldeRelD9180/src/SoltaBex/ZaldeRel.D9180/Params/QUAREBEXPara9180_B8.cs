@@ -324,14 +324,14 @@ namespace ZaldeRel.D9180.Params
 
                 if (Input_Process.Value)
                 {
-                    if (Input_Type.Value == (int)enInputType.Pot)
+                    if (Input_Range.Value == 1 || Input_Range.Value == 4)
                         ParamText = ZaldeRel.Resources.Properties.Resources.PARA9180_Input_rb_Typ_Process_Range_1_V;
                     else
                         ParamText = ZaldeRel.Resources.Properties.Resources.PARA9180_Input_rb_Typ_Process_Range_10_V;
                 }
                 else
                 {
-                    if (Input_Type.Value == (int)enInputType.LoadCell)
+                    if (Input_Range.Value == 1 || Input_Range.Value == 4)
                         ParamText = ZaldeRel.Resources.Properties.Resources.PARA9180_Input_rb_Typ_Process_Range_1_MA;
                     else
                         ParamText = ZaldeRel.Resources.Properties.Resources.PARA9180_Input_rb_Typ_Process_Range_20_MA;
