@@ -16,6 +16,8 @@ namespace ZaldeRel.D9180.UI
         #region Grundkonfiguration
         private const int DECIMAPLACE_DELAY = 1;
         private int DecimaPlace = 0;
+        private bool _Setpoint2Special = false;
+        protected bool DelayMitVorzeichen = false;
         #endregion
 
         #region Komponenten
@@ -110,7 +112,7 @@ namespace ZaldeRel.D9180.UI
             Eintraege(Setpoints_cb_Latch, Resources.PARA9180_Setpoints_rb_Latch_Off, Resources.PARA9180_Setpoints_rb_Latch_On);
             Eintraege(Setpoints_cb_Blink, Resources.PARA9180_Setpoints_rb_Blink_Led, Resources.PARA9180_Setpoints_rb_Blink_LedBlink);
             Eintraege(Setpoints_cb_Track, Resources.PARA9180_Setpoints_rb_Track_Set, Resources.PARA9180_Setpoints_rb_Track_Auto);
-            SetSetpoint2Special = false;
+            SetSetpoint2Special = _Setpoint2Special;
             ResumeLayout();
             return true;
         }
@@ -124,6 +126,7 @@ namespace ZaldeRel.D9180.UI
         {
             set
             {
+                _Setpoint2Special = value;
                 Setpoints_cb_Track.Visible = value;
                 Setpoints_lbl_Track.Visible = value;
                 Setpoints_nud_DelayPeak.Visible = value;
@@ -209,8 +212,8 @@ namespace ZaldeRel.D9180.UI
                 return;
             int Geraetewert = Setpoints_nud_DelHys_Value.GetFromControlValueInt();
             decimal Faktor = (decimal)Math.Pow(10, Stellen);
-            Setpoints_nud_DelHys_Value.NewDecimaPlace(Stellen, 0, 99999M / Faktor);
-            Setpoints_nud_DelHys_Value.Value = Math.Min(Setpoints_nud_DelHys_Value.Maximum, Math.Max(0, Geraetewert / Faktor));
+            Setpoints_nud_DelHys_Value.NewDecimaPlace(Stellen, DelayMitVorzeichen ? -99999M / Faktor : 0, 99999M / Faktor);
+            Setpoints_nud_DelHys_Value.Value = Math.Min(Setpoints_nud_DelHys_Value.Maximum, Math.Max(Setpoints_nud_DelHys_Value.Minimum, Geraetewert / Faktor));
         }
 
         /// <summary>
@@ -275,6 +278,12 @@ namespace ZaldeRel.D9180.UI
     public class uctrl_Para_9180_BM_Grenzen : uctrl_Para_9180_Grenzen
     {
         private DataSignInt9180 _DelayValue = new DataSignInt9180(0, 5);
+
+        public uctrl_Para_9180_BM_Grenzen()
+        {
+            DelayMitVorzeichen = true;
+            Setpoints_nud_DelHys_Value.Minimum = -Setpoints_nud_DelHys_Value.Maximum;
+        }
 
         public DataSignInt9180 Digi_Delay_Value
         {
