@@ -404,7 +404,7 @@ namespace ZaldeRel.D9180.Params
 					else value = Resources.PARA9180_Input_rb_Typ_Load_300;
 					msg.AddParameter(Resources.PARA9180_Input_gb_Typ_Load, value);
 				}
-				else if (SParam.Input_Type.Value == 3)
+				else if (SParam.Input_Type.Value == 2)
 				{
 					if (SParam.Input_Pt.Value) value = Resources.PARA9180_Input_rb_Typ_PT100_Scale_F;
 					else value = Resources.PARA9180_Input_rb_Typ_PT100_Scale_C;
@@ -418,7 +418,7 @@ namespace ZaldeRel.D9180.Params
 					else value = Resources.PARA9180_Input_rb_Typ_PT100_Resolution_01;
 					msg.AddParameter(Resources.PARA9180_Input_gb_Typ_PT100_Resolution, value);
 				}
-				if (SParam.Input_Type.Value == 2)
+				if (SParam.Input_Type.Value == 3)
 				{
 					if (SParam.Input_TC.Value == 0) value = Resources.PARA9180_Input_rb_Typ_Thermo_Typ_J;
 					else if (SParam.Input_TC.Value == 1) value = Resources.PARA9180_Input_rb_Typ_Thermo_Typ_K;
