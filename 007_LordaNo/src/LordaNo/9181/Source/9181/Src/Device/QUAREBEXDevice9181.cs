@@ -263,6 +263,8 @@ namespace ZaldeRel.D9181.Device
                     }
                 }
 
+                port.Close();
+
                 if (errorFlag == true)
                 {
                     MessageBox.Show(string.Format(Resources.RESETT_DLG_ERR, strErrorResults), Resources.RESETT_DLG_Titel, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
