@@ -396,7 +396,7 @@ namespace ZaldeRel.D9181.Params
                 thrRead.Abort();
 
             ProgressDialog.DoIncrementNextSafe();
-            if (reciveCharArray != null && reciveCharArray.Length != 0 && reciveCharArray.Length != SUPPORTET_CONFIGSTRING_LEN)
+            if (reciveCharArray != null && reciveCharArray.Length != SUPPORTET_CONFIGSTRING_LEN)
             {
                 ProgressDialog.DoSetErrorTextSafe(String.Format(Resources.Properties.Resources.DEVICE_NOTSupportetConfigStringLen, SUPPORTET_CONFIGSTRING_LEN, reciveCharArray.Length  ));
                 Error = true;
@@ -673,7 +673,7 @@ namespace ZaldeRel.D9181.Params
             printParaHelper.AddKategorieParameter(Resources.Properties.Resources.PARA9181_Setpoints_tp_1, Resources.Properties.Resources.PARA9181_Setpoints_gb_Value, KeyStr);
 
             // Standby
-            val = this.Setpoint_1.Value ;
+            val = this.Setpoint_Mode_1.Value[0];
 
             if (val == 1)
                 KeyStr = Resources.Properties.Resources.PARA9181_Setpoints_rb_Standby_On;
@@ -708,7 +708,7 @@ namespace ZaldeRel.D9181.Params
             printParaHelper.AddKategorieParameter(Resources.Properties.Resources.PARA9181_Setpoints_tp_1, Resources.Properties.Resources.PARA9181_Setpoints_gb_Show, KeyStr);
 
             // Zeitverzögerung - Hystersie
-            val = this.Setpoint_1_DelHys.Value ;
+            val = this.Setpoint_Mode_1.Value[2];
 
             switch (val)
             {
@@ -769,7 +769,7 @@ namespace ZaldeRel.D9181.Params
             printParaHelper.AddKategorieParameter(Resources.Properties.Resources.PARA9181_Setpoints_tp_2, Resources.Properties.Resources.PARA9181_Setpoints_gb_Value, KeyStr);
 
             // Standby
-            val = Setpoint_2.Value;
+            val = Setpoint_Mode_2.Value[0];
 
             if (val == 1)
                 KeyStr = Resources.Properties.Resources.PARA9181_Setpoints_rb_Standby_On;
@@ -804,7 +804,7 @@ namespace ZaldeRel.D9181.Params
             printParaHelper.AddKategorieParameter(Resources.Properties.Resources.PARA9181_Setpoints_tp_2, Resources.Properties.Resources.PARA9181_Setpoints_gb_Show, KeyStr);
 
             // Zeitverzögerung - Hystersie
-            val = Setpoint_2_DelHys.Value;
+            val = Setpoint_Mode_2.Value[2];
 
             switch (val)
             {
@@ -864,7 +864,7 @@ namespace ZaldeRel.D9181.Params
             printParaHelper.AddKategorieParameter(Resources.Properties.Resources.PARA9181_Setpoints_tp_3, Resources.Properties.Resources.PARA9181_Setpoints_gb_Value, KeyStr);
 
             // Standby
-            val = Setpoint_3.Value;
+            val = Setpoint_Mode_3.Value[0];
 
             if (val == 1)
                 KeyStr = Resources.Properties.Resources.PARA9181_Setpoints_rb_Standby_On;
@@ -899,7 +899,7 @@ namespace ZaldeRel.D9181.Params
             printParaHelper.AddKategorieParameter(Resources.Properties.Resources.PARA9181_Setpoints_tp_3, Resources.Properties.Resources.PARA9181_Setpoints_gb_Show, KeyStr);
 
             // Zeitverzögerung - Hystersie
-            val = Setpoint_3_DelHys.Value;
+            val = Setpoint_Mode_3.Value[2];
 
             switch (val)
             {
@@ -959,7 +959,7 @@ namespace ZaldeRel.D9181.Params
             printParaHelper.AddKategorieParameter(Resources.Properties.Resources.PARA9181_Setpoints_tp_4, Resources.Properties.Resources.PARA9181_Setpoints_gb_Value, KeyStr);
 
             // Standby
-            val = Setpoint_4.Value;
+            val = Setpoint_Mode_4.Value[0];
 
             if (val == 1)
                 KeyStr = Resources.Properties.Resources.PARA9181_Setpoints_rb_Standby_On;
@@ -994,7 +994,7 @@ namespace ZaldeRel.D9181.Params
             printParaHelper.AddKategorieParameter(Resources.Properties.Resources.PARA9181_Setpoints_tp_4, Resources.Properties.Resources.PARA9181_Setpoints_gb_Show, KeyStr);
 
             // Zeitverzögerung - Hystersie
-            val = Setpoint_4_DelHys.Value;
+            val = Setpoint_Mode_4.Value[2];
 
             switch (val)
             {
