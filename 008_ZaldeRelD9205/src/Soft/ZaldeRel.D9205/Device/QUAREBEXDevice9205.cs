@@ -328,7 +328,7 @@ namespace ZaldeRel.D9205.Device
                         MessageBox.Show(String.Format(ZaldeRel.Resources.Properties.Resources.RESETT_DLG_ERR, status),
                             ZaldeRel.Resources.Properties.Resources.RESETT_DLG_Titel, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
-                    return hasError;
+                    return !hasError;
 
                     #endregion RESETT CTR Average
                 }
