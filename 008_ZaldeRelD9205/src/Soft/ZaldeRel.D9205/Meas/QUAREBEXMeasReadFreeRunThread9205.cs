@@ -25,6 +25,7 @@ namespace ZaldeRel.D9205.Meas
         private float _sosmStartTime;
         protected Thread SosmThreadFireDataArray;
         private float[] _sosmValues;
+        private readonly object _sosmLock = new object();
 
         #endregion SOSM
 
@@ -216,18 +217,24 @@ namespace ZaldeRel.D9205.Meas
 
                 this.Port.ResetStatus();
                 var portIst9205 = (QUAREBEXPort9205)this.Port;
-                this._sosmCount = portIst9205.GetSosmValues(this._sosmQuantity, (int)this._sampleRate, ref dataArray);
+                int count = portIst9205.GetSosmValues(this._sosmQuantity, (int)this._sampleRate, ref dataArray);
 
                 if (this.Port.ErrorCode == Contracts.Enums.EFAComEnumsError.NOERROR)
                 {
-                    this._sosmValues = dataArray;
-                    this._sosmStartTime = now;
+                    lock (this._sosmLock)
+                    {
+                        this._sosmCount = count;
+                        this._sosmValues = dataArray;
+                        this._sosmStartTime = now;
+                    }
+                    dataArray = new float[this._sosmQuantity];
                     
                     this.SosmPauseEvent.Set();
                 }
                 else
                 {
                     this.Errors++;
+                    lock (this._sosmLock) { this._sosmCount = count; }
                     this.FireError(this.Port.ErrorCode, "GetSosmValues", 
                         this._device9205Mapping.Mapping.OutputChanel + 1);
                     this.SosmPauseEvent.Set();
@@ -247,13 +254,22 @@ namespace ZaldeRel.D9205.Meas
             while (!this.NeedThreadAbort)
             {
                 this.SosmPauseEvent.Reset();
-                if (this._sosmCount > 0)
+                float[] values;
+                int count;
+                float startTime;
+                lock (this._sosmLock)
                 {
-                    float dif = this._sosmStartTime + (this._sosmQuantity / this._sampleRate) - this._sosmStartTime;
-                    float step = dif / this._sosmCount;
-                    for (int i = 0; i < this._sosmCount; i++)
+                    values = this._sosmValues;
+                    count = this._sosmCount;
+                    startTime = this._sosmStartTime;
+                }
+                if (count > 0)
+                {
+                    float dif = startTime + (this._sosmQuantity / this._sampleRate) - startTime;
+                    float step = dif / count;
+                    for (int i = 0; i < count; i++)
                     {
-                        this._directLogBufferSingleChanel.Enqueue(new Contracts.DataTyps.SFAMeasData(this._sosmStartTime + (step * i), this._sosmValues[i]));
+                        this._directLogBufferSingleChanel.Enqueue(new Contracts.DataTyps.SFAMeasData(startTime + (step * i), values[i]));
                     }
                 }
                 this.SosmPauseEvent.WaitOne();
