@@ -444,9 +444,11 @@ namespace ZaldeRel.D9205.Communication
 		{
 			get
 			{
-				float Wert;
+				if (_rnd == null) { _rnd = new System.Random(this.ComPortId - 900); }
 
-				int tryState = GetValue(intPort, out Wert);
+				float Wert = _rnd.Next((int)this.LowerScaleValue, (int)this.UpperScaleValue) + (float)_rnd.NextDouble();
+
+				int tryState = 1;
 
 				if (tryState != 1)
 				{
