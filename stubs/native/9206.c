@@ -9,7 +9,7 @@
 
 typedef struct {
     char sensortyp[21], seriennr[21], version[21], einheit[11], beschreibung[221], name[221];
-    int kalibrierzaehler, komm_optionen, sonder_optionen1, hardware, mittelung, dezimalen, messmodus, datenrate, speisung;
+    int kalibrierzaehler, komm_optionen, sonder_optionen1, sonder_optionen2, hardware, mittelung, dezimalen, messmodus, datenrate, speisung;
     unsigned kalibrierdatum;
     float pt100[4], grenzwert[4], referenz_klein, referenz_gross, teach_klein, teach_gross, steigung, offset;
     int grenzwert_typ[4], spom;
@@ -47,6 +47,7 @@ GET_S(GetSoftwareVersion, version)
 GET_I(GetTuneCounter, kalibrierzaehler)
 GET_I(GetComOptions, komm_optionen)
 GET_I(GetSpecialSoftwareOptions1, sonder_optionen1)
+GET_I(GetSpecialSoftwareOptions2, sonder_optionen2)
 GET_I(GetHardwareConfiguration, hardware)
 GET_S(GetDescription, beschreibung)
 SET_S(SetDescription, beschreibung)

@@ -134,6 +134,9 @@ namespace ZaldeRel.D9206.Communication
         public static extern int GetSpecialSoftwareOptions1(int intHandle, ref int intValue);
 
         [DllImport(DLLName)]
+        public static extern int GetSpecialSoftwareOptions2(int intHandle, ref int intValue);
+
+        [DllImport(DLLName)]
         public static extern int GetHardwareConfiguration(int intHandle, ref int intValue);
 
         [DllImport(DLLName)]

@@ -519,7 +519,7 @@ namespace ZaldeRel.D9206.Communication
 				LogDataLocal(string.Format("SpomStop Error {0})", retVal));
 			}
 			else
-				IsSopm = true;
+				IsSopm = false;
 			return IsSopm;
 		}
 
@@ -764,7 +764,7 @@ namespace ZaldeRel.D9206.Communication
 			get
 			{   //Get the second special software option.
 				Int32 option2 = 0;
-				Int32 retVal = API9206.GetSpecialSoftwareOptions1(IntPort, ref option2);
+				Int32 retVal = API9206.GetSpecialSoftwareOptions2(IntPort, ref option2);
 				if (retVal != (Int32)API9206.ENErrors.NO_ERROR)
 				{
 					_ErrorCode |= Get9206ErrorCode(retVal);
