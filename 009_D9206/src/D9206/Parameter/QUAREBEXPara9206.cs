@@ -170,7 +170,9 @@ namespace ZaldeRel.D9206.Params
          List<QUAREBEXTextValuePair<int>> List;
          List = QUAREBEXPara9206.GetMeasuremenModes(this.HardwareConfiguration);
          QUAREBEXTextValuePair<int> Mode;
-         Mode = List.Where(i => i.Value == this.MeasurementMode).ToList()[0];
+         Mode = List.Any(i => i.Value == this.MeasurementMode)
+            ? List.First(i => i.Value == this.MeasurementMode)
+            : new QUAREBEXTextValuePair<int>() { Text = this.MeasurementMode.ToString(), Value = this.MeasurementMode };
          _Print.AddKategorieParameter(Resources.Properties.Resources.PARA9206_gb_Basis, Resources.Properties.Resources.PARA9206_lbl_MeasurementMode, Mode.Text );
 
          _Print.AddParameter(Resources.Properties.Resources.PARA9206_lbl_MeanValue, (this.MeanValue + 1).ToString());
