@@ -155,6 +155,7 @@ namespace ZaldeRel.D9206.Device
                         }
                         else
                         {
+                            port.Close();
                             return false;
                         }
 
@@ -168,6 +169,7 @@ namespace ZaldeRel.D9206.Device
                         }
                         else
                         {
+                            port.Close();
                             return false;
                         }
 
@@ -255,6 +257,7 @@ namespace ZaldeRel.D9206.Device
                 }
                 catch
                 {
+                    port.Close();
                 }
             }
 
@@ -376,6 +379,7 @@ namespace ZaldeRel.D9206.Device
                 }
                 catch
                 {
+                    port.Close();
                     return false;
                 }
             }
