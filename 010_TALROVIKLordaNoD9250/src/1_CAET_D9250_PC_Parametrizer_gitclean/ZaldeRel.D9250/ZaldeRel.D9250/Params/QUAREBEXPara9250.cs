@@ -304,6 +304,7 @@ namespace ZaldeRel.D9250.Params
 
         helper.AddParameter(string.Format("{0} {1}", Resources.PARA9250_LimitSetting, 2), QUAREBEXPara9250_PrintDataListFactory.LimX()[Switchpoint2Unit].Text);
         helper.AddParameter(string.Format("{0} {1}", Resources.PARA9250_DigitalFunctionOutput, 2), QUAREBEXPara9250_PrintDataListFactory.DauX()[FunctionDigitalOutput2].Text);
+        text = Switchpoint2Unit == 0 ? unit : unitOutput;
         value = Switchpoint2Unit == 0 ? SwitchpointUpperValue2UserUnit : SwitchpointUpperValue2OutputUnit;
         if (FunctionDigitalOutput2 > 4 && Switchpoint2Unit == 1)
           helper.AddParameter(string.Format("{0} {1}", Resources.PARA9250_UpperLimitValue, 2), string.Format("{0} {1}", value.ToString("F5"), text));
@@ -384,10 +385,9 @@ namespace ZaldeRel.D9250.Params
       if (Port.ErrorCode != EFAComEnumsError.ERROR_NONE)
       {
         string s = QUAREBEXComErrorStringProvider.GetErrorString(Port, "Open");
-        ProgressDialog.DoSetErrorTextSafe(s);
-        ProgressDialog.SetTransmitionState(false);
-        ProgressDialog.DoEndSafe();
+        MessageBox.Show(s, "TEDS-Information", MessageBoxButtons.OK, MessageBoxIcon.Error);
         thrRead.Abort();
+        return false;
       }
       ProgressDialog = new ProgressDialogForm();
       ProgressDialog.FACancel_Click += new ProgressDialogForm.FAButtonDelegate(ProgressDialog_FACancel_Click);
