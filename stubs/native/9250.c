@@ -114,8 +114,8 @@ static int sonderbefehl(Port *p, const char *name, char art, const char *arg, ch
     else if (!strcmp(name, "TARA"))
     {
         char v[40];
-        zahl_text(v, sizeof v, -1, lies_f(p, "TareV"));
-        zahl_text(antwort, max, -1, lies_f(p, "TareUser"));
+        zahl_text(v, sizeof v, -1, lies_f(p, "TareMa"));
+        zahl_text(antwort, max, -1, lies_f(p, "TareV"));
         snprintf(antwort + strlen(antwort), max - strlen(antwort), ",%s", v);
     }
     else if (!strcmp(name, "INFO"))

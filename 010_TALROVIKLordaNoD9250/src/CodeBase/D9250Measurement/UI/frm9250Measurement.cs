@@ -45,6 +45,9 @@ namespace ZaldeRel.D9250.UI
         // true if process is closing
         private bool isClosing;
 
+        // true if the sample rate was read and changed on opening
+        private bool isSamplerateSet;
+
         /// <summary>
         /// Initializes a new instance of the <see cref="frm9250Measurement"/> class.
         /// </summary>
@@ -74,18 +77,22 @@ namespace ZaldeRel.D9250.UI
 
             this.EndInit();
 
-            this.PortOpen();
-            port.WriteReadCommand("SMPS?", ref sAntwort);
-            int.TryParse(sAntwort, out iOldSamplerate);
-            port.WriteCommand("SMPS! 5");
+            bool isPortOpen = this.PortOpen();
+            if (isPortOpen)
+            {
+                port.WriteReadCommand("SMPS?", ref sAntwort);
+                int.TryParse(sAntwort, out iOldSamplerate);
+                port.WriteCommand("SMPS! 5");
+                this.isSamplerateSet = true;
+            }
 
             // Resolution only for developer mode visible
             this.cboResolution.Visible = AppGlobal.AppProgSettings.IsEntwicklerVersion;  
             this.labResolution.Visible = AppGlobal.AppProgSettings.IsEntwicklerVersion;
 
             // examination FBUS soft switch state
-            this.port.WriteReadCommand("FBUS?", ref sAntwort);
-            if (this.port.ErrorCode == EFAComEnumsError.None && sAntwort.Contains(","))
+            this.port?.WriteReadCommand("FBUS?", ref sAntwort);
+            if (this.port != null && this.port.ErrorCode == EFAComEnumsError.None && sAntwort.Contains(","))
             {
                 string[] wert = sAntwort.Split(',');
 
@@ -97,7 +104,7 @@ namespace ZaldeRel.D9250.UI
             this.slaveUi92500.panSpsLeds.Visible = this._device.KommunikationsZaehler >= 4 && ((QUAREBEXDevice9250)_device).DeviceHasDigitalIo;
 
             // starting measurement
-            this.timMeas.Enabled = true;
+            this.timMeas.Enabled = isPortOpen;
             this.FormClosing += this.Frm9250Measurement_FormClosing;
         }
 
@@ -105,7 +112,10 @@ namespace ZaldeRel.D9250.UI
         {
             this.isClosing = true;
             this.timMeas.Enabled = false;
-            this.port.WriteCommand($"SMPS! {iOldSamplerate}");
+            if (this.isSamplerateSet)
+            {
+                this.port.WriteCommand($"SMPS! {iOldSamplerate}");
+            }
         }
 
         /// <summary>
@@ -163,7 +173,7 @@ namespace ZaldeRel.D9250.UI
         private void cmdCancel_Click(object sender, EventArgs e)
         {
             this.Close();
-            this.port.Close();
+            this.port?.Close();
         }
 
         /// <summary>
@@ -273,7 +283,7 @@ namespace ZaldeRel.D9250.UI
                 if (sAusgang == "0" || sAusgang == "1")
                 {
                     this.slaveUi92500.labXout.Text = $"{fSpannung.ToString(dataFormat)} {"V"}";
-                    this.slaveUi92500.labTara.Text = $"({offsetStrom.ToString(dataFormat)} {"V"})";
+                    this.slaveUi92500.labTara.Text = $"({offsetSpan.ToString(dataFormat)} {"V"})";
                 }
                 else
                 {
