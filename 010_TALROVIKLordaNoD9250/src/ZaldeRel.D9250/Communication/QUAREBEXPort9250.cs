@@ -1254,7 +1254,7 @@ namespace ZaldeRel.D9250.Communication
             get
             {
                 int SpecialSoftwareOptions2 = 0;
-                int errCode = API9250.GetSpecialSoftwareOptions1(IntPort, ref SpecialSoftwareOptions2);
+                int errCode = API9250.GetSpecialSoftwareOptions2(IntPort, ref SpecialSoftwareOptions2);
                 if (errCode != 1) // Communication error
                 {
                     _ErrorCode |= Get9250ErrorCode(errCode);
