@@ -179,6 +179,8 @@ namespace ZaldeRel.D9250
             }
             catch (Exception)
             {
+                if (myPort != null && myPort.IsOpen)
+                    myPort.Close();
                 return device;
             }
         }
