@@ -465,6 +465,8 @@ namespace ZaldeRel.D9250.UI
                 return;
             }
 
+            try
+            {
             _quarebex.Open();
             if (!_quarebex.IsOpen)
             {
@@ -528,6 +530,11 @@ namespace ZaldeRel.D9250.UI
                     Resources.Properties.Resources.DLG_TeachIn_9206_Titel, 
                     MessageBoxButtons.OK, 
                     MessageBoxIcon.Exclamation);
+            }
+            }
+            finally
+            {
+                _quarebex.Close();
             }
         }
 
