@@ -523,6 +523,8 @@ namespace ZaldeRel.D9251.UI
 
             QUAREBEXPort9251 lPort = _Parameter.Port as QUAREBEXPort9251;
 
+            try
+            {
             #region UI
             if (lPort == null)
                 return;
@@ -572,6 +574,18 @@ namespace ZaldeRel.D9251.UI
             }
 
             #endregion UI
+            }
+            catch (Exception)
+            {
+
+            }
+            finally
+            {
+                #region UI
+                if (lPort != null)
+                    lPort.Close();
+                #endregion UI
+            }
         }
 
         private void lstLiml_SelectedIndexChanged_1(object sender, EventArgs e)
@@ -688,8 +702,9 @@ namespace ZaldeRel.D9251.UI
                     return;
                 #endregion UI
 
+                bool lIsDataChanged = IsDataChanged;
                 numMesswert.ValueAsFloat = lPort.GetValue9251;
-                IsDataChanged = false;
+                IsDataChanged = lIsDataChanged;
             }
             catch (Exception)
             {
