@@ -232,7 +232,7 @@ namespace ZaldeRel.D9251.UI
 
     void DecodeVersion(int iVersion)
     {
-      string strV = iVersion.ToString("00");
+      string strV = iVersion.ToString("00").PadLeft(txtVersion.Text.Length, '0');
       SetChangedEvents(false);
       chkDeviceFunctionNormsignal10V.Checked = (strV.Substring(1, 1) == "1");
       SetChangedEvents(true);
