@@ -534,6 +534,8 @@ namespace ZaldeRel.D9251.UI
             if (myPort == null)
                 return;
 
+            try
+            {
             myPort.Open();
             if (!myPort.IsOpen)
                 return;
@@ -562,6 +564,11 @@ namespace ZaldeRel.D9251.UI
             if (myPort.ErrorCode == EFAComEnumsError.None)
                 MessageBox.Show(string.Format(Resources.Properties.Resources.DLG_TeachIn_9206_Ende, Value), Resources.Properties.Resources.DLG_TeachIn_9206_Titel, MessageBoxButtons.OK, MessageBoxIcon.Question);
             else MessageBox.Show(string.Format(Resources.Properties.Resources.DLG_TeachIn_9206_Problem, Value), Resources.Properties.Resources.DLG_TeachIn_9206_Titel, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            finally
+            {
+                myPort.Close();
+            }
         }
 
         #endregion
@@ -654,6 +661,7 @@ namespace ZaldeRel.D9251.UI
         private void cmdMessen_Click(object sender, EventArgs e)
         {
             QUAREBEXPort9251 myPort = _Parameter.Port as QUAREBEXPort9251;
+            bool bDataChanged = this.IsDataChanged;
             try
             {
                 if (myPort == null)
@@ -662,7 +670,7 @@ namespace ZaldeRel.D9251.UI
                 if (!myPort.IsOpen)
                     return;
                 this.numMesswert.ValueAsFloat = myPort.GetValue9251;
-                IsDataChanged = false;
+                IsDataChanged = bDataChanged;
             }
             catch (Exception exc)
             {
