@@ -464,7 +464,10 @@ namespace ZaldeRel.D9251.UI
       }
       finally
       {
-        _Port.Close();
+        if (_Port != null)
+        {
+          _Port.Close();
+        }
       }
 
 
@@ -499,7 +502,10 @@ namespace ZaldeRel.D9251.UI
       }
       finally
       {
-        _Port.Close();
+        if (_Port != null)
+        {
+          _Port.Close();
+        }
       }
     }
 
@@ -730,6 +736,7 @@ namespace ZaldeRel.D9251.UI
     private void cmdMessen_Click(object sender, EventArgs e)
     {
       QUAREBEXPort9251 _Port = _Parameter.Port as QUAREBEXPort9251;
+      bool savetate = this.IsDataChanged;
       try
       {
         if (_Port == null)
@@ -742,7 +749,7 @@ namespace ZaldeRel.D9251.UI
           return;
         }
         numMesswert.ValueAsFloat = _Port.GetValue9251;
-        IsDataChanged = false;
+        IsDataChanged = savetate;
       }
       catch (Exception)
       {
@@ -776,7 +783,10 @@ namespace ZaldeRel.D9251.UI
       }
       finally
       {
-        _Port.Close();
+        if (_Port != null)
+        {
+          _Port.Close();
+        }
       }
     }
     private void lstEing_SelectedIndexChanged(object sender, EventArgs e)
