@@ -174,12 +174,16 @@ namespace ZaldeRel.D9251
 
                     port = myPort;
                 }
-                myPort.Close();
                 return device;
             }
             catch (Exception)
             {
-                return device;
+                return null;
+            }
+            finally
+            {
+                if (myPort != null)
+                    myPort.Close();
             }
         }
 
