@@ -507,7 +507,7 @@ namespace ZaldeRel.Measurement.Logger
             ValueMax = Math.Max(ValueMax, ValueCurrentY);
 
             // Grenzwerte 
-            int anzahl = ChanelSetPoints.Length;
+            int anzahl = ChanelSetPoints != null ? ChanelSetPoints.Length : 0;
             for (int i = 0; i < anzahl; i++)
             {
                 SChanelSetpointDevice sp = ChanelSetPoints[i];
