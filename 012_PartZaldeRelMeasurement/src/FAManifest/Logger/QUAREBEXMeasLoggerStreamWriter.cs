@@ -99,13 +99,20 @@ namespace ZaldeRel.Measurement.Logger
                     _timerCrc.Stop();
                 }
                 WriteLine(zusammenfassungsText);
-                if (_queueForCrc != null
-                    && _queueForCrc.Count > 0)
+                lock (_objLockerCrcQueue)
                 {
-                    timerCRC_Elapsed(null, null);
+                    if (_queueForCrc != null
+                        && _queueForCrc.Count > 0)
+                    {
+                        timerCRC_Elapsed(null, null);
+                    }
+                    _writer.WriteLine(string.Format("{0}{1}{2}", "[", SECURITY_KEY, "]"));
+                    _writer.Write(string.Format("{0}{1}{2}", SECURITY_VALUE_KEY, "=", _crc));
                 }
-                _writer.WriteLine(string.Format("{0}{1}{2}", "[", SECURITY_KEY, "]"));
-                _writer.Write(string.Format("{0}{1}{2}", SECURITY_VALUE_KEY, "=", _crc));
+            }
+            else
+            {
+                WriteLine(zusammenfassungsText);
             }
 
             _writer.Flush();
