@@ -39,7 +39,7 @@ namespace ZaldeRel.Measurement.File {
 
       var zeiger = _pathFileNameSplittArray[_zeigerMeasFileName].LastIndexOf(TRENSTRING_ENDEUHRZEIT) - 12;
       var datestr = string.Format("{0}{1}{2}", _pathFileNameSplittArray[_zeigerJahresZahl],
-        _pathFileNameSplittArray[_zeigerMonatTagZahl], _pathFileNameSplittArray[_zeigerMeasFileName].Substring(zeiger, 12));
+        _pathFileNameSplittArray[_zeigerMonatTagZahl], zeiger >= 0 ? _pathFileNameSplittArray[_zeigerMeasFileName].Substring(zeiger, 12) : "");
       var dtFormatInfo = new DateTimeFormatInfo {
                                                   FullDateTimePattern = "yyyyMMddHH_mm_ss_fff"
                                                 };
