@@ -108,7 +108,7 @@ namespace ZaldeRel.Measurement
 
             // Mathlogig Kanäle aktivieren
             List<int> mathOutputs = new List<int>();
-            for (int i = 0; i < MeasMathChanelMapping.Length - 1; i++)
+            for (int i = 0; i < MeasMathChanelMapping.Length; i++)
             {
                 if (MeasMathChanelMapping[i] != null)
                 {
