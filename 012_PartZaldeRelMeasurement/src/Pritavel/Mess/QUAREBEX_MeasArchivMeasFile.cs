@@ -213,8 +213,8 @@ namespace ZaldeRel.Measurement.File
         {
             get
             {
-                float a1 = Math.Abs(this.Logger.ValueMin);
-                return Math.Abs(this.Logger.ValueMax) + a1;
+                float a1 = this.Logger.ValueMin;
+                return this.Logger.ValueMax - a1;
             }
         }
 
@@ -222,8 +222,8 @@ namespace ZaldeRel.Measurement.File
         {
             get
             {
-                var a1 = Math.Abs(this.Logger.ValueMin);
-                return (Math.Abs(this.Logger.ValueMax) + a1).ToString();
+                var a1 = this.Logger.ValueMin;
+                return (this.Logger.ValueMax - a1).ToString();
             }
         }
 
