@@ -328,7 +328,7 @@ namespace ZaldeRel.Measurement
                   }
                   else
                   {
-                    OnDeviceMeasErr(taskValues[i1], new QUAREBEXMeasDeviceErrorEventArgs(syncTaskResult.Error, syncTaskResult.ErrorCommand, syncTaskResult.ErrorCounter, outputChanel));
+                    OnDeviceMeasErr(taskValues[i1], new QUAREBEXMeasDeviceErrorEventArgs(syncTaskResult.Error, syncTaskResult.ErrorCommand, syncTaskResult.ErrorCounter, outputChanel + 1));
                   }
                 }
               }
