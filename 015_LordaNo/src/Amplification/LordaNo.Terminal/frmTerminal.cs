@@ -155,7 +155,7 @@ namespace LordaNo.Terminal
             {
                 this.cboBaudRate.Text = "921600";
                 this.cboDataFormat.Text = ZaldeRel.Resources.Properties.Resources.ComInterface_Para_long_3;
-                Load8661ResourceCommands();
+                Load8625ResourceCommands();
             }
         }
 
