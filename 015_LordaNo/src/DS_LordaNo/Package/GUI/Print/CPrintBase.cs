@@ -338,10 +338,11 @@ namespace LordaNo.Print
             SolidBrush drawBrush = new SolidBrush(c2);
             PointF drawPoint = new PointF(x, y);
 
+            GraphicsState state = graphics.Save();
             e.Graphics.RotateTransform(Rotate);
             graphics.DrawString(ZaldeRel.Resources.Properties.Resources.PRINT_Demo_Wasserzeichen, drawFont, drawBrush, drawPoint);
 
-            graphics.Dispose();
+            graphics.Restore(state);
             drawBrush.Dispose();
             drawFont.Dispose();
             #endregion
