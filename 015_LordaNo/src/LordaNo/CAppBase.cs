@@ -249,7 +249,8 @@ namespace LordaNo
 			get
 			{
 				if (_reportBitmap == null && IsCustomReportBitmap)
-					_reportBitmap = Image.FromFile(ReportBitmapFileName);
+					using (Image datei = Image.FromFile(ReportBitmapFileName))
+						_reportBitmap = new Bitmap(datei);
 				return _reportBitmap ?? ZaldeRel.Resources.Properties.Resources._ReportBitmap;
 			}
 			set
