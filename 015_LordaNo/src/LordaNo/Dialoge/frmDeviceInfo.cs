@@ -718,7 +718,7 @@ namespace LordaNo.Dialoge
 			// 
 			// nudDeviceID
 			// 
-			this.nudDeviceID.Enabled = false;
+			this.nudDeviceID.Enabled = true;
 			this.nudDeviceID.Location = new System.Drawing.Point(214, 22);
 			this.nudDeviceID.Maximum = new decimal(new int[] {
             99999,
