@@ -420,8 +420,9 @@ namespace LordaNo.Meas.Archiv
                     {
                         b1stOk = false;
                         b2ndOk = false;
-                        b1stOk = !bDtStartOk || !(intMonthDay < ((dtStart.Month * 100) + (dtStart.Day)));
-                        b2ndOk = !bDtEndeOk || !(intMonthDay > ((dtEnde.Month * 100) + (dtEnde.Day)));
+                        intMonthDay += Int32.Parse(DirInfo.Name) * 10000;
+                        b1stOk = !bDtStartOk || !(intMonthDay < ((dtStart.Year * 10000) + (dtStart.Month * 100) + (dtStart.Day)));
+                        b2ndOk = !bDtEndeOk || !(intMonthDay > ((dtEnde.Year * 10000) + (dtEnde.Month * 100) + (dtEnde.Day)));
                         if (b1stOk & b2ndOk)
                         {
 
