@@ -154,7 +154,7 @@ namespace LordaNo.Meas.Excel
             {
              
                 CBRExcelExport ee = new CBRExcelExport();
-                ee.ExportFiles(MeasFiles);
+                ret = ee.ExportFiles(MeasFiles);
 
                 int Count = MeasFiles.Count;
                 Thread.Sleep(100);
