@@ -374,7 +374,7 @@ namespace LordaNo.Print
                 {
                     panZoom.Visible = true;
                     panZoom.Enabled = false;
-                    Zoom = PrintOptions.ZoomAuto[0];
+                    if (PrintOptions.ZoomAuto != null) Zoom = PrintOptions.ZoomAuto[0];
                 }
                 else
                 {
