@@ -514,7 +514,6 @@ namespace LordaNo.Print
                     Graphics g = e.Graphics;
                     g.FillRectangle(b, new Rectangle(e.ClipRectangle.Location.X + 20,
                                                      e.ClipRectangle.Location.Y + 5, 30, 30));
-                    g.Dispose();
                     b.Dispose();
                 }
 
