@@ -330,10 +330,10 @@ namespace LordaNo.Meas.Archiv
                 opt.Charge = this.uctGroupeProtSerachPara.Batch;
                 opt.TeileSn = this.uctGroupeProtSerachPara.SerialNr;
 
-                this.tsp_Progressbar.Value = 10;
+                this.tsp_Progressbar.Value = Math.Min(10, this.tsp_Progressbar.Maximum);
                 List<QUAREBEXMeasArchivSumFile> list =
                     this.protArchi.GetMeasArchivSumFileEx(this.InitPath, opt);
-                this.tsp_Progressbar.Value = 20;
+                this.tsp_Progressbar.Value = Math.Min(20, this.tsp_Progressbar.Maximum);
                 if (list != null && list.Count > 0)
                 {
                     ShowSumFiles(list, this.uctMeasGroupeListe);
