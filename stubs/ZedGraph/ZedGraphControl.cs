@@ -104,7 +104,7 @@ namespace ZedGraph
 
     public class CurveItem
     {
-        public string Label;
+        public Label Label;
         public IPointList Points;
         public Color Color;
         public bool IsY2Axis;
@@ -112,7 +112,7 @@ namespace ZedGraph
 
         public CurveItem(string label, IPointList points, Color color)
         {
-            Label = label;
+            Label = new Label { Text = label };
             Points = points;
             Color = color;
         }

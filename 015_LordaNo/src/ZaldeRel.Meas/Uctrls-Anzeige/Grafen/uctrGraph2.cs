@@ -569,7 +569,7 @@ namespace LordaNo.Meas.Grafen
 
             // die X-Grenzen geben nur die Messwerte, die Grenzwertlinien folgen ihnen (sonst hielten sie die alte Achse fest)
             foreach (CurveItem kurve in pane.CurveList)
-                if (kurve.Label.StartsWith("SP")) ((PointPairList)kurve.Points).Clear();
+                if (kurve.Label.Text.StartsWith("SP")) ((PointPairList)kurve.Points).Clear();
             zGraph.AxisChange();
             // Grenzwertlinien über die ganze sichtbare X-Achse
             if (_setPoints != null)
@@ -577,7 +577,7 @@ namespace LordaNo.Meas.Grafen
                 int sp = 0;
                 foreach (CurveItem kurve in pane.CurveList)
                 {
-                    if (!kurve.Label.StartsWith("SP")) continue;
+                    if (!kurve.Label.Text.StartsWith("SP")) continue;
                     while (sp < _setPoints.Length && (_setPoints[sp] == null || _setPoints[sp].Modi == EFAChanelSetPointsModi.Off)) sp++;
                     if (sp >= _setPoints.Length) break;
                     PointPairList linie = (PointPairList)kurve.Points;
