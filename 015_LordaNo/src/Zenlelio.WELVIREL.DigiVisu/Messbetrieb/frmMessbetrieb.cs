@@ -672,7 +672,6 @@ public class frmMessbetrieb : TemplateDialogForm
 			cmdResetAll.PerformClick();
 			break;
 		case Keys.F7:
-			_taraAllActive = !_taraAllActive;
 			cmdTaraAll.PerformClick();
 			break;
 		}
