@@ -105,6 +105,8 @@ namespace Sample
     /// </param>
     private void btn_StopSpom_Click(object sender, global::System.EventArgs e)
     {
+      this.cb_CyclicValue.Checked = false;
+      this.tim_CycleVal.Enabled = false;
       int result = API8625.StopSpom(this._deviceHnd);
       this.btn_SingleShotValue.Enabled = false;
       this.cb_CyclicValue.Enabled = false;
