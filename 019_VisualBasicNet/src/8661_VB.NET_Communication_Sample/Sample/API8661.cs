@@ -143,7 +143,7 @@ namespace Sample
         public static extern int SetIncrementCounterMode(int intPortHdl, int intValue);
 
         [System.Runtime.InteropServices.DllImport("8661.dll", EntryPoint="SetENZA")]
-        public static extern object SetENZA(int intPortHdl, float ConFacTorque, float ConFacSpeed, float ConFacAngle, float ConFacPower, StringBuilder UnitTorque, StringBuilder UnitSpeed, StringBuilder UnitAngle, StringBuilder UnitPower, int DecPlaceTorque, int DecPlaceSpeed, int DecPlaceAngle, int DecPlacePower);
+        public static extern int SetENZA(int intPortHdl, float ConFacTorque, float ConFacSpeed, float ConFacAngle, float ConFacPower, StringBuilder UnitTorque, StringBuilder UnitSpeed, StringBuilder UnitAngle, StringBuilder UnitPower, int DecPlaceTorque, int DecPlaceSpeed, int DecPlaceAngle, int DecPlacePower);
 
         [System.Runtime.InteropServices.DllImport("8661.dll", EntryPoint="SetENZB")]
         public static extern int SetENZB(int intPortHdl, float Limit1, float Limit2, float Limit3, float Limit4, int LimitRelation1, int LimitRelation2, int LimitRealtion3, int LimitRealation4, int LimitModus1, int LimitModus2, int LimitModus3, int LimitModus4);
