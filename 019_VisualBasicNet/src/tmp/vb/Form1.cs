@@ -126,7 +126,7 @@ namespace Sample
             if (ret != 1)
                 return;
             lbl_CommunicationCounter.Text = commCounter.ToString();
-            var SwVersion = new StringBuilder();
+            var SwVersion = new StringBuilder(21);
             ret = API8661.GetSWRotorVersion(_deviceHnd, SwVersion);
             if (ret != 1)
                 return;
