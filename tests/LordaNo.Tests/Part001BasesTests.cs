@@ -110,10 +110,11 @@ namespace LordaNo.Tests
 
         private class TestGeraet : QUAREBEXDeviceBase
         {
-            public TestGeraet(int adresse)
+            public TestGeraet(int adresse, int kanaele = 0)
                 : base(EFASupportetDevice91xx.D9180)
             {
                 this.DeviceAdress = adresse;
+                this.DeviceChanelsCount = kanaele;
             }
         }
 
@@ -393,6 +394,13 @@ namespace LordaNo.Tests
                 Assert.Same(com10, liste.GetPort(geraet3));
                 Assert.Same(geraet2, liste.GetDeviceToMeasChanel(6));     // Messkanal 1..n, OutputChanel ab 0
                 Assert.Null(liste.GetDeviceToMeasChanel(5));
+
+                // eine neue Zuordnung gleicher Länge (Kanal 2 auf Grafik 3 statt 6) gilt auch für die Grafikkanäle
+                TestGeraet geraet4 = new TestGeraet(4, 2);
+                geraet4.MeasGraphChanelsMapping.Add(new QUAREBEXMeasDeviceInputOutputChanels(1, 5, false));
+                Assert.Equal(new[] { 0, 6 }, geraet4.MeasGrafChanel_Nr);
+                geraet4.MeasGraphChanelsMapping = new List<QUAREBEXMeasDeviceInputOutputChanels> { new QUAREBEXMeasDeviceInputOutputChanels(1, 2, false) };
+                Assert.Equal(new[] { 0, 3 }, geraet4.MeasGrafChanel_Nr);
 
                 liste.PortRemove("COM10");
                 Assert.Equal(1, liste.CountPort());

@@ -129,5 +129,29 @@ namespace LordaNo.Tests
                 Assert.Equal("Bauteil ohne Befund", AppSettings.GeraeteListe.MeasChanelDoku[0].BauteilBemerkung);
             });
         }
+
+        [Fact]
+        public void NachEinemHartAbgebrochenenClientAntwortetDerServerDemNaechsten()
+        {
+            AppSettings.Init(_dir);
+
+            MitClient(stream =>
+            {
+                Assert.Equal(":1 -1", Sende(stream, "GM"));
+                // der Client bricht die Verbindung hart ab (RST statt FIN)
+                Socket socket = (Socket)typeof(NetworkStream).GetProperty("Socket", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(stream);
+                int port = ((IPEndPoint)socket.RemoteEndPoint).Port;
+                socket.LingerState = new LingerOption(true, 0);
+                socket.Close();
+
+                using (TcpClient zweiter = new TcpClient())
+                {
+                    zweiter.Connect(IPAddress.Loopback, port);
+                    NetworkStream stream2 = zweiter.GetStream();
+                    stream2.ReadTimeout = 3000;
+                    Assert.Equal(":1 -1", Sende(stream2, "GM"));
+                }
+            });
+        }
     }
 }
