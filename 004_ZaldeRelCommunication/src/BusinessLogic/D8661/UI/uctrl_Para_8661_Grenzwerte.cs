@@ -142,8 +142,8 @@ namespace ZaldeRel.D8661.UI
 
         private void _Parameter_DezimastellenGeaendert(object sender, Device.DezimastellenGeaendertEventArgs e)
         {
-            _nachkommastellen[e.Kanal - 1] = e.Nachkommastllen;
-            DezimalstellenAnpassen(e.Kanal - 1, e.Nachkommastllen);
+            _nachkommastellen[e.Kanal] = e.Nachkommastllen;
+            DezimalstellenAnpassen(e.Kanal, e.Nachkommastllen);
         }
 
         private void DezimalstellenAnpassen(int kanal, int nachkommastellen)
