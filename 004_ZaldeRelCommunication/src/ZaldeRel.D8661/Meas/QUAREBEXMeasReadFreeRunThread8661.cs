@@ -149,7 +149,7 @@ public class QUAREBEXMeasReadFreeRunThread8661 : QUAREBEXMeasReadFreeRunThreadBa
                 if (!_device8661.IsMeasAngleOpenEnd && MeasGraphChanelNr.Length >= 3 && MeasGraphChanelNr[2] > 0)
                     for (int l = 0; l < arrayLengthMax; l++)
                         if (!float.IsNaN(values[2][l]))
-                            values[2][l] = Math.Abs(values[2][l] % 360f);
+                            values[2][l] = ((values[2][l] % 360f) + 360f) % 360f;
 
                 if (!isFirstCall)
                     for (int m = 0; m < MeasGraphChanelNr.Length; m++)
@@ -242,7 +242,7 @@ public class QUAREBEXMeasReadFreeRunThread8661 : QUAREBEXMeasReadFreeRunThreadBa
                 if (!_device8661.IsMeasAngleOpenEnd && MeasGraphChanelNr.Length >= 3 && MeasGraphChanelNr[2] > 0)
                     for (int l = 0; l < arrayLengthMax; l++)
                         if (!float.IsNaN(values[2][l]))
-                            values[2][l] = Math.Abs(values[2][l] % 360f);
+                            values[2][l] = ((values[2][l] % 360f) + 360f) % 360f;
 
                 for (int m = 0; m < MeasGraphChanelNr.Length; m++)
                     for (int n = 0; n < values[m].Length; n++)
@@ -298,7 +298,7 @@ public class QUAREBEXMeasReadFreeRunThread8661 : QUAREBEXMeasReadFreeRunThreadBa
             {
                 float timeStamp = (float)sw.ElapsedTicks / (float)freq;
                 if (directLogLooks.Length >= 3 && directLogLooks[2] != null && !_device8661.IsMeasAngleOpenEnd && !float.IsNaN(values[2]))
-                    values[2] = Math.Abs(values[2] % 360f);
+                    values[2] = ((values[2] % 360f) + 360f) % 360f;
 
                 for (int k = 0; k < MeasGraphChanelNr.Length; k++)
                     if (directLogLooks[k] != null)
