@@ -234,6 +234,7 @@ namespace ZaldeRel.D8625.Device
                         }
                         else if (port.ErrorCode == EFAComEnumsError.NoWrittenSetup)
                         {
+                            port.Close();
                             return false; // kommt schon im 3. Schritt !!!!!
                         }
 
@@ -245,6 +246,7 @@ namespace ZaldeRel.D8625.Device
                         }
                         else if (port.ErrorCode == EFAComEnumsError.NoValidEntrie)
                         {
+                            port.Close();
                             return false; // kommt schon im 3. Schritt !!!!!
                         }
 
