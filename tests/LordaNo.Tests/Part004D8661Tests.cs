@@ -142,10 +142,14 @@ namespace LordaNo.Tests
                 par.Limit_1 = 3.5f;
                 par.Limit_3 = 2.5f;
                 par.Unit_Power = "kW";
+                par.RelationLimit_1 = 1;
 
                 using (var form = plugin.GetNewParameterForm(par))
                 {
                     var ctrl = Part003D8625Tests.Controls(form).OfType<ZaldeRel.D8661.UI.uctrl_Para_8661>().Single();
+                    // Grenzwert 1 bezieht sich auf das Drehmoment (Kanal 1): er zeigt dessen Nachkommastellen
+                    ((System.Windows.Forms.ComboBox)Part003D8625Tests.Controls(form).Single(c => c.Name == "quarebexCb_DrehMomentNachkommastellen")).SelectedIndex = 2;
+                    Assert.Equal(2, ((System.Windows.Forms.NumericUpDown)Part003D8625Tests.Controls(form).Single(c => c.Name == "quarebexNum_drehmoment")).DecimalPlaces);
                     par.Limit_1 = 0;
                     par.Limit_3 = 0;
                     par.Unit_Power = "";
