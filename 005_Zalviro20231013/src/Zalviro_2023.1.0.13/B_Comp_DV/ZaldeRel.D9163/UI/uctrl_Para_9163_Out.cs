@@ -31,6 +31,8 @@ namespace ZaldeRel.D9163.UI
             set { Out_gb.Text = value; }
         }
 
+        private int lastSignalValue;
+
         public int Output
         {
             set
@@ -44,6 +46,7 @@ namespace ZaldeRel.D9163.UI
                 {
                     Out_chk_Inv.Checked = false;
                 }
+                lastSignalValue = value;
                 Out_lst_Signal.SelectedValue = value;
             }
             get
@@ -53,7 +56,7 @@ namespace ZaldeRel.D9163.UI
                 {
                     tmp += 32;
                 }
-                tmp += (int)Out_lst_Signal.SelectedValue;
+                tmp += Out_lst_Signal.SelectedValue != null ? (int)Out_lst_Signal.SelectedValue : lastSignalValue;
                 return tmp;
             }
         }
