@@ -58,6 +58,8 @@ namespace ZaldeRel.D9163.UI
         /// Diese Eigenschaft gibt die einzelnen Einstellungen als INT zurück, die vom
         /// Gerät verarbeitet werden müssen, und verteilt einen solchen Wert auf die Auswahllisten.
         /// </summary>
+        private int lastFunctionValue;
+
         public int Hardware_LED
         {
             get
@@ -80,7 +82,7 @@ namespace ZaldeRel.D9163.UI
 
 
                 //Einstellungen der Anzeige der LED's
-                tmpReturnwert += (int)Hard_Led_Function.SelectedValue;
+                tmpReturnwert += Hard_Led_Function.SelectedValue != null ? (int)Hard_Led_Function.SelectedValue : lastFunctionValue;
                 
 
 
@@ -107,6 +109,7 @@ namespace ZaldeRel.D9163.UI
                 
 
 
+                lastFunctionValue = tmpValue;
                 Hard_Led_Function.SelectedValue = tmpValue;
                
 
