@@ -167,11 +167,20 @@ namespace LordaNo.Tests
                 Assert.Equal(170, para.Info_Device_SW_Version.Value);
                 Assert.Equal(2, para.HauptKanalAnzahl);
                 Assert.Equal(EFAParaSource.Device, para.Info_Source_Current);
+                // Bezugsgröße Spitzenwert (12); davor war ein Satz mit gesetzten Zusätzen im Dialog
+                para.AL_1_Input.Value = 12;
+                para.AL_Fault.Value = 1;
+                para.Hard_PV_Inp.Value = 1;
+                var vorher = new QUAREBEXPara9163(null, null);
+                vorher.AL_Fault.Value = 0x11;
+                vorher.Hard_PV_Inp.Value = 0x201;
 
                 using (var form = new frm_9163(para))
                 {
                     form.Show();
                     var uc = Weiterleitung.Finde<uctrl_Para_9163>(form, "uctrl_Para_91631");
+                    uc.Parameter = vorher;
+                    uc.Parameter = para;
                     Assert.Equal(ZaldeRel.Resources.Properties.Resources.PARA_DEVICE_Online, Weiterleitung.Finde<StatusStrip>(form, "ssStatus").Items[0].Text);
                     var kanal1 = Feld<uctrl_Para_9163_Kanal_1_2>(uc, "Input_Chanel_uc_1");
                     kanal1.Kanal_1_2_nud_DigiFilter.Value = 12.5m;
@@ -188,6 +197,9 @@ namespace LordaNo.Tests
                 Assert.Equal(2, neu.Inp_1_Decimal.Value);
                 Assert.Equal(15025, neu.Inp_1_Max.Value);
                 Assert.Equal(0x10, neu.Inp_3_Decimal.Value & 0x10);
+                Assert.Equal(12, neu.AL_1_Input.Value);
+                Assert.Equal(1, neu.AL_Fault.Value);
+                Assert.Equal(1, neu.Hard_PV_Inp.Value);
                 Assert.Equal(2, g.Device.MeasOnlineDecimalplace[0]);
             }
         }
@@ -199,6 +211,8 @@ namespace LordaNo.Tests
             para.Inp_2_Max.Value = -12345;
             para.AL_3.Value = 77777;
             para.Math_A_Typ.Value = 3;
+            para.OUT_W_In.Value = 12;
+            para.Hard_LED_1.Value = 7;
             string datei = Path.Combine(Path.GetTempPath(), "lordano_9163_" + Guid.NewGuid().ToString("N") + ".par");
             try
             {
@@ -215,6 +229,8 @@ namespace LordaNo.Tests
             }
             var zellen = para.GetDataTableForPrint().Rows.Cast<DataRow>().SelectMany(r => r.ItemArray).Select(o => o.ToString()).ToList();
             Assert.Contains("77777", zellen);
+            Assert.Contains(ZaldeRel.Resources.Properties.Resources.PARA9163_Output_Analog_lst_BezugOutW_ListItem_12, zellen);
+            Assert.Contains(zellen, z => z.StartsWith(ZaldeRel.Resources.Properties.Resources.PARA9163_Hard_Led_Function_ListItem_7 + "\n"));
         }
 
         [Fact]
