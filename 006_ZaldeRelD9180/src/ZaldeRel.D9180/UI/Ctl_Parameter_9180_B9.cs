@@ -305,8 +305,8 @@ namespace ZaldeRel.D9180.UI
                 Input_nud_Typ_PT100_Offset.NewDecimaPlace(1, new decimal(99, 0, 0, true, 1));
                 Input_nud_Typ_PT100_Offset.Value = _Parameter.Input_TC_Offset.ToGUIValue(1);
 
-                Input_nud_Typ_Thermo_Offset.NewDecimaPlace(0, new decimal(-99));
-                Input_nud_Typ_Thermo_Offset.Value = _Parameter.Input_TC_Offset.ToGUIValue(0);
+                Input_nud_Typ_Thermo_Offset.NewDecimaPlace(1, new decimal(99, 0, 0, true, 1));
+                Input_nud_Typ_Thermo_Offset.Value = _Parameter.Input_TC_Offset.ToGUIValue(1);
             }
 
             switch (_Parameter.Input_Load.Value)
