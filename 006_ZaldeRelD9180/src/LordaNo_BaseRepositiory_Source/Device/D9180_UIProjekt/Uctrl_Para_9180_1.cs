@@ -71,8 +71,8 @@ namespace ZaldeRel.D9180.UI
             {
                 Input_nud_Typ_PT100_Offset.NewDecimaPlace(1, (decimal)-9.9);
                 Input_nud_Typ_PT100_Offset.Value = _Parameter.Input_TC_Offset.ToGUIValue(1);
-                Input_nud_Typ_Thermo_Offset.NewDecimaPlace(0, (decimal)-99.0);
-                Input_nud_Typ_Thermo_Offset.Value = _Parameter.Input_TC_Offset.ToGUIValue(0);
+                Input_nud_Typ_Thermo_Offset.NewDecimaPlace(1, (decimal)-9.9);
+                Input_nud_Typ_Thermo_Offset.Value = _Parameter.Input_TC_Offset.ToGUIValue(1);
             }
             switch(_Parameter.Input_Load.Value)
             {
