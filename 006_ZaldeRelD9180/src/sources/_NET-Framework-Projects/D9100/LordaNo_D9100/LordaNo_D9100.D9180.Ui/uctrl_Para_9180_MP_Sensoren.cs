@@ -97,8 +97,8 @@ namespace ZaldeRel.D9180.UI
             {
                 this.Input_nud_Typ_PT100_Offset.NewDecimaPlace(1, -9.9M);
                 this.Input_nud_Typ_PT100_Offset.Value = this._Parameter.Input_TC_Offset.ToGUIValue(1);
-                this.Input_nud_Typ_Thermo_Offset.NewDecimaPlace(0, -99M);
-                this.Input_nud_Typ_Thermo_Offset.Value = this._Parameter.Input_TC_Offset.ToGUIValue(0);
+                this.Input_nud_Typ_Thermo_Offset.NewDecimaPlace(1, -9.9M);
+                this.Input_nud_Typ_Thermo_Offset.Value = this._Parameter.Input_TC_Offset.ToGUIValue(1);
             }
 
             switch (this._Parameter.Input_Load.Value)
