@@ -721,8 +721,8 @@ namespace ZaldeRel.D9180.Params
       switch (this.Input_Type.Value)
       {
         case 1: valueString = ZaldeRel.Resources.Properties.Resources.PARA9180_Input_rb_Typ_Load; break;
-        case 2: valueString = ZaldeRel.Resources.Properties.Resources.PARA9180_Input_rb_Typ_PT100; break;
-        case 3: valueString = ZaldeRel.Resources.Properties.Resources.PARA9180_Input_rb_Typ_Thermo; break;
+        case 2: valueString = ZaldeRel.Resources.Properties.Resources.PARA9180_Input_rb_Typ_Thermo; break;
+        case 3: valueString = ZaldeRel.Resources.Properties.Resources.PARA9180_Input_rb_Typ_PT100; break;
         case 4: valueString = ZaldeRel.Resources.Properties.Resources.PARA9180_Input_rb_Typ_Pot; break;
         default: valueString = ZaldeRel.Resources.Properties.Resources.PARA9180_Input_rb_Typ_Process; break;
       }
