@@ -266,7 +266,7 @@ namespace ZaldeRel.D9180.Params
 
             ProgressDialog.DoIncrementNextSafe();
 
-            if ((chaConfigDev != null) && (chaConfigDev.Length > 0))
+            if (chaConfigDev != null)
             {
                 if (chaConfigDev.Length != SUPPORTET_CONFIGSTRING_LEN)
                 {
