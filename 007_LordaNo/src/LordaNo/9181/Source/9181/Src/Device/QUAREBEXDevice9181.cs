@@ -269,7 +269,7 @@ namespace ZaldeRel.D9181.Device
                 {
                     MessageBox.Show(string.Format(Resources.RESETT_DLG_ERR, strErrorResults), Resources.RESETT_DLG_Titel, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
-                return errorFlag;
+                return !errorFlag;
             }
             catch
             {
