@@ -312,6 +312,59 @@ namespace LordaNo.Tests
             return string.Join("|", par.GetDataTableForPrint().Rows.Cast<System.Data.DataRow>().Select(r => string.Join(";", r.ItemArray)));
         }
 
+        [Fact]
+        public void DruckZeigtDenEingangWieEingestellt()
+        {
+            IFALordaNoAppProgSettings alt = AppGlobal.AppProgSettings;
+            AppGlobal.AppProgSettings = Einstellungen.Fuer<IFALordaNoAppProgSettings>(new Dictionary<string, object>());
+            try
+            {
+                // B8, Normsignal Spannung: Bereich 4 ist der kleine (1 V), 2 der große (10 V), wie das Panel sie setzt
+                QUAREBEXPara9180_B8 b8 = (QUAREBEXPara9180_B8)ParameterFactory9180.GetNewParameterObject("B8", null, null);
+                b8.Input_Process.Value = true;
+                b8.Input_Range.Value = 4;
+                Assert.Contains(ZaldeRel.Resources.Properties.Resources.PARA9180_Input_rb_Typ_Process_Range_1_V, Druckliste(b8).Split('|', ';'));
+                b8.Input_Range.Value = 2;
+                Assert.Contains(ZaldeRel.Resources.Properties.Resources.PARA9180_Input_rb_Typ_Process_Range_10_V, Druckliste(b8).Split('|', ';'));
+
+                // MP, Sensor 1 im Panel auf PT100: gedruckt werden die PT100-Angaben, keine Thermoelement-Angaben
+                QUAREBEXPara9180Base mp = ParameterFactory9180.GetNewParameterObject("MP", null, null);
+                ParameterControl panel = ParameterFactory9180.GetNewParameterGuiObject("MP");
+                panel.Parameter = mp;
+                ((System.Windows.Forms.RadioButton)panel.Controls.Find("uct_Sensor_1", true)[0].Controls.Find("Input_rb_Typ_PT100", true)[0]).Checked = true;
+                Assert.True(panel.ValuesSetToParameter());
+                string[] druck = Druckliste(mp).Split('|', ';');
+                Assert.Contains(ZaldeRel.Resources.Properties.Resources.PARA9180_Input_gb_Typ_PT100_Offset, druck);
+                Assert.DoesNotContain(ZaldeRel.Resources.Properties.Resources.PARA9180_Input_gb_Typ_Thermo_Typ, druck);
+            }
+            finally
+            {
+                AppGlobal.AppProgSettings = alt;
+            }
+        }
+
+        [Fact]
+        public void B8PanelZeigtThermoOffsetInZehntelGrad()
+        {
+            IFALordaNoAppProgSettings alt = AppGlobal.AppProgSettings;
+            AppGlobal.AppProgSettings = Einstellungen.Fuer<IFALordaNoAppProgSettings>(new Dictionary<string, object>());
+            try
+            {
+                QUAREBEXPara9180_B8 par = (QUAREBEXPara9180_B8)ParameterFactory9180.GetNewParameterObject("B8", null, null);
+                par.Input_Temp_Resolution.Value = false;
+                par.Input_TC_Offset.Value = 15;
+                ParameterControl panel = ParameterFactory9180.GetNewParameterGuiObject("B8");
+                panel.Parameter = par;
+                // Auflösung 0,1 Grad: 1,5 Grad wie beim PT100
+                Assert.Equal(1.5m, ((NumUpDownEx)panel.Controls.Find("Input_nud_Typ_Thermo_Offset", true)[0]).Value);
+                Assert.Equal(1.5m, ((NumUpDownEx)panel.Controls.Find("Input_nud_Typ_PT100_Offset", true)[0]).Value);
+            }
+            finally
+            {
+                AppGlobal.AppProgSettings = alt;
+            }
+        }
+
         [Theory]
         [InlineData("B8")]
         [InlineData("B9")]
