@@ -145,6 +145,18 @@ namespace LordaNo.Tests
         }
 
         [Fact]
+        public void DruckZeigtStandbyUndVerzoegerungAusDemModus()
+        {
+            QUAREBEXPara9181 par = new QUAREBEXPara9181(null, null);
+            Aendern(par);
+            var grenzwert2 = par.GetDataTableForPrint().Rows.Cast<System.Data.DataRow>()
+                .Where(r => r[1] as string == ZaldeRel.Resources.Properties.Resources.PARA9181_Setpoints_tp_2)
+                .ToDictionary(r => r[2] as string, r => r[3] as string);
+            Assert.Equal(ZaldeRel.Resources.Properties.Resources.PARA9181_Setpoints_rb_Standby_On, grenzwert2[ZaldeRel.Resources.Properties.Resources.PARA9181_Setpoints_gb_Standby]);
+            Assert.Equal(ZaldeRel.Resources.Properties.Resources.PARA9181_Setpoints_rb_DelHys_Hyst_1, grenzwert2[ZaldeRel.Resources.Properties.Resources.PARA9181_Setpoints_gb_DelHys]);
+        }
+
+        [Fact]
         public void ParameterPanelZeigtUndUebernimmtWerte()
         {
             IFALordaNoAppProgSettings alt = AppGlobal.AppProgSettings;
