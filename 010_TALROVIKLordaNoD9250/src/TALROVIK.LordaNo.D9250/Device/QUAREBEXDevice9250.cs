@@ -147,7 +147,10 @@ namespace ZaldeRel.D9250.Device
 							ok1 = true;
 						}
 						else
+						{
+							_port.Close();
 							return false;
+						}
 
 
 						int decimalObject = _port.Decimalplace;
@@ -158,7 +161,10 @@ namespace ZaldeRel.D9250.Device
 							ok2 = true;
 						}
 						else
+						{
+							_port.Close();
 							return false;
+						}
 
 						string devName = _port.DeviceName;
 						if (_port.ErrorCode == EFAComEnumsError.Ok)
@@ -173,7 +179,7 @@ namespace ZaldeRel.D9250.Device
 
 					}
 				}
-				catch { }
+				catch { _port.Close(); }
 			}
 
 			//set status
@@ -265,7 +271,7 @@ namespace ZaldeRel.D9250.Device
 						port.Close();
 					}
 				}
-				catch { return false; }
+				catch { port.Close(); return false; }
 			}
 			return ok;
 		}
