@@ -163,6 +163,10 @@ namespace LordaNo.Tests
             Assert.Contains(Resources.PARA9206_Special_DMS_15_mV_AC, zellen);
             Assert.Contains("5Veff", zellen);
             Assert.Contains(">=", zellen);
+
+            // neuer Parametersatz: Hardwarekonfiguration 1 (nur PT100), Messmodus 0
+            var neu = (QUAREBEXPara9206)_plugin.GetNewParameterObject();
+            Assert.Contains(Resources.PARA9206_lbl_MeasurementMode, neu.GetDataTableForPrint().Rows.Cast<System.Data.DataRow>().SelectMany(r => r.ItemArray).Select(o => o.ToString()));
         }
 
         [Theory]
