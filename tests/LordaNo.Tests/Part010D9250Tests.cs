@@ -110,6 +110,13 @@ namespace LordaNo.Tests
             var zellen = para.GetDataTableForPrint().Rows.Cast<System.Data.DataRow>().SelectMany(r => r.ItemArray).Select(o => o.ToString()).ToList();
             Assert.Contains(QUAREBEXPara9250_PrintDataListFactory.EingWithIncrementalTtl()[3].Text, zellen);
             Assert.Contains(zellen, z => z.Contains("kNm"));
+
+            // Schaltpunkt 2 in der Ausgangseinheit, Schaltpunkt 1 in der Benutzereinheit
+            para.Switchpoint1Unit = 0;
+            para.Switchpoint2Unit = 1;
+            object[] grenze2 = para.GetDataTableForPrint().Rows.Cast<System.Data.DataRow>().Select(r => r.ItemArray)
+                .First(r => r.Contains(string.Format("{0} {1}", Resources.PARA9250_Limitvalue, 2)));
+            Assert.Contains(grenze2, o => o.ToString().EndsWith(" " + Resources.PARA9250_Unit_V));
         }
 
         [Fact]
@@ -229,6 +236,8 @@ namespace LordaNo.Tests
                 Assert.True(slave.chkTare.Checked);
                 Assert.True(slave.labTara.Visible);
                 Assert.InRange(float.Parse(slave.labMeasvalueValue.Text.Split(' ')[0], System.Globalization.CultureInfo.InvariantCulture), -5f, 5f);
+                // Spannungsausgang: die Tara in Volt
+                Assert.Equal($"({port.GetTare[1].ToString("0.00")} V)", slave.labTara.Text);
                 form.Close();
             }
             Assert.True(port.Open());
