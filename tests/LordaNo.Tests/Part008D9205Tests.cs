@@ -160,6 +160,11 @@ namespace LordaNo.Tests
             Assert.True(para.ReadFromDevice());
             Assert.Equal("SIMU", para.Serial_No);
             Assert.Equal("mf", para.Unit);
+            geraet.Meas9205Modi = EFASampelModi9205.Normal;
+            geraet.MeasSampleRate = 20f;
+            List<SFAMeasData> werte = Weiterleitung.Messen(_plugin, sim, geraet);
+            Assert.True(werte.Count >= 3, "Werte: " + werte.Count);
+            Assert.All(werte, w => Assert.InRange(w.Value, 1f, 5f));
             QUAREBEXPort9205 port = Port(22, EFAComEnumsTyp.RS_232, out geraet);
             Assert.IsType<QUAREBEXPort9205>(port);
             Assert.Null(_plugin.GetNewDeviceObjectFromResourceString(Resources.DialogNewDeviceTyp9206));
