@@ -582,6 +582,8 @@ namespace ZaldeRel.D9251.UI
       {
         return;
       }
+      try
+      {
       _Port.Open();
       if (!_Port.IsOpen)
       {
@@ -619,6 +621,11 @@ namespace ZaldeRel.D9251.UI
       {
         System.Windows.Forms.MessageBox.Show(string.Format(Properties.Resources.DLG_TeachIn_9206_Problem, Name), Properties.Resources.DLG_TeachIn_9206_Titel,
        MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+      }
+      }
+      finally
+      {
+        _Port.Close();
       }
     }
     private void lstLiml_SelectedIndexChanged_1(object sender, EventArgs e)
@@ -691,7 +698,10 @@ namespace ZaldeRel.D9251.UI
       }
       finally
       {
-        _Port.Close();
+        if (_Port != null)
+        {
+          _Port.Close();
+        }
       }
 
     }
@@ -728,7 +738,10 @@ namespace ZaldeRel.D9251.UI
       }
       finally
       {
-        _Port.Close();
+        if (_Port != null)
+        {
+          _Port.Close();
+        }
       }
 
     }
@@ -756,7 +769,10 @@ namespace ZaldeRel.D9251.UI
       }
       finally
       {
-        _Port.Close();
+        if (_Port != null)
+        {
+          _Port.Close();
+        }
       }
     }
 
@@ -824,7 +840,10 @@ namespace ZaldeRel.D9251.UI
       }
       finally
       {
-        _Port.Close();
+        if (_Port != null)
+        {
+          _Port.Close();
+        }
       }
 
 
@@ -1018,7 +1037,10 @@ namespace ZaldeRel.D9251.UI
       }
       finally
       {
-        _Port.Close();
+        if (_Port != null)
+        {
+          _Port.Close();
+        }
       }
     }
 
