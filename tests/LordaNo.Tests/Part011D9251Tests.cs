@@ -91,6 +91,9 @@ namespace LordaNo.Tests
                 Weiterleitung.Finde<ComboBox>(panel, "lstEinh").Text = "kg";
                 Weiterleitung.Finde<NumUpDownEx>(panel, "numWeih").ValueAsFloat = 250f;
                 Weiterleitung.Finde<NumUpDownEx>(panel, "numLimaUpperUserUnit").ValueAsFloat = 42.5f;
+                // ein Messwert vom Gerät vor dem Senden lässt die Änderungen zum Senden offen
+                panel.GetType().GetMethod("cmdMessen_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new object[] { null, EventArgs.Empty });
+                Assert.True(panel.IsDataChanged);
                 Assert.True(panel.ValuesSetToParameter());
             }
             Assert.True(para.WriteToDevice(true));

@@ -200,6 +200,8 @@ namespace LordaNo.Tests
                 QUAREBEXMeasArchivLogger archiv = LiesArchiv(logger.LoggerFileName);
                 Assert.Equal(EFAParaCrcState.CrcOk, archiv.CRCState);
                 Assert.Equal(new[] { 2f, 3f, 2.5f }, archiv.MessDaten.Select(d => d.Value).ToArray());
+                measFile.Logger = archiv;
+                Assert.Equal(1f, measFile.PeakToPeakValue);
                 Assert.Equal(new[] { 0.2f, 0.3f, 0.4f }, archiv.MessDaten.Select(d => (float)Math.Round(d.Sec, 3)).ToArray());
                 Assert.Equal("kN", archiv.Unit);
                 Assert.Equal("I1 * 2", archiv.Formel);
