@@ -42,6 +42,19 @@ namespace LordaNo.Tests
         }
 
         [Fact]
+        public void ArchivSucheUeberDenJahreswechselFindetDieTageBeiderJahre()
+        {
+            string d1 = MeasDatei(new DateTime(2025, 12, 30, 10, 0, 0, 0), 1, "9205", 1f);
+            string d2 = MeasDatei(new DateTime(2026, 1, 2, 10, 0, 0, 0), 1, "9205", 2f);
+            MeasDatei(new DateTime(2025, 12, 1, 10, 0, 0, 0), 1, "9205", 3f);
+            MeasDatei(new DateTime(2026, 1, 20, 10, 0, 0, 0), 1, "9205", 4f);
+            var archiv = new QUAREBEXMeasProtokollArchiv(_root);
+
+            var opt = new QUAREBEXMeasFileSearcherOption { DatumStart = new DateTime(2025, 12, 20), DatumEnde = new DateTime(2026, 1, 10), GeraeteTyp = "*", KanalNr = "*" };
+            Assert.Equal(new[] { d1, d2 }, archiv.GetMeasArchivMeasFileEx(_root, opt).Select(f => f.PathFileName).OrderBy(f => f).ToArray());
+        }
+
+        [Fact]
         public void ViewerDatenLadenDieMesswerteDerDatei()
         {
             ProgrammEinstellungen();
