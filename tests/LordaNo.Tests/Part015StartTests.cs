@@ -266,6 +266,24 @@ namespace LordaNo.Tests
         }
 
         [Fact]
+        public void GeraeteinfoLaesstDieAdresseDesGeraetsAendern()
+        {
+            Start();
+            IFAComPort port = AppSettings.GeraeteListe.PortDeviceListe.PortAdd(new QUAREBEXComInterfaceSettings(19200, 0, "/dev/ttyS7", 0), false);
+            IFADevice geraet = AppGlobal.DeviceFactory.GetNewDeviceObject(EFASupportetDevice91xx.D9163);
+            geraet.DeviceAdress = 3;
+            port.DeviceAdd(geraet);
+
+            using (frmDeviceInfo frm = new frmDeviceInfo(geraet))
+            {
+                frm.Show();
+                Control adresse = Feld<Control>(frm, "nudDeviceID");
+                Assert.Equal("3", adresse.Text);
+                Assert.True(adresse.Enabled);
+            }
+        }
+
+        [Fact]
         public void EinstellungenAmPortZeigenDieNeuenWerteInDerZeile()
         {
             Start();
