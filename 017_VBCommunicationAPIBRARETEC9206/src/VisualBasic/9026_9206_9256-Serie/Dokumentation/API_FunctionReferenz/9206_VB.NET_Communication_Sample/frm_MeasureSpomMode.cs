@@ -62,6 +62,7 @@ namespace Sample
         private void btn_StopSpom_Click(object sender, EventArgs e)
         {
             int iRet;
+            cb_CyclicValue.Checked = false;
             iRet = API9206.StopSpom(_deviceHnd);
 
             btn_SingleShotValue.Enabled = false;
