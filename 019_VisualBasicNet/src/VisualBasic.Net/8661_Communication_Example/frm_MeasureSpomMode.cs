@@ -39,6 +39,7 @@ namespace Sample
 
         private void btn_StopSpom_Click(object sender, EventArgs e)
         {
+            cb_CyclicValue.Checked = false;
             int iRetVal = API8661.StopSpom(_deviceHnd);
             btn_SingleShotValue.Enabled = false;
             cb_CyclicValue.Enabled = false;
