@@ -37,6 +37,7 @@ namespace _9206_VBNET_Kommunikations_Sample
 
         private void btn_StopSpom_Click(object sender, EventArgs e)
         {
+            this.cb_CyclicValue.Checked = false;
             int res = API9206.StopSpom(this._deviceHnd);
             this.btn_SingleShotValue.Enabled = false;
             this.cb_CyclicValue.Enabled = false;
