@@ -199,6 +199,13 @@ namespace LordaNo.Tests
                 tara.ReleaseTara();
                 Assert.False(grafen[1].Logger[0].Tara.IsActiv);
 
+                // F7 Tara auf allen Kanälen, nochmals F7 gibt sie wieder frei
+                Action f7 = () => typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(messbetrieb, new object[] { new KeyEventArgs(Keys.F7) });
+                f7();
+                Assert.True(grafen.All(g => g.Logger[0].Tara.IsActiv));
+                f7();
+                Assert.False(grafen.Any(g => g.Logger[0].Tara.IsActiv));
+
                 // F6 alle Min/Max zurück: danach stehen nur noch neue Werte darin
                 grafen[0].Logger[0].ValueMax = 1e9f;
                 Finde<Button>(messbetrieb, "cmdResetAll").PerformClick();
