@@ -243,7 +243,7 @@ namespace LordaNo.Tests
         #endregion
 
         #region SPOM
-        /// <summary>SPOM starten, einen Block lesen, stoppen; danach liefert das Geraet keine SPOM-Werte mehr</summary>
+        /// <summary>SPOM starten, einen Block lesen, zyklisch lesen, stoppen; danach liefert das Geraet keine SPOM-Werte mehr und wird nicht mehr abgefragt</summary>
         private static void SpomStartLesenStop(Form form, string liste, int anzahl)
         {
             form.Show();
@@ -254,9 +254,12 @@ namespace LordaNo.Tests
             ListBox werte = Feld<ListBox>(form, liste);
             Assert.Equal(anzahl, werte.Items.Count);
             Assert.NotEqual(werte.Items[0], werte.Items[anzahl - 1]);
+            Feld<CheckBox>(form, "cb_CyclicValue").Checked = true;
             Klick(form, "btn_StopSpom");
             Assert.Equal("OFF", Text(form, "lbl_SPOMStatus"));
             Assert.False(Feld<Button>(form, "btn_SingleShotValue").Enabled);
+            Assert.False(Feld<CheckBox>(form, "cb_CyclicValue").Checked);
+            Assert.False(Feld<System.Windows.Forms.Timer>(form, "tim_CycleVal").Enabled);
         }
 
         [Fact]
