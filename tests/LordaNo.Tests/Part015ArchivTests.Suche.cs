@@ -35,6 +35,30 @@ namespace LordaNo.Tests
             Assert.Equal(2, archiv.GetMeasArchivMeasFileEx(_root, opt).Count);
         }
 
+        [Fact]
+        public void GruppensucheNachDerManuellenAnsichtEinesKanalordnersZeigtDieGruppe()
+        {
+            ProgrammEinstellungen();
+            LordaNo.AppSettings.App.DirectoriesData = _root;
+            DateTime start = new DateTime(2026, 3, 4, 10, 11, 12, 123);
+            string d1 = MeasDatei(start, 1, "9205", 1.5f);
+            SummenDatei(start, d1);
+            using (var suche = new frmMeasArchivSearch())
+            {
+                suche.Show();
+                // "Manuell": den Ordner mit der einen Messdatei eingeben, Enter
+                TextBox pfad = Weiterleitung.Finde<TextBox>(suche, "txtManuellPath");
+                pfad.Text = Path.GetDirectoryName(d1);
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(pfad, new object[] { new KeyEventArgs(Keys.Return) });
+                // "Gruppenprotokolle": ohne Datumsgrenze (letzter Eintrag der Datumsauswahl), Suchen
+                Weiterleitung.Finde<TabControl>(suche, "tab_Auswahl").SelectedTab = Weiterleitung.Finde<TabPage>(suche, "tp_GroupSearch");
+                ComboBox datum = Weiterleitung.Finde<ComboBox>(Weiterleitung.Finde<Control>(suche, "uctGroupeProtSerachPara"), "cbDatumArt");
+                datum.SelectedIndex = datum.Items.Count - 1;
+                Weiterleitung.Finde<Button>(suche, "cmd_Archiv_Groupe_Search").PerformClick();
+                Assert.Equal(1, Weiterleitung.Finde<uctrMeasArchivGruppenListe>(suche, "uctMeasGroupeListe").Count());
+            }
+        }
+
         #endregion
     }
 }
