@@ -112,12 +112,18 @@ namespace ZaldeRel.D9251.Device
 					// Parameter abrufen
 					string unit = _port.Unit;
 					if (_port.ErrorCode != EFAComEnumsError.NoError)
+					{
+						_port.Close();
 						return false;
+					}
 					this._par.Unit = unit;
 
 					int decimalObject = _port.Decimalplace;
 					if (_port.ErrorCode != EFAComEnumsError.NoError)
+					{
+						_port.Close();
 						return false;
+					}
 					this._par.Decimalplace = decimalObject;
 
 					string devName = _port.DeviceName;
@@ -129,7 +135,7 @@ namespace ZaldeRel.D9251.Device
 					this.IsMeasOnlineDataFromDevice = this.InitMeasData(this._par);
 				}
 			}
-			catch { }
+			catch { _port.Close(); }
 
 			//set status
 			return this.IsMeasOnlineDataFromDevice;
@@ -187,7 +193,7 @@ namespace ZaldeRel.D9251.Device
 						port.Close();
 					}
 				}
-				catch { return false; }
+				catch { port.Close(); return false; }
 			}
 			return ok;
 		}
