@@ -181,7 +181,7 @@ namespace ZaldeRel.D9250
             {
                 if (myPort != null && myPort.IsOpen)
                     myPort.Close();
-                return device;
+                return null;
             }
         }
 
