@@ -179,7 +179,9 @@ namespace ZaldeRel.D9250
             }
             catch (Exception)
             {
-                return device;
+                if (myPort != null && myPort.IsOpen)
+                    myPort.Close();
+                return null;
             }
         }
 

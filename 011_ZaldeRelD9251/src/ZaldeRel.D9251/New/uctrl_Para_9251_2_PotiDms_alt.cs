@@ -464,7 +464,10 @@ namespace ZaldeRel.D9251.UI
       }
       finally
       {
-        _Port.Close();
+        if (_Port != null)
+        {
+          _Port.Close();
+        }
       }
 
 
@@ -499,7 +502,10 @@ namespace ZaldeRel.D9251.UI
       }
       finally
       {
-        _Port.Close();
+        if (_Port != null)
+        {
+          _Port.Close();
+        }
       }
     }
 
@@ -576,6 +582,8 @@ namespace ZaldeRel.D9251.UI
       {
         return;
       }
+      try
+      {
       _Port.Open();
       if (!_Port.IsOpen)
       {
@@ -613,6 +621,11 @@ namespace ZaldeRel.D9251.UI
       {
         System.Windows.Forms.MessageBox.Show(string.Format(Properties.Resources.DLG_TeachIn_9206_Problem, Name), Properties.Resources.DLG_TeachIn_9206_Titel,
        MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+      }
+      }
+      finally
+      {
+        _Port.Close();
       }
     }
     private void lstLiml_SelectedIndexChanged_1(object sender, EventArgs e)
@@ -685,7 +698,10 @@ namespace ZaldeRel.D9251.UI
       }
       finally
       {
-        _Port.Close();
+        if (_Port != null)
+        {
+          _Port.Close();
+        }
       }
 
     }
@@ -722,7 +738,10 @@ namespace ZaldeRel.D9251.UI
       }
       finally
       {
-        _Port.Close();
+        if (_Port != null)
+        {
+          _Port.Close();
+        }
       }
 
     }
@@ -730,6 +749,7 @@ namespace ZaldeRel.D9251.UI
     private void cmdMessen_Click(object sender, EventArgs e)
     {
       QUAREBEXPort9251 _Port = _Parameter.Port as QUAREBEXPort9251;
+      bool savetate = this.IsDataChanged;
       try
       {
         if (_Port == null)
@@ -742,14 +762,17 @@ namespace ZaldeRel.D9251.UI
           return;
         }
         numMesswert.ValueAsFloat = _Port.GetValue9251;
-        IsDataChanged = false;
+        IsDataChanged = savetate;
       }
       catch (Exception)
       {
       }
       finally
       {
-        _Port.Close();
+        if (_Port != null)
+        {
+          _Port.Close();
+        }
       }
     }
 
@@ -776,7 +799,10 @@ namespace ZaldeRel.D9251.UI
       }
       finally
       {
-        _Port.Close();
+        if (_Port != null)
+        {
+          _Port.Close();
+        }
       }
     }
     private void lstEing_SelectedIndexChanged(object sender, EventArgs e)
@@ -814,7 +840,10 @@ namespace ZaldeRel.D9251.UI
       }
       finally
       {
-        _Port.Close();
+        if (_Port != null)
+        {
+          _Port.Close();
+        }
       }
 
 
@@ -1008,7 +1037,10 @@ namespace ZaldeRel.D9251.UI
       }
       finally
       {
-        _Port.Close();
+        if (_Port != null)
+        {
+          _Port.Close();
+        }
       }
     }
 

@@ -31,6 +31,8 @@ namespace ZaldeRel.D9163.UI
             set { Out_gb.Text = value; }
         }
 
+        private int lastSignalValue;
+
         public int Output
         {
             set
@@ -44,6 +46,7 @@ namespace ZaldeRel.D9163.UI
                 {
                     Out_chk_Inv.Checked = false;
                 }
+                lastSignalValue = value;
                 Out_lst_Signal.SelectedValue = value;
             }
             get
@@ -53,7 +56,7 @@ namespace ZaldeRel.D9163.UI
                 {
                     tmp += 32;
                 }
-                tmp += (int)Out_lst_Signal.SelectedValue;
+                tmp += Out_lst_Signal.SelectedValue != null ? (int)Out_lst_Signal.SelectedValue : lastSignalValue;
                 return tmp;
             }
         }
@@ -65,7 +68,6 @@ namespace ZaldeRel.D9163.UI
             list.Add(new QUAREBEXListObject(0x01, Resources.Properties.Resources.PARA9163_Out_lst_Signal_ListItem_1));
             list.Add(new QUAREBEXListObject(0x02, Resources.Properties.Resources.PARA9163_Out_lst_Signal_ListItem_2));
             list.Add(new QUAREBEXListObject(0x03, Resources.Properties.Resources.PARA9163_Out_lst_Signal_ListItem_3));
-            list.Add(new QUAREBEXListObject(0x04, Resources.Properties.Resources.PARA9163_Out_lst_Signal_ListItem_5));
             list.Add(new QUAREBEXListObject(0x05, Resources.Properties.Resources.PARA9163_Out_lst_Signal_ListItem_5));
             list.Add(new QUAREBEXListObject(0x06, Resources.Properties.Resources.PARA9163_Out_lst_Signal_ListItem_6));
             list.Add(new QUAREBEXListObject(0x07, Resources.Properties.Resources.PARA9163_Out_lst_Signal_ListItem_7));
