@@ -245,7 +245,7 @@ namespace ZaldeRel.D9250.UI
     // Checkbox Changed Events S etzen und rücksetzen
     private void SetChangedEvents(bool on)
     {
-      this.txtVersion.TextChanged -= new System.EventHandler(this.textBox2_TextChanged);
+      this.txtVersion.TextChanged -= new System.EventHandler(this.txtVersion_TextChanged);
       this.chkDeviceFunctionIncrementalTtl.CheckedChanged -= new System.EventHandler(this.chkDeviceFunctionIncrementalTtl_CheckedChanged);
       this.chkDeviceFunctionWithoutAnalogOutput.CheckedChanged -= new System.EventHandler(this.chkDeviceFunctionWithoutAnalogOutpout_CheckedChanged);
       this.chkDeviceFunctionDigitalIO.CheckedChanged -= new System.EventHandler(this.chkDeviceFunctionDigitalIO_CheckedChanged);
@@ -254,7 +254,7 @@ namespace ZaldeRel.D9250.UI
 
       if (on)
       {
-        this.txtVersion.TextChanged += new System.EventHandler(this.textBox2_TextChanged);
+        this.txtVersion.TextChanged += new System.EventHandler(this.txtVersion_TextChanged);
         this.chkDeviceFunctionIncrementalTtl.CheckedChanged += new System.EventHandler(this.chkDeviceFunctionIncrementalTtl_CheckedChanged);
         this.chkDeviceFunctionWithoutAnalogOutput.CheckedChanged += new System.EventHandler(this.chkDeviceFunctionWithoutAnalogOutpout_CheckedChanged);
         this.chkDeviceFunctionDigitalIO.CheckedChanged += new System.EventHandler(this.chkDeviceFunctionDigitalIO_CheckedChanged);
@@ -263,7 +263,7 @@ namespace ZaldeRel.D9250.UI
       }
     }
 
-    private void textBox2_TextChanged(object sender, EventArgs e)
+    private void txtVersion_TextChanged(object sender, EventArgs e)
     {
       TextToCheckbox();
     }

@@ -244,7 +244,7 @@ namespace ZaldeRel.D9250.UI
 
         private void SetChangedEvents(bool on)
         {
-            txtVersion.TextChanged -= textBox2_TextChanged;
+            txtVersion.TextChanged -= txtVersion_TextChanged;
             chkDeviceFunctionIncrementalTtl.CheckedChanged -= chkDeviceFunctionIncrementalTtl_CheckedChanged;
             chkDeviceFunctionWithoutAnalogOutput.CheckedChanged -= chkDeviceFunctionWithoutAnalogOutpout_CheckedChanged;
             chkDeviceFunctionDigitalIO.CheckedChanged -= chkDeviceFunctionDigitalIO_CheckedChanged;
@@ -253,7 +253,7 @@ namespace ZaldeRel.D9250.UI
 
             if (on)
             {
-                txtVersion.TextChanged += textBox2_TextChanged;
+                txtVersion.TextChanged += txtVersion_TextChanged;
                 chkDeviceFunctionIncrementalTtl.CheckedChanged += chkDeviceFunctionIncrementalTtl_CheckedChanged;
                 chkDeviceFunctionWithoutAnalogOutput.CheckedChanged += chkDeviceFunctionWithoutAnalogOutpout_CheckedChanged;
                 chkDeviceFunctionDigitalIO.CheckedChanged += chkDeviceFunctionDigitalIO_CheckedChanged;
@@ -262,7 +262,7 @@ namespace ZaldeRel.D9250.UI
             }
         }
 
-        private void textBox2_TextChanged(object sender, EventArgs e)
+        private void txtVersion_TextChanged(object sender, EventArgs e)
         {
             TextToCheckbox();
         }

@@ -2241,7 +2241,7 @@ namespace ZaldeRel.D9250.UI
             this.cmdMeasIout.TabIndex = 78;
             this.cmdMeasIout.Text = "Messen IOUT:";
             this.cmdMeasIout.UseVisualStyleBackColor = true;
-            this.cmdMeasIout.Click += new System.EventHandler(this.button1_Click);
+            this.cmdMeasIout.Click += new System.EventHandler(this.cmdMeasIout_Click);
             // 
             // cmdMeasUout
             // 
@@ -2774,7 +2774,7 @@ namespace ZaldeRel.D9250.UI
             this.Controls.Add(this.tab_9250);
             this.Name = "uctrl_Para_9250";
             this.Size = new System.Drawing.Size(610, 508);
-            this.Load += new System.EventHandler(this.uctrl_Para_9206_Load);
+            this.Load += new System.EventHandler(this.uctrl_Para_9250_Load);
             this.Para_tp.ResumeLayout(false);
             this.grpCalibrationIncremental.ResumeLayout(false);
             this.grpCalibrationIncremental.PerformLayout();

@@ -42,7 +42,7 @@ namespace ZaldeRel.D9250.UI
                     port.Close();
             }
         }
-        private void button1_Click(object sender, EventArgs e)
+        private void cmdMeasIout_Click(object sender, EventArgs e)
         {
             QUAREBEXPort9250 port = _Parameter.Port as QUAREBEXPort9250;
             try

@@ -33,7 +33,7 @@ namespace ZaldeRel.D9250.UI
             InitializeComponent();
         }
 
-        private void uctrl_Para_9206_Load(object sender, EventArgs e)
+        private void uctrl_Para_9250_Load(object sender, EventArgs e)
         {
             UpdateLanguageUI();
             RecursivAddHaendlerToAllWantChangedKnowControls(this);

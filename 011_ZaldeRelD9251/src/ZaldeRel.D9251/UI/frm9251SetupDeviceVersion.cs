@@ -188,16 +188,16 @@ namespace ZaldeRel.D9251.UI
 
     private void SetChangedEvents(bool on)
     {
-      txtVersion.TextChanged -= new EventHandler(textBox2_TextChanged);
+      txtVersion.TextChanged -= new EventHandler(txtVersion_TextChanged);
       chkDeviceFunctionNormsignal10V.CheckedChanged -= new EventHandler(chkDeviceFunctionNormsignal10V_CheckedChanged);
       if (on)
       {
-        txtVersion.TextChanged += new EventHandler(textBox2_TextChanged);
+        txtVersion.TextChanged += new EventHandler(txtVersion_TextChanged);
         chkDeviceFunctionNormsignal10V.CheckedChanged += new EventHandler(chkDeviceFunctionNormsignal10V_CheckedChanged);
       }
     }
 
-    private void textBox2_TextChanged(object sender, EventArgs e)
+    private void txtVersion_TextChanged(object sender, EventArgs e)
     {
       TextToCheckbox();
     }

@@ -998,7 +998,7 @@ namespace ZaldeRel.D9251.UI
             this.Controls.Add(this.tab_9251);
             this.Name = "uctrl_Para_9251_1";
             this.Size = new System.Drawing.Size(610, 508);
-            this.Load += new System.EventHandler(this.uctrl_Para_9206_Load);
+            this.Load += new System.EventHandler(this.uctrl_Para_9251_1_Load);
             this.Para_tp.ResumeLayout(false);
             this.grpCalibration.ResumeLayout(false);
             this.grpCalibration.PerformLayout();

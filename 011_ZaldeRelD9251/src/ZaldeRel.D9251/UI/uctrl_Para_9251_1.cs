@@ -29,7 +29,7 @@ namespace ZaldeRel.D9251.UI
             InitializeComponent();
         }
 
-        private void uctrl_Para_9206_Load(object sender, EventArgs e)
+        private void uctrl_Para_9251_1_Load(object sender, EventArgs e)
         {
             UpdateLanguageUI();
             RecursivAddHaendlerToAllWantChangedKnowControls(this);

@@ -30,7 +30,7 @@ namespace ZaldeRel.D9251.UI
 
         #region CONTROL EVENTS
 
-        private void uctrl_Para_9206_Load(object sender, EventArgs e)
+        private void uctrl_Para_9251_2_PotiDms_Load(object sender, EventArgs e)
         {
             // Hilfetext setzen.
             UpdateLanguageUI();

@@ -53,7 +53,7 @@ namespace ZaldeRel.D9251.UI
 
     private const uint MAX_INCREMENT_VAL = 4294967295u;
 
-    private void uctrl_Para_9206_Load(object sender, EventArgs e)
+    private void uctrl_Para_9251_2_PotiDms_alt_Load(object sender, EventArgs e)
     {
       // Sprachabhängige Steuerelemente erst hier setzen,
       // ein Label.Text im Designer führt beim Deutsch im Mono schon zum Crash,
