@@ -369,11 +369,11 @@ namespace LordaNo.Tests
             try
             {
                 messbetrieb.Show();
-                // global: Start 2 s nach jetzt, Stop nach 5 Messwerten, Wiederholung nach 1 s; Dokumentation des Bauteils
+                // global: Start 5 s nach jetzt (das OK der Optionen schreibt die porlist.ini einige hundert Mal), Stop nach 5 Messwerten, Wiederholung nach 1 s; Dokumentation des Bauteils
                 Optionen(messbetrieb, optionen =>
                 {
                     Finde<CheckBox>(optionen, "chkStartTriggerDatumZeit").Checked = true;
-                    Finde<DateTimePicker>(optionen, "dtpStartTriggerDatumZeit").Value = DateTime.Now.AddSeconds(2);
+                    Finde<DateTimePicker>(optionen, "dtpStartTriggerDatumZeit").Value = DateTime.Now.AddSeconds(5);
                     Finde<CheckBox>(optionen, "chkStopTriggerAnzahlMesswerte").Checked = true;
                     Finde<NumericUpDown>(optionen, "nudStopTriggerAnzahlMesswerte").Value = 5;
                     Finde<CheckBox>(optionen, "chkMesswiederholung").Checked = true;
