@@ -1,321 +1,226 @@
-namespace ZaldeRel.D9180.UI {
-  using ZaldeRel.Bases.UI;
-  using System.Windows.Forms;
-  using ZaldeRel.Resources.Properties;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using ZaldeRel.Bases.UI;
+using static ZaldeRel.Bases.AppGlobal;
+using ZaldeRel.D9180.Params;
+using ZaldeRel.Bases.Devices;
+using ZaldeRel.Bases.Parameter;
+using ZaldeRel.D9180;
 
-  public partial class uctrl_Para_9180_BM: ParameterControl {
-    protected override bool UpdateLanguageUI() {
-      this.SuspendLayout();
-      Input_tp.Text = Resources.PARA9180_Input_tp;
-      Input_gb_Typ.Text = Resources.PARA9180_Input_gb_Typ;
-      Input_rb_Typ_Pot.Text = Resources.PARA9180_Input_rb_Typ_Pot;
-      Input_rb_Typ_Thermo.Text = Resources.PARA9180_Input_rb_Typ_Thermo;
-      Input_rb_Typ_PT100.Text = Resources.PARA9180_Input_rb_Typ_PT100;
-      Input_rb_Typ_Load.Text = Resources.PARA9180_Input_rb_Typ_Load;
-      Input_rb_Typ_Process.Text = Resources.PARA9180_Input_rb_Typ_Process;
-      Input_gb_Typ_Process.Text = Resources.PARA9180_Input_gb_Typ_Process;
-      Input_gb_Typ_Process_Input.Text = Resources.PARA9180_Input_gb_Typ_Process_Input;
-      Input_rb_Typ_Process_Input_Amper.Text = Resources.PARA9180_Input_rb_Typ_Process_Input_Amper;
-      Input_rb_Typ_Process_Input_Volt.Text = Resources.PARA9180_Input_rb_Typ_Process_Input_Volt;
-      Input_gb_Typ_Process_Range.Text = Resources.PARA9180_Input_gb_Typ_Process_Range;
-      Input_rb_Typ_Process_Range_10.Text = Resources.PARA9180_Input_rb_Typ_Process_Range_10_V;
-      Input_rb_Typ_Process_Range_1.Text = Resources.PARA9180_Input_rb_Typ_Process_Range_1_V;
-      Input_gb_Typ_Process_Supply.Text = Resources.PARA9180_Input_gb_Typ_Process_Supply;
-      Input_rb_Typ_Process_Supply_10.Text = Resources.PARA9180_Input_rb_Typ_Process_Supply_10;
-      Input_rb_Typ_Process_Supply_24.Text = Resources.PARA9180_Input_rb_Typ_Process_Supply_24;
-      Input_gb_Typ_Load.Text = Resources.PARA9180_Input_gb_Typ_Load;
-      Input_gb_Typ_Load_Range.Text = Resources.PARA9180_Input_gb_Typ_Load_Range;
-      Input_rb_Typ_Load_300.Text = Resources.PARA9180_Input_rb_Typ_Load_300;
-      Input_rb_Typ_Load_60.Text = Resources.PARA9180_Input_rb_Typ_Load_60;
-      Input_rb_Typ_Load_30.Text = Resources.PARA9180_Input_rb_Typ_Load_30;
-      Input_rb_Typ_Load_15.Text = Resources.PARA9180_Input_rb_Typ_Load_15;
-      Input_gb_Typ_PT100.Text = Resources.PARA9180_Input_gb_Typ_PT100;
-      Input_gb_Typ_PT100_Resolution.Text = Resources.PARA9180_Input_gb_Typ_PT100_Resolution;
-      Input_rb_Typ_PT100_Resolution_1.Text = Resources.PARA9180_Input_rb_Typ_PT100_Resolution_1;
-      Input_rb_Typ_PT100_Resolution_01.Text = Resources.PARA9180_Input_rb_Typ_PT100_Resolution_01;
-      Input_gb_Typ_PT100_Scale.Text = Resources.PARA9180_Input_gb_Typ_PT100_Scale;
-      Input_rb_Typ_PT100_Scale_F.Text = Resources.PARA9180_Input_rb_Typ_PT100_Scale_F;
-      Input_rb_Typ_PT100_Scale_C.Text = Resources.PARA9180_Input_rb_Typ_PT100_Scale_C;
-      Input_gb_Typ_PT100_Offset.Text = Resources.PARA9180_Input_gb_Typ_PT100_Offset;
-      Input_gb_Typ_Thermo.Text = Resources.PARA9180_Input_gb_Typ_Thermo;
-      Input_gb_Typ_Thermo_Typ.Text = Resources.PARA9180_Input_gb_Typ_Thermo_Typ;
-      Input_rb_Typ_Thermo_Typ_E.Text = Resources.PARA9180_Input_rb_Typ_Thermo_Typ_E;
-      Input_rb_Typ_Thermo_Typ_S.Text = Resources.PARA9180_Input_rb_Typ_Thermo_Typ_S;
-      Input_rb_Typ_Thermo_Typ_R.Text = Resources.PARA9180_Input_rb_Typ_Thermo_Typ_R;
-      Input_rb_Typ_Thermo_Typ_T.Text = Resources.PARA9180_Input_rb_Typ_Thermo_Typ_T;
-      Input_rb_Typ_Thermo_Typ_K.Text = Resources.PARA9180_Input_rb_Typ_Thermo_Typ_K;
-      Input_rb_Typ_Thermo_Typ_J.Text = Resources.PARA9180_Input_rb_Typ_Thermo_Typ_J;
-      Input_gb_Typ_Thermo_Resolution.Text = Resources.PARA9180_Input_gb_Typ_Thermo_Resolution;
-      Input_rd_Typ_Thermo_Resolution_1.Text = Resources.PARA9180_Input_rd_Typ_Thermo_Resolution_1;
-      Input_rd_Typ_Thermo_Resolution_01.Text = Resources.PARA9180_Input_rd_Typ_Thermo_Resolution_01;
-      Input_gb_Typ_Thermo_Offset.Text = Resources.PARA9180_Input_gb_Typ_Thermo_Offset;
-      Input_gb_Typ_Thermo_Scale.Text = Resources.PARA9180_Input_gb_Typ_Thermo_Scale;
-      Input_rb_Typ_Thermo_Scale_F.Text = Resources.PARA9180_Input_rb_Typ_Thermo_Scale_F;
-      Input_rb_Typ_Thermo_Scale_C.Text = Resources.PARA9180_Input_rb_Typ_Thermo_Scale_C;
-      Display_tp.Text = Resources.PARA9180_Display_tp;
-      Display_tp_Konfig.Text = Resources.PARA9180_Display_tp_Konfig;
-      Display_Konfig_gb_LinPoints.Text = Resources.PARA9180_Display_Konfig_gb_LinPoints;
-      Display_Konfig_gb_Bright.Text = Resources.PARA9180_Display_Konfig_gb_Bright;
-      Display_Konfig_rb_Bright_Low.Text = Resources.PARA9180_Display_Konfig_rb_Bright_Low;
-      Display_Konfig_rb_Bright_High.Text = Resources.PARA9180_Display_Konfig_rb_Bright_High;
-      Display_Konfig_gb_Filter_P.Text = Resources.PARA9180_Display_Konfig_gb_Filter_P;
-      Display_Konfig_gb_Filter_E.Text = Resources.PARA9180_Display_Konfig_gb_Filter_E;
-      Display_Konfig_gb_DezimalPoints.Text = Resources.PARA9180_Display_Konfig_gb_DezimalPoints;
-      Display_Konfig_gb_Round.Text = Resources.PARA9180_Display_Konfig_gb_Round;
-      Display_Konfig_gb_Average.Text = Resources.PARA9180_Display_Konfig_gb_Average;
-      Display_Konfig_gb_LeftZeros.Text = Resources.PARA9180_Display_Konfig_gb_LeftZeros;
-      Display_Konfig_rb_LeftZeros_No.Text = Resources.PARA9180_Display_Konfig_rb_LeftZeros_No;
-      Display_Konfig_rb_LeftZeros_Yes.Text = Resources.PARA9180_Display_Konfig_rb_LeftZeros_Yes;
-      Display_Konfig_gb_update.Text = Resources.PARA9180_Display_Konfig_gb_update;
-      Display_Konfig_lst_update.Items.Clear();
-      Display_Konfig_lst_update.Items.AddRange(new object[] {
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Display_Konfig_lst_update_ListItem_0,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Display_Konfig_lst_update_ListItem_1,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Display_Konfig_lst_update_ListItem_2
-      });
-      Display_tp_Volumen.Text = Resources.PARA9180_Display_tp_Volumen;
-      Display_Volumen_gb_Meas_3.Text = Resources.PARA9180_Display_Volumen_gb_Meas_3;
-      Display_Volumen_lbl_Diam_3.Text = Resources.PARA9180_Display_Volumen_lbl_Diam_3;
-      Display_Volumen_lbl_Len_3.Text = Resources.PARA9180_Display_Volumen_lbl_Len_3;
-      Display_Volumen_gb_DecimalPoint.Text = Resources.PARA9180_Display_Volumen_gb_DecimalPoint;
-      Display_Volumen_gb_Meas_2.Text = Resources.PARA9180_Display_Volumen_gb_Meas_2;
-      Display_Volumen_lbl_Diam_2.Text = Resources.PARA9180_Display_Volumen_lbl_Diam_2;
-      Display_Volumen_lbl_Len_2.Text = Resources.PARA9180_Display_Volumen_lbl_Len_2;
-      Display_Volumen_gb_Meas_1.Text = Resources.PARA9180_Display_Volumen_gb_Meas_1;
-      Display_Volumen_VOL_lbl_Diam_1.Text = Resources.PARA9180_Display_Volumen_VOL_lbl_Diam_1;
-      Display_Volumen_lbl_Len_1.Text = Resources.PARA9180_Display_Volumen_lbl_Len_1;
-      Display_Volumen_gb_Shape.Text = Resources.PARA9180_Display_Volumen_gb_Shape;
-      Display_Volumen_rb_Shape_Tank.Text = Resources.PARA9180_Display_Volumen_rb_Shape_Tank;
-      Display_Volumen_rb_Shape_Ovoid.Text = Resources.PARA9180_Display_Volumen_rb_Shape_Ovoid;
-      Display_Volumen_rb_Shape_Cylinder.Text = Resources.PARA9180_Display_Volumen_rb_Shape_Cylinder;
-      Display_Volumen_rb_Shape_Sphera.Text = Resources.PARA9180_Display_Volumen_rb_Shape_Sphera;
-      Display_Volumen_rb_Shape_NoForm.Text = Resources.PARA9180_Display_Volumen_rb_Shape_NoForm;
-      Display_tp_Integrator.Text = Resources.PARA9180_Display_tp_Integrator;
-      Display_Integrator_gb_LowCut.Text = Resources.PARA9180_Display_Integrator_gb_LowCut;
-      Display_Integrator_gb_TotalisatorDecimalpoints.Text = Resources.PARA9180_Display_Integrator_gb_TotalisatorDecimalpoints;
-      Display_Integrator_gb_Factor.Text = Resources.PARA9180_Display_Integrator_gb_Factor;
-      Display_Integrator_gb_EinAus.Text = Resources.PARA9180_Display_Integrator_gb_EinAus;
-      Display_Integrator_rb_On.Text = Resources.PARA9180_Display_Integrator_rb_On;
-      Display_Integrator_rb_Off.Text = Resources.PARA9180_Display_Integrator_rb_Off;
-      Display_Integrator_gb_Taktgeber.Text = Resources.PARA9180_Display_Integrator_gb_Taktgeber;
-      Display_Integrator_lst_TimeBase.Items.Clear();
-      Display_Integrator_lst_TimeBase.Items.AddRange(new object[] {
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Display_Integrator_lst_TimeBase_ListItem_0,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Display_Integrator_lst_TimeBase_ListItem_1,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Display_Integrator_lst_TimeBase_ListItem_2,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Display_Integrator_lst_TimeBase_ListItem_3
-      });
-      Display_Integrator_gb_FactorDecimalpoints.Text = Resources.PARA9180_Display_Integrator_gb_FactorDecimalpoints;
-      Setpoints_tp.Text = Resources.PARA9180_Setpoints_tp;
-      SETPOINTS_tp_1.Text = Resources.PARA9180_SETPOINTS_tp_1;
-      SETPOINTS_tp_2.Text = Resources.PARA9180_SETPOINTS_tp_2;
-      SETPOINTS_tp_3.Text = Resources.PARA9180_SETPOINTS_tp_3;
-      SETPOINTS_tp_4.Text = Resources.PARA9180_SETPOINTS_tp_4;
-      Analog_tp.Text = Resources.PARA9180_Analog_tp;
-      Analog_gb_Lo.Text = Resources.PARA9180_Analog_gb_Lo;
-      Analog_gb_Filter.Text = Resources.PARA9180_Analog_gb_Filter;
-      Analog_rb_Filter_Off.Text = Resources.PARA9180_Analog_rb_Filter_Off;
-      Analog_rb_Filter_On.Text = Resources.PARA9180_Analog_rb_Filter_On;
-      Analog_gb_Hi.Text = Resources.PARA9180_Analog_gb_Hi;
-      Analog_gb_Typ.Text = Resources.PARA9180_Analog_gb_Typ;
-      Analog_lst_Typ.Items.Clear();
-      Analog_lst_Typ.Items.AddRange(new object[] {
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Analog_lst_Typ_ListItem_0,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Analog_lst_Typ_ListItem_1
-      });
-      Logic_tp.Text = Resources.PARA9180_Logic_tp;
-      Logic_gb_Print.Text = Resources.PARA9180_Logic_gb_Print;
-      Logic_rb_PrintDate_No.Text = Resources.PARA9180_Logic_rb_PrintDate_No;
-      Logic_rb_PrintDate_Yes.Text = Resources.PARA9180_Logic_rb_PrintDate_Yes;
-      Logic_gb_Functions.Text = Resources.PARA9180_Logic_gb_Functions;
-      Logic_lbl_Function_4.Text = Resources.PARA9180_Logic_lbl_Function_4;
-      Logic_lbl_Function_3.Text = Resources.PARA9180_Logic_lbl_Function_3;
-      Logic_lbl_Function_2.Text = Resources.PARA9180_Logic_lbl_Function_2;
-      Logic_lbl_Function_1.Text = Resources.PARA9180_Logic_lbl_Function_1;
-      Logic_lst_Function_1.Items.Clear();
-      Logic_lst_Function_1.Items.AddRange(new object[] {
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_0,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_1,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_2,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_3,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_4,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_5,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_6,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_7,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_8,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_9,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_10,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_11,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_12,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_13,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_14,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_15,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_16,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_17,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_18,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_19,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_20,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_21,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_22,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_23,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_24,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_25,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_26,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_27,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_28,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_29,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_30,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_31,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_32,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_33,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_34,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_35,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_36
-      });
-      Logic_lst_Function_2.Items.Clear();
-      Logic_lst_Function_2.Items.AddRange(new object[] {
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_0,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_1,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_2,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_3,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_4,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_5,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_6,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_7,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_8,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_9,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_10,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_11,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_12,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_13,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_14,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_15,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_16,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_17,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_18,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_19,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_20,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_21,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_22,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_23,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_24,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_25,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_26,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_27,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_28,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_29,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_30,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_31,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_32,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_33,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_34,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_35,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_36
-      });
-      Logic_lst_Function_3.Items.Clear();
-      Logic_lst_Function_3.Items.AddRange(new object[] {
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_0,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_1,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_2,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_3,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_4,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_5,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_6,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_7,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_8,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_9,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_10,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_11,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_12,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_13,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_14,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_15,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_16,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_17,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_18,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_19,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_20,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_21,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_22,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_23,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_24,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_25,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_26,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_27,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_28,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_29,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_30,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_31,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_32,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_33,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_34,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_35,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_36
-      });
-      Logic_lst_Function_4.Items.Clear();
-      Logic_lst_Function_4.Items.AddRange(new object[] {
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_0,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_1,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_2,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_3,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_4,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_5,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_6,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_7,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_8,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_9,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_10,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_11,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_12,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_13,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_14,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_15,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_16,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_17,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_18,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_19,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_20,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_21,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_22,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_23,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_24,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_25,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_26,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_27,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_28,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_29,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_30,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_31,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_32,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_33,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_34,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_35,
-        ZaldeRel.Resources.Properties.Resources.PARA9180_Logic_lst_Function_1_ListItem_36
-      });
-      Lock_tp.Text = Resources.PARA9180_Lock_tp;
-      Lock_chk_Tara.Text = Resources.PARA9180_Lock_chk_Tara;
-      Lock_gb_Pwd.Text = Resources.PARA9180_Lock_gb_Pwd;
-      Lock_lbl_Pwd_Miss.Text = Resources.PARA9180_Lock_lbl_Pwd_Miss;
-      Lock_btn_Check_Pwd.Text = Resources.PARA9180_Lock_btn_Check_Pwd;
-      Lock_lbl_Pwd.Text = Resources.PARA9180_Lock_lbl_Pwd;
-      Lock_chk_11.Text = Resources.PARA9180_Lock_chk_11;
-      Lock_chk_10.Text = Resources.PARA9180_Lock_chk_10;
-      Lock_chk_9.Text = Resources.PARA9180_Lock_chk_9;
-      Lock_chk_8.Text = Resources.PARA9180_Lock_chk_8;
-      Lock_chk_7.Text = Resources.PARA9180_Lock_chk_7;
-      Lock_chk_6.Text = Resources.PARA9180_Lock_chk_6;
-      Lock_chk_5.Text = Resources.PARA9180_Lock_chk_5;
-      Lock_chk_4.Text = Resources.PARA9180_Lock_chk_4;
-      Lock_chk_3.Text = Resources.PARA9180_Lock_chk_3;
-      Lock_chk_2.Text = Resources.PARA9180_Lock_chk_2;
-      Lock_chk_1.Text = Resources.PARA9180_Lock_chk_1;
-      Lock_chk_All.Text = Resources.PARA9180_Lock_chk_All;
-      tp_Test.Text = Resources.PARA9180_tp_Test;
-      Test_lbl_1.Text = Resources.PARA9180_Test_lbl_1;
-      Test_lbl_2.Text = Resources.PARA9180_Test_lbl_2;
-      Info_tp.Text = Resources.PARAXXXX_Info_tp;
-      this.ResumeLayout();
-      return true;
+
+namespace ZaldeRel.D9180.UI
+{
+    public partial class uctrl_Para_9180_BM : ParameterControl
+    {
+        #region Lokale Variable
+
+        internal bool IsInit;
+        internal QUAREBEXPara9180_BM _Parameter;
+        internal int CurrentDecimalPoint = 3;
+        internal int CurrentDecimalPointDisplayInput = 3;
+        internal int CurrentDecimalPointVolumen = 3;
+        #endregion
+
+        #region Steuerelemente
+        private IContainer components;
+        internal DeviceAllgemeinControl uctrlDeviceAllgemein1;
+        internal RadioButton Logic_rb_PrintDate_No;
+        internal RadioButton Logic_rb_PrintDate_Yes;
+        internal QUAREBEXCombobox Logic_lst_Function_4;
+        internal QUAREBEXCombobox Logic_lst_Function_3;
+        internal QUAREBEXCombobox Logic_lst_Function_2;
+        internal QUAREBEXCombobox Logic_lst_Function_1;
+        internal TabControl tab_9180;
+        internal TabPage Display_tp;
+        internal TabPage Setpoints_tp;
+        internal TabPage Analog_tp;
+        internal TabPage Lock_tp;
+        internal TabPage Input_tp;
+        internal GroupBox Input_gb_Typ;
+        internal GroupBox Input_gb_Typ_Process;
+        internal RadioButton Input_rb_Typ_Load;
+        internal RadioButton Input_rb_Typ_Process;
+        internal RadioButton Input_rb_Typ_PT100;
+        internal RadioButton Input_rb_Typ_Pot;
+        internal RadioButton Input_rb_Typ_Thermo;
+        internal GroupBox Input_gb_Typ_Process_Input;
+        internal RadioButton Input_rb_Typ_Process_Input_Amper;
+        internal RadioButton Input_rb_Typ_Process_Input_Volt;
+        internal GroupBox Input_gb_Typ_Process_Range;
+        internal RadioButton Input_rb_Typ_Process_Range_10;
+        internal RadioButton Input_rb_Typ_Process_Range_1;
+        internal GroupBox Input_gb_Typ_PT100;
+        internal GroupBox Input_gb_Typ_PT100_Resolution;
+        internal RadioButton Input_rb_Typ_PT100_Resolution_1;
+        internal RadioButton Input_rb_Typ_PT100_Resolution_01;
+        internal GroupBox Input_gb_Typ_PT100_Offset;
+        internal GroupBox Input_gb_Typ_PT100_Scale;
+        internal RadioButton Input_rb_Typ_PT100_Scale_F;
+        internal RadioButton Input_rb_Typ_PT100_Scale_C;
+        internal GroupBox Input_gb_Typ_Load;
+        internal GroupBox Input_gb_Typ_Load_Range;
+        internal RadioButton Input_rb_Typ_Load_300;
+        internal RadioButton Input_rb_Typ_Load_60;
+        internal RadioButton Input_rb_Typ_Load_30;
+        internal RadioButton Input_rb_Typ_Load_15;
+        internal NumUpDownEx Input_nud_Typ_PT100_Offset;
+        internal GroupBox Input_gb_Typ_Thermo;
+        internal GroupBox Input_gb_Typ_Thermo_Typ;
+        internal RadioButton Input_rb_Typ_Thermo_Typ_R;
+        internal RadioButton Input_rb_Typ_Thermo_Typ_T;
+        internal RadioButton Input_rb_Typ_Thermo_Typ_K;
+        internal RadioButton Input_rb_Typ_Thermo_Typ_J;
+        internal GroupBox Input_gb_Typ_Thermo_Resolution;
+        internal RadioButton Input_rd_Typ_Thermo_Resolution_1;
+        internal RadioButton Input_rd_Typ_Thermo_Resolution_01;
+        internal GroupBox Input_gb_Typ_Thermo_Offset;
+        internal NumUpDownEx Input_nud_Typ_Thermo_Offset;
+        internal GroupBox Input_gb_Typ_Thermo_Scale;
+        internal RadioButton Input_rb_Typ_Thermo_Scale_F;
+        internal RadioButton Input_rb_Typ_Thermo_Scale_C;
+        internal RadioButton Input_rb_Typ_Thermo_Typ_E;
+        internal RadioButton Input_rb_Typ_Thermo_Typ_S;
+        internal GroupBox Analog_gb_Typ;
+        internal QUAREBEXCombobox Analog_lst_Typ;
+        internal GroupBox Analog_gb_Filter;
+        internal GroupBox Analog_gb_Hi;
+        internal RadioButton Analog_rb_Filter_Off;
+        internal RadioButton Analog_rb_Filter_On;
+        internal NumUpDownEx Analog_nud_Hi;
+        internal TabControl Setpoints_tab;
+        internal TabPage SETPOINTS_tp_1;
+        internal TabPage SETPOINTS_tp_2;
+        internal TabPage SETPOINTS_tp_3;
+        internal TabPage SETPOINTS_tp_4;
+        internal GroupBox Lock_gb_Pwd;
+        internal Label Lock_lbl_Pwd;
+        internal TextBox Lock_txt_Pwd;
+        internal Button Lock_btn_Check_Pwd;
+        internal Label Lock_lbl_Pwd_Miss;
+        internal GroupBox Analog_gb_Lo;
+        internal NumUpDownEx Analog_nud_Lo;
+        internal GroupBox Logic_gb_Print;
+        internal GroupBox Logic_gb_Functions;
+        internal Label Logic_lbl_Function_4;
+        internal Label Logic_lbl_Function_3;
+        internal Label Logic_lbl_Function_2;
+        internal Label Logic_lbl_Function_1;
+        internal GroupBox Lock_gb_Tara;
+        internal CheckBox Lock_chk_Tara;
+        internal GroupBox Lock_gb_Locks;
+        internal CheckBox Lock_chk_10;
+        internal CheckBox Lock_chk_9;
+        internal CheckBox Lock_chk_8;
+        internal CheckBox Lock_chk_7;
+        internal CheckBox Lock_chk_6;
+        internal CheckBox Lock_chk_5;
+        internal CheckBox Lock_chk_4;
+        internal CheckBox Lock_chk_3;
+        internal CheckBox Lock_chk_2;
+        internal CheckBox Lock_chk_1;
+        internal CheckBox Lock_chk_All;
+        internal TabPage tp_Test;
+        internal Label Test_lbl_1;
+        internal Label Test_lbl_2;
+        internal TextBox Test_txt_Test_Senden;
+        internal TextBox Test_txt_Test_Empfang;
+        internal uctrl_Para_9180_BM_Grenzen Setpoints_uc_2;
+        internal uctrl_Para_9180_BM_Grenzen Setpoints_uc_1;
+        internal uctrl_Para_9180_BM_Grenzen Setpoints_uc_3;
+        internal uctrl_Para_9180_BM_Grenzen Setpoints_uc_4;
+        internal TabControl Display_tab;
+        internal TabPage Display_tp_Konfig;
+        internal TabPage Display_tp_Volumen;
+        internal TabPage Display_tp_Integrator;
+        internal GroupBox Display_Volumen_gb_Meas_3;
+        internal Label Display_Volumen_lbl_Diam_3;
+        internal NumUpDownEx Display_Volumen_nud_Diam_3;
+        internal Label Display_Volumen_lbl_Len_3;
+        internal NumUpDownEx Display_Volumen_nud_Len_3;
+        internal GroupBox Display_Volumen_gb_DecimalPoint;
+        internal QUAREBEXCombobox Display_Volumen_lst_DezimalPoint;
+        internal GroupBox Display_Volumen_gb_Meas_2;
+        internal Label Display_Volumen_lbl_Diam_2;
+        internal Label Display_Volumen_lbl_Len_2;
+        internal NumUpDownEx Display_Volumen_nud_Diam_2;
+        internal NumUpDownEx Display_Volumen_nud_Len_2;
+        internal GroupBox Display_Volumen_gb_Meas_1;
+        internal Label Display_Volumen_VOL_lbl_Diam_1;
+        internal NumUpDownEx Display_Volumen_nud_Diam_1;
+        internal Label Display_Volumen_lbl_Len_1;
+        internal NumUpDownEx Display_Volumen_nud_Len_1;
+        internal GroupBox Display_Volumen_gb_Shape;
+        internal RadioButton Display_Volumen_rb_Shape_Tank;
+        internal RadioButton Display_Volumen_rb_Shape_Ovoid;
+        internal RadioButton Display_Volumen_rb_Shape_Cylinder;
+        internal RadioButton Display_Volumen_rb_Shape_Sphera;
+        internal RadioButton Display_Volumen_rb_Shape_NoForm;
+        internal GroupBox Display_Integrator_gb_LowCut;
+        internal NumUpDownEx Display_Integrator_nud_LowCut;
+        internal GroupBox Display_Integrator_gb_TotalisatorDecimalpoints;
+        internal QUAREBEXCombobox Display_Integrator_lst_TotalisatorDecPoint;
+        internal GroupBox Display_Integrator_gb_Factor;
+        internal NumUpDownEx Display_Integrator_nud_Factor;
+        internal GroupBox Display_Integrator_gb_EinAus;
+        internal RadioButton Display_Integrator_rb_On;
+        internal RadioButton Display_Integrator_rb_Off;
+        internal GroupBox Display_Integrator_gb_Taktgeber;
+        internal QUAREBEXCombobox Display_Integrator_lst_TimeBase;
+        internal GroupBox Display_Integrator_gb_FactorDecimalpoints;
+        internal QUAREBEXCombobox Display_Integrator_lst_FactorDecPoint;
+        internal GroupBox Display_Konfig_gb_LinPoints;
+        internal QUAREBEXCombobox Display_Konfig_lst_LinPoints;
+        internal GroupBox Display_Konfig_gb_DezimalPoints;
+        internal QUAREBEXCombobox Display_Konfig_lst_DezimalPoints;
+        internal GroupBox Display_Konfig_gb_Round;
+        internal QUAREBEXCombobox Display_Konfig_lst_Round;
+        internal GroupBox Display_Konfig_gb_Average;
+        internal NumUpDownEx Display_Konfig_nud_Average;
+        internal GroupBox Display_Konfig_gb_Bright;
+        internal RadioButton Display_Konfig_rb_Bright_Low;
+        internal RadioButton Display_Konfig_rb_Bright_High;
+        internal GroupBox Display_Konfig_gb_LeftZeros;
+        internal RadioButton Display_Konfig_rb_LeftZeros_No;
+        internal RadioButton Display_Konfig_rb_LeftZeros_Yes;
+        internal GroupBox Display_Konfig_gb_Filter_E;
+        internal QUAREBEXCombobox Display_Konfig_lst_Filter_E;
+        internal GroupBox Display_Konfig_gb_Filter_P;
+        internal QUAREBEXCombobox Display_Konfig_lst_filterp;
+        internal GroupBox Display_Konfig_gb_update;
+        internal QUAREBEXCombobox Display_Konfig_lst_update;
+        internal GroupBox Display_Konfig_gb_GridView;
+        internal DataGridView Display_Konfig_dgw_LinPoints;
+        internal TabPage Logic_tp;
+        internal DataGridViewTextBoxColumn Column1;
+        internal DataGridViewTextBoxColumn Column2;
+        internal TabPage Info_tp;
+        internal GroupBox Input_gb_Typ_Process_Supply;
+        internal RadioButton Input_rb_Typ_Process_Supply_24;
+        internal RadioButton Input_rb_Typ_Process_Supply_10;
+        internal CheckBox Lock_chk_11;
+        #endregion
+
+        #region Konstruktor
+        public uctrl_Para_9180_BM()
+        {
+            this.BeginInit();
+
+            InitializeComponent();
+            UpdateLanguageUI();
+
+            if (!AppProgSettings.IsEntwicklerVersion)
+                this.tab_9180.TabPages.Remove(this.tp_Test);
+
+            this.InitGridView_Display_Konfig_dgw_LinPoints();
+
+            this.RecursivAddHaendlerToAllWantChangedKnowControls(this);
+        }
+        #endregion
+
+        #region Eigenschaften
+        public override ZaldeRel.Bases.Parameter.QUAREBEXParameterBase Parameter { set { this.BeginInit(); this._Parameter = value as QUAREBEXPara9180_BM; this.ValuesSetToDialog(); this.IsDataChanged = false; this.EndInit(); } }
+        public override bool Online { set { } }
+        #endregion
     }
-  }
 }
