@@ -53,6 +53,12 @@ namespace Sample
                 Enum.GetValues(typeof(API9206.ENMeasurementModes));
             cbo_MeasurementMode.SelectedIndex = 0;
 
+            // collects the measurement data rates and add them to the 
+            // current combo-box.
+            cbo_MeasurementDatarate.DataSource =
+                Enum.GetValues(typeof(API9206.ENMeasurementDataRates));
+            cbo_MeasurementDatarate.SelectedIndex = 0;
+
             // read the current measurement mode and set it into the combo-box.
             int retVal;
             int waMode = 0;
@@ -62,12 +68,6 @@ namespace Sample
             var modeEnum = (API9206.ENMeasurementModes)waMode;
 
             cbo_MeasurementMode.Text = modeEnum.ToString();
-
-            // collects the measurement data rates and add them to the 
-            // current combo-box.
-            cbo_MeasurementDatarate.DataSource =
-                Enum.GetValues(typeof(API9206.ENMeasurementDataRates));
-            cbo_MeasurementDatarate.SelectedIndex = 0;
 
             // read the current measurement data rate set it into the 
             // combo-box.

@@ -156,6 +156,13 @@ namespace LordaNo.Tests
                 Assert.Matches(@"^-?\d+\.\d\d V$", Text(form, "lbl_ValueAsString"));
             }
             API9206.CloseInterface(hnd);
+
+            // ohne Geraet (Handle 0) bricht Load beim ersten Lesen ab; Schreiben schickt dann die ersten Eintraege
+            using (var form = new S9206::Sample.frm_MeasureNormalMode())
+            {
+                form.Show();
+                Klick(form, "btn_WriteMeasurementParameter");
+            }
         }
 
         [Fact]
