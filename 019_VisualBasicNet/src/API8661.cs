@@ -335,7 +335,7 @@ namespace Sample
         public static extern int GetSpomSingleShotValue(int intPortHdl, ref float fltValueTorque, ref float fltValueSpeed, ref float fltValueAngle, ref float fltValuePower, ref float fltValueInc);
 
         [System.Runtime.InteropServices.DllImport("8661.dll", EntryPoint="GetSpomValueString")]
-        public static extern int GetSpomValueString(int intPortHdl, System.Text.StringBuilder[] strValueTorque, System.Text.StringBuilder[] strValueSpeed, System.Text.StringBuilder[] strValueAngle, System.Text.StringBuilder[] strValuePower, System.Text.StringBuilder[] strValueInc);
+        public static extern int GetSpomValueString(int intPortHdl, System.Text.StringBuilder strValueTorque, System.Text.StringBuilder strValueSpeed, System.Text.StringBuilder strValueAngle, System.Text.StringBuilder strValuePower, System.Text.StringBuilder strValueInc);
 
         [System.Runtime.InteropServices.DllImport("8661.dll", EntryPoint="GetSpomValueString")]
         public static extern int GetSpomValueString(int intPortHdl, System.Text.StringBuilder chrValue);

@@ -302,6 +302,12 @@ namespace LordaNo.Tests
                 Assert.Equal(10, Feld<ListBox>(form, "listbox_ValuesSpeedAsFloat").Items.Count);
                 Assert.Equal(10, Feld<ListBox>(form, "listbox_ValuesIncAsFloat").Items.Count);
             }
+            // die Textfassung mit fuenf Puffern: der erste erhaelt den Drehmomentwert
+            API8661.GotoSpom(hnd);
+            var moment = new StringBuilder(32);
+            Assert.Equal(1, API8661.GetSpomValueString(hnd, moment, new StringBuilder(32), new StringBuilder(32), new StringBuilder(32), new StringBuilder(32)));
+            Assert.Matches(@"^-?\d+\.\d{3}$", moment.ToString());
+            API8661.StopSpom(hnd);
             API8661.CloseInterface(hnd);
         }
         #endregion
