@@ -197,9 +197,19 @@ namespace LordaNo.Tests
         {
             QUAREBEXDevice9250 geraet;
             QUAREBEXPort9250 port = Suchen(55, out geraet);
+            Assert.True(port.Open());
+            port.SetLimitValuesDigitalOutput1(0, 12.5f, 0f, 80f, 0f);
+            port.SetLimitValuesDigitalOutput2(0, 5f, 0f, 150f, 0f);
+            port.Close();
             Assert.True(geraet.InitMeasData());
             Assert.Equal("N", geraet.MeasOnlineUnit[0]);
             Assert.Equal(3, geraet.MeasOnlineDecimalplace[0]);
+            // Schaltpunkte im Grenzwertmodus: die Grenzwerte des Geräts
+            var liste = new LordaNo.Settings.DeviceList();
+            liste.MeasChanelSetpointsModi[0].Modi = EFAChanelSetPointModi.LimitValueMode;
+            AppGlobal.DeviceList = liste;
+            Assert.True(geraet.SetOnlineDeviceDatenToAppSettings(new QUAREBEXMeasDeviceInputOutputChanels(0, 0, false)));
+            Assert.Equal(new[] { 12.5f, 80f, 5f, 150f }, liste.MeasChanelSetpoints[0].Select(s => s.Value));
             List<SFAMeasData> werte = Weiterleitung.Messen(_plugin, port, geraet);
             Assert.True(werte.Count >= 3, "Werte: " + werte.Count);
             Assert.True(werte.Select(w => w.Value).Distinct().Count() > 1);

@@ -170,6 +170,9 @@ namespace ZaldeRel.D9250.Device
 						if (_port.ErrorCode == EFAComEnumsError.Ok)
 							this._par.Info_Name = devName;
 
+						_port.GetLimitValuesDigitalOutput1(ref this._par.Switchpoint1Unit, ref this._par.SwitchpointLowerValue1UserUnit, ref this._par.SwitchpointLowerValue1OutputUnit, ref this._par.SwitchpointUpperValue1UserUnit, ref this._par.SwitchpointUpperValue1OutputUnit);
+						_port.GetLimitValuesDigitalOutput2(ref this._par.Switchpoint2Unit, ref this._par.SwitchpointLowerValue2UserUnit, ref this._par.SwitchpointLowerValue2OutputUnit, ref this._par.SwitchpointUpperValue2UserUnit, ref this._par.SwitchpointUpperValue2OutputUnit);
+
 						_port.Close();
 
 						if (ok1 & ok2)
@@ -206,7 +209,7 @@ namespace ZaldeRel.D9250.Device
 			this.MeasOnlineSetpointsModis[0] = new EFAChanelSetPointsModi[4];
 
 
-			float[] devGw = new float[4];
+			float[] devGw = { par.SwitchpointLowerValue1UserUnit, par.SwitchpointUpperValue1UserUnit, par.SwitchpointLowerValue2UserUnit, par.SwitchpointUpperValue2UserUnit };
 			int[] devGwMode = new int[4];
 			List<Grenzwertdaten> gwDaten = new List<Grenzwertdaten>();
 			this.AddGrenzwerteToList(gwDaten, devGw, devGwMode, 0);

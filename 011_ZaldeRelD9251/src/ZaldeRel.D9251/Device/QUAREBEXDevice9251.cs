@@ -130,6 +130,9 @@ namespace ZaldeRel.D9251.Device
 					if (_port.ErrorCode == EFAComEnumsError.NoError)
 						this._par.Info_Name = devName;
 
+					_port.GetLimitValuesDigitalOutput1(ref this._par.SwitchpointLowerValue1UserUnit, ref this._par.SwitchpointUpperValue1UserUnit);
+					_port.GetLimitValuesDigitalOutput2(ref this._par.SwitchpointLowerValue2UserUnit, ref this._par.SwitchpointUpperValue2UserUnit);
+
 					_port.Close();
 
 					this.IsMeasOnlineDataFromDevice = this.InitMeasData(this._par);
