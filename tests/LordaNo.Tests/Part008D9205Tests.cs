@@ -279,6 +279,18 @@ namespace LordaNo.Tests
             Assert.Contains(12.5f.ToString("F1"), zellen);
         }
 
+        [Fact]
+        public void Telegramm_Sondermodus_anGeraeteadresse()
+        {
+            var telegramm = new QUAREBEXTelegramme9205RS();
+            Assert.True(telegramm.CreateCommand(2, QUAREBEXTelegramme9205RS.SpecialMode9205.GOTO_SPECIAL_MODE));
+            Assert.Equal(new byte[] { 0x02, 0x5a, 0x02, 0xff }, telegramm.SendData.Take(4));
+            Assert.True(telegramm.CreateCommand(1, QUAREBEXTelegramme9205RS.SpecialMode9205.GOTO_SPECIAL_MODE));
+            byte[] an1 = telegramm.SendData;
+            Assert.True(telegramm.CreateCommandGotoSOPM());
+            Assert.Equal(telegramm.SendData, an1);
+        }
+
         [Theory]
         [InlineData(EFASampelModi9205.Normal, 20f)]
         [InlineData(EFASampelModi9205.SOPM, 100f)]

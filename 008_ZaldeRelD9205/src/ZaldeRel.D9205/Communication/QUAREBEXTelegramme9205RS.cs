@@ -121,9 +121,9 @@ namespace ZaldeRel.D9205.Communication
 
 			BytesListSend = new List<byte>();
 			BytesListSend.Add(0x02);
-			BytesListSend.Add(0x5a);
+			BytesListSend.Add((byte)FunktionsCode);
+			BytesListSend.Add((byte)Adresse);
 			BytesListSend.Add(0xff);
-			BytesListSend.Add(0x01);
 			BytesListSend.Add(0x01);
 			BytesListSend.Add(0x01);
 
