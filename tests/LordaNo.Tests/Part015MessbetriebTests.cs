@@ -14,6 +14,7 @@ using ZaldeRel.Contracts.Meas;
 using LordaNo.Devices;
 using LordaNo.Meas;
 using LordaNo.Meas.Grafen;
+using LordaNo.Meas.Grafen.Controls;
 using LordaNo.Meas.Konfig;
 using LordaNo.Meas.Konfig.Math;
 using LordaNo.Settings;
@@ -670,6 +671,27 @@ namespace LordaNo.Tests
                 Assert.False(messbetrieb.IsLicens);
                 Assert.Equal(3, messbetrieb.DemoMode.PeriodMinutes);
                 messbetrieb.Close();
+            }
+        }
+
+        [Fact]
+        public void Zoomdialog_vonHandGezoomteAchseBleibtEinstellbar()
+        {
+            // die Y-Achse von Hand auf -2..8 gezoomt: der Dialog zeigt Auto aus und gibt Min/Max frei
+            using (uctrlGraphChart chart = new uctrlGraphChart())
+            {
+                chart._ChartPaneChanel_YAxis.Scale.MinAuto = chart._ChartPaneChanel_YAxis.Scale.MaxAuto = false;
+                chart._ChartPaneChanel_YAxis.Scale.Min = -2;
+                chart._ChartPaneChanel_YAxis.Scale.Max = 8;
+                using (frmChartZoom zoom = new frmChartZoom(chart))
+                {
+                    Assert.False(Finde<CheckBox>(zoom, "cbZoomAutoY1").Checked);
+                    Assert.True(Finde<Control>(zoom, "nud_ZoomY1Min").Enabled);
+                    Assert.True(Finde<Control>(zoom, "nud_ZoomY1Max").Enabled);
+                    Assert.Equal(8m, Finde<NumericUpDown>(zoom, "nud_ZoomY1Max").Value);
+                    Assert.False(chart._ZoomY1.IsAutoZoom);
+                    Assert.False(Finde<Control>(zoom, "nud_ZoomY2Min").Enabled);     // Y2 bleibt automatisch
+                }
             }
         }
     }

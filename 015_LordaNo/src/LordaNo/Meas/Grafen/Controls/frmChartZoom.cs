@@ -20,10 +20,10 @@ namespace LordaNo.Meas.Grafen.Controls
             _uctVisuChart = uctVisuChart;
             _uctVisuChart.ChartZoomForm = this;
             UpdateLanguageUI();
-            ShowZoomValuesInNumUpDowns();
             cbZoomAutoX.CheckedChanged += cbZoomAutoX_CheckedChanged;
             cbZoomAutoY1.CheckedChanged += cbZoomY1Auto_CheckedChanged;
             cbZoomAutoY2.CheckedChanged += cbZoomY2Auto_CheckedChanged;
+            ShowZoomValuesInNumUpDowns();
         }
         protected override bool UpdateLanguageUI()
         {
