@@ -193,6 +193,7 @@ namespace LordaNo.Tests
             AppSettings.Init(_dir);
             AppGlobal.DeviceFactory = new QUAREBEXDeviceFactory();
             AppGlobal.DeviceFunctions = new QUAREBEXDeviceFunctions();
+            AppGlobal.AppProgSettings = AppSettings.App;
             AppGlobal.PortDeviceListe = AppSettings.GeraeteListe.PortDeviceListe;
         }
 
@@ -280,7 +281,12 @@ namespace LordaNo.Tests
                 Control adresse = Feld<Control>(frm, "nudDeviceID");
                 Assert.Equal("3", adresse.Text);
                 Assert.True(adresse.Enabled);
+                // eine negative Abtastrate (eingefügt) ist zu klein: beim nächsten Öffnen gilt die kleinste Rate
+                frm.Controls.Find("cboSampleRate", true)[0].Text = "-2,5";
+                ((Button)frm.Controls.Find("cmdOk", true)[0]).PerformClick();
             }
+            using (new frmDeviceInfo(geraet))
+                Assert.Equal(1f, geraet.MeasSampleRate);
         }
 
         [Fact]

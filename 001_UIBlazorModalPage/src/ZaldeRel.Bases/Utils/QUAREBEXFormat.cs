@@ -50,7 +50,7 @@ namespace ZaldeRel.Bases.Utils
 				{
 					int CurrentValue = 0;
 					String Test = value.Substring(i, 1);
-					if (int.TryParse(Test, out CurrentValue) || Test == separator)
+					if (int.TryParse(Test, out CurrentValue) || Test == separator || (Test == "-" && retValue.Length == 0))
 					{
 						retValue += Test.ToString();
 					}
