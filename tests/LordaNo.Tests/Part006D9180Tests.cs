@@ -366,6 +366,30 @@ namespace LordaNo.Tests
         }
 
         [Theory]
+        [InlineData("B8", 2, "Input_rb_Typ_Thermo")]
+        public void PanelZeigtUndUebernimmtDenEingangstyp(string typ, int eingangstyp, string knopf)
+        {
+            IFALordaNoAppProgSettings alt = AppGlobal.AppProgSettings;
+            AppGlobal.AppProgSettings = Einstellungen.Fuer<IFALordaNoAppProgSettings>(new Dictionary<string, object>());
+            try
+            {
+                QUAREBEXPara9180Base par = ParameterFactory9180.GetNewParameterObject(typ, null, null);
+                DataInt9180 typFeld = par is QUAREBEXPara9180_B8 b8 ? b8.Input_Type : ((QUAREBEXPara9180_B9)par).Input_Type;
+                typFeld.Value = eingangstyp;
+                ParameterControl panel = ParameterFactory9180.GetNewParameterGuiObject(typ);
+                panel.Parameter = par;
+                // 2 Thermoelement, 3 PT100, wie der Druck: so angezeigt und unverändert zurückgeschrieben
+                Assert.True(((System.Windows.Forms.RadioButton)panel.Controls.Find(knopf, true)[0]).Checked);
+                Assert.True(panel.ValuesSetToParameter());
+                Assert.Equal(eingangstyp, typFeld.Value);
+            }
+            finally
+            {
+                AppGlobal.AppProgSettings = alt;
+            }
+        }
+
+        [Theory]
         [InlineData("B8")]
         [InlineData("B9")]
         [InlineData("BA")]
