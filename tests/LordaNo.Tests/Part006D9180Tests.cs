@@ -367,6 +367,8 @@ namespace LordaNo.Tests
 
         [Theory]
         [InlineData("B8", 2, "Input_rb_Typ_Thermo")]
+        [InlineData("B9", 2, "Input_rb_Typ_Thermo")]
+        [InlineData("B9", 3, "Input_rb_Typ_PT100")]
         public void PanelZeigtUndUebernimmtDenEingangstyp(string typ, int eingangstyp, string knopf)
         {
             IFALordaNoAppProgSettings alt = AppGlobal.AppProgSettings;

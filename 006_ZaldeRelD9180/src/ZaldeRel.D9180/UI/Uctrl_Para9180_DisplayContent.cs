@@ -79,10 +79,10 @@ namespace ZaldeRel.D9180.UI {
 					case 1:
 						Input_rb_Typ_Load.Checked = true;
 						break;
-					case 3:
+					case 2:
 						Input_rb_Typ_Thermo.Checked = true;
 						break;
-					case 2:
+					case 3:
 						Input_rb_Typ_PT100.Checked = true;
 						break;
 					case 4:

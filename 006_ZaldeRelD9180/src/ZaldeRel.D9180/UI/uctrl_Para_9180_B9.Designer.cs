@@ -21,11 +21,11 @@ public partial class uctrl_Para_9180_B9 : ParameterControl
 		}
 		else if (Input_rb_Typ_PT100.Checked)
 		{
-			_Parameter.Input_Type.Value = 2;
+			_Parameter.Input_Type.Value = 3;
 		}
 		else if (Input_rb_Typ_Thermo.Checked)
 		{
-			_Parameter.Input_Type.Value = 3;
+			_Parameter.Input_Type.Value = 2;
 		}
 		else if (Input_rb_Typ_Pot.Checked)
 		{
