@@ -167,7 +167,7 @@ namespace ZaldeRel.D9180.UI {
 		}
 		internal virtual bool Prop_Input_Temp_Scale {
 			get {
-				if(Prop_Input_Type == 2)
+				if(Prop_Input_Type == 3)
 					return Input_rb_Typ_PT100_Scale_F.Checked;
 				else
 					return Input_rb_Typ_Thermo_Scale_F.Checked;
