@@ -96,7 +96,7 @@ namespace ZaldeRel.D9180.UI {
 		}
 		internal virtual bool Prop_Input_Range {
 			get {
-				return Input_rb_Typ_Process_Range_1.Checked;
+				return Input_rb_Typ_Process_Range_10.Checked;
 			}
 			set {
 				if(value == true) {
