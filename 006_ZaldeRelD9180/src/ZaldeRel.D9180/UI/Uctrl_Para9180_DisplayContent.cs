@@ -79,10 +79,10 @@ namespace ZaldeRel.D9180.UI {
 					case 1:
 						Input_rb_Typ_Load.Checked = true;
 						break;
-					case 3:
+					case 2:
 						Input_rb_Typ_Thermo.Checked = true;
 						break;
-					case 2:
+					case 3:
 						Input_rb_Typ_PT100.Checked = true;
 						break;
 					case 4:
@@ -96,7 +96,7 @@ namespace ZaldeRel.D9180.UI {
 		}
 		internal virtual bool Prop_Input_Range {
 			get {
-				return Input_rb_Typ_Process_Range_1.Checked;
+				return Input_rb_Typ_Process_Range_10.Checked;
 			}
 			set {
 				if(value == true) {
@@ -167,7 +167,7 @@ namespace ZaldeRel.D9180.UI {
 		}
 		internal virtual bool Prop_Input_Temp_Scale {
 			get {
-				if(Prop_Input_Type == 2)
+				if(Prop_Input_Type == 3)
 					return Input_rb_Typ_PT100_Scale_F.Checked;
 				else
 					return Input_rb_Typ_Thermo_Scale_F.Checked;
